@@ -1,0 +1,779 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using Janus.Windows.UI;
+using Janus.Windows.UI.Dock;
+using Janus.Windows.GridEX;
+using Janus.Windows.UI.StatusBar;
+using Janus.Windows.UI.CommandBars;
+using Janus.Windows.EditControls;
+using Janus.Windows.Schedule;
+using Janus.Base;
+using Nevron.GraphicsCore;
+using Nevron.Chart.WinForm;
+using Nevron.Chart;
+using System.Windows.Forms;
+using System.Threading;
+
+namespace EvveVik
+{
+    /// <summary>
+    /// Summary description for FormWorkouts.
+    /// </summary>
+    public partial class FormWorkouts : System.Windows.Forms.Form
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.ThreadException += new ThreadExceptionEventHandler(App_ThreadException);
+            Application.Run(new FormWorkouts());
+            Application.EnableVisualStyles();
+        }
+        /// <summary>
+        /// Answering Yes ends the message loop. Answering No leaves the app running on whatever
+        /// state the failed handler left behind.
+        /// </summary>
+        private static void App_ThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            string errorMsg = "A problem has occurred in this application:\r\n" +
+                "\t" + e.Exception.Message +
+                "\r\n\r\n" +
+                "Your data may be in an inconsistent state.\r\n" +
+                "We recommend that you close the program and start over.\r\n" +
+                "Do you wish to close the program?";
+            DialogResult result = MessageBox.Show(errorMsg, "Unexpected Error", MessageBoxButtons.YesNo);
+            if (result == DialogResult.Yes)
+            {
+                Application.Exit();
+            }
+        }
+        #region new Workout/template/event
+        private void LaunchNewWorkout(WorkoutType woType)
+        {
+            dsWorkouts.EventRow event2 = Controller.WorkoutDataSet.Event.NewEventRow();
+            event2.EventID = Guid.NewGuid().ToString();
+            event2.EventTypeID = (int)woType;
+            // The new workout starts on today's date plus the user's start-of-day offset, and
+            // lasts one hour. For example, an offset of 420 minutes gives 07:00 to 08:00.
+            event2.StartDate = DateTime.Now.Date.AddMinutes(Controller.StartOfDayMinutes);
+            event2.EndDate = event2.StartDate.AddMinutes(60.0);
+            event2.TimeLess = false;
+            event2.Notes = "";
+            event2.Location = "";
+            Controller.WorkoutDataSet.Event.AddEventRow(event2);
+            // The row is accepted straight away so the dialog works on a committed row. The cancel
+            // path can then drop it with Rows.Remove without leaving a pending delete.
+            Controller.WorkoutDataSet.AcceptChanges();
+            this.LaunchAddWorkoutDialog(event2, "Workout");
+        }
+        public void LaunchNewWorkout(WorkoutType woType, DateTime StartDate)
+        {
+            dsWorkouts.EventRow event2 = Controller.WorkoutDataSet.Event.NewEventRow();
+            event2.EventID = Guid.NewGuid().ToString();
+            event2.EventTypeID = (int)woType;
+            // Only the date part of StartDate is kept; its time of day is replaced by the
+            // start-of-day offset.
+            event2.StartDate = StartDate.Date.AddMinutes(Controller.StartOfDayMinutes);
+            event2.EndDate = event2.StartDate.AddMinutes(60.0);
+            event2.TimeLess = false;
+            event2.Notes = "";
+            event2.Location = "";
+            Controller.WorkoutDataSet.Event.AddEventRow(event2);
+            Controller.WorkoutDataSet.AcceptChanges();
+            this.LaunchAddWorkoutDialog(event2, "Workout");
+        }
+        public void LaunchNewTemplate(WorkoutType woType)
+        {
+            Controller.KillAWS();
+            dsWorkouts.EventRow event2 = null;
+            event2 = Controller.WorkoutDataSet.Event.NewEventRow();
+            event2.EventID = Guid.NewGuid().ToString();
+            event2.EventTypeID = (int)woType;
+            event2.Notes = "";
+            event2.IsTemplate = true;
+            event2.Description = "";
+            event2.Location = "";
+            event2.UserID = Controller.userID;
+            // Templates carry no real schedule, so start and end are both just the creation time.
+            event2.StartDate = DateTime.Now;
+            event2.EndDate = DateTime.Now;
+            Controller.WorkoutDataSet.Event.AddEventRow(event2);
+            Controller.WorkoutDataSet.AcceptChanges();
+            this.LaunchNewTemplate(event2);
+        }
+        private void LaunchNewTemplate(dsWorkouts.EventRow ER)
+        {
+            WorkoutType woType = WorkoutType.Weight;
+            woType = (WorkoutType)ER.EventTypeID;
+            AddTemplate addTemplate1 = null;
+            addTemplate1 = new AddTemplate(ER.EventID);
+            Controller.LoadWorkoutIcon(addTemplate1, woType);
+            addTemplate1.Text = "New " + ((Enum)woType).ToString() + " Template";
+            if (addTemplate1.ShowDialog() == DialogResult.OK)
+            {
+                // The grid is refreshed only when the template list is the visible view. Its
+                // position is read first and restored afterwards, so the selection stays on the
+                // new row.
+                if (wo != null && uiPanelDetail.Text == "Template Detail")
+                {
+                    int position = wo.Grid.GetRow(ER).Position;
+                    wo.Grid.Refresh();
+                    wo.Grid.Row = position;
+                    this.SelectGridRecord();
+                }
+            }
+            else
+            {
+                // If the dialog is cancelled, the template's grid is reset before its event row is
+                // dropped from the dataset.
+                addTemplate1.addTemplateControl1.ResetGrid();
+                Controller.WorkoutDataSet.Event.Rows.Remove(ER);
+                Controller.WorkoutDataSet.AcceptChanges();
+            }
+            // The calendar exists only while it is the active view; it is refetched so it reflects
+            // any added or removed row.
+            if (cal != null)
+            {
+                cal.Schedule.Refetch();
+            }
+        }
+        public void LaunchNewHealthRecord(DateTime HealthDate)
+        {
+            Controller.KillAWS();
+            // This matches wellness entries (type 5) whose StartDate falls inside one calendar
+            // day. For a HealthDate on the 14th, the window runs from midnight of the 14th up to,
+            // but not including, midnight of the 15th. The dates are written as MM/dd/yyyy inside
+            // #...# because that is the form DataView expressions read as date literals.
+            string filter = "(EventTypeID = 5) and ((StartDate >= #" +
+                HealthDate.ToString("MM/dd/yyyy") +
+                "#) and StartDate < #" + HealthDate.AddDays(1).ToString("MM/dd/yyyy") + "#)";
+            // This is the table's shared DefaultView, so any filter set here is seen by everything
+            // else bound to it.
+            DataView dv = Controller.WorkoutDataSet.Event.DefaultView;
+            dv.RowFilter = filter;
+            try
+            {
+                if (dv.Count > 0)
+                {
+                    MessageBox.Show("Wellness Entry already exists for this day.", "EvenFit");
+                    return;
+                }
+            }
+            finally
+            {
+                // The filter is cleared in finally so that the early return for a duplicate day
+                // does not leave the shared view filtered.
+                dv.RowFilter = "";
+            }
+            // Only one wellness entry per day is allowed; the check above guarantees none exists
+            // yet.
+            dsWorkouts.EventRow e = Controller.WorkoutDataSet.Event.NewEventRow();
+            e.EventID = Guid.NewGuid().ToString();
+            e.EventTypeID = 5;
+            e.StartDate = HealthDate.Date;
+            // A wellness entry is timeless and spans exactly one day, from midnight to the next
+            // midnight.
+            e.EndDate = e.StartDate.AddDays(1.0);
+            e.TimeLess = true;
+            e.Description = "Wellness Entry";
+            e.Notes = "";
+            e.Location = "";
+            Controller.WorkoutDataSet.Event.AddEventRow(e);
+
+            dsWorkouts.UserHealthRow uhr = Controller.WorkoutDataSet.UserHealth.NewUserHealthRow();
+            uhr.UserHealthID = Guid.NewGuid().ToString();
+            // This links the health row to its event through the dataset relation, rather than by
+            // copying the ID.
+            uhr.EventRow = e;
+            // The default weight comes from the first User row, so at least one user row must
+            // exist before this runs.
+            uhr.Weight = Controller.WorkoutDataSet.User[0].Weight;
+            uhr.HR = 0;
+            uhr.BPSys = 0;
+            uhr.BPDia = 0;
+            uhr.Sleep = 0;
+            uhr.PhotoID = "";
+            Controller.WorkoutDataSet.UserHealth.AddUserHealthRow(uhr);
+            // AcceptChanges runs before the dialog, so the new rows count as existing when the
+            // dialog opens them by EventID.
+            Controller.WorkoutDataSet.AcceptChanges();
+            UserHealth uh = new UserHealth(e.EventID);
+            if (uh.ShowDialog() == DialogResult.OK)
+            {
+                Controller.WorkoutDataSet.AcceptChanges();
+                this.LoadHealthControl(e.EventID);
+            }
+            else
+            {
+                // On cancel the event row is removed outright. Because it was already accepted, no
+                // Deleted row stays pending.
+                Controller.WorkoutDataSet.Event.Rows.Remove(e);
+                Controller.WorkoutDataSet.AcceptChanges();
+            }
+            if (cal != null)
+            {
+                cal.Schedule.Refetch();
+                cal.Schedule.Refresh();
+            }
+        }
+        #endregion
+
+        #region UI Events
+        private void menuItemWeightWorkout_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewWorkout(WorkoutType.Weight);
+        }
+        #endregion
+
+        #region UI Toggles
+
+        private void ViewCalendar()
+        {
+            cbCalendar.Visible = true;
+            // Clearing wo makes the grid-selection handler and the view rebinds skip the workout
+            // grid while the calendar is shown.
+            wo = null;
+            cal = new Calendar();
+            // The navigator calendar and the main calendar share one Schedule, so date and view
+            // changes on one show on the other.
+            calendar1.Schedule = cal.Schedule;
+            cal.Dock = DockStyle.Fill;
+            this.AdjustCalendarToView();
+            cal.Schedule.AppointmentRemoved += new Janus.Windows.Schedule.AppointmentEventHandler(Schedule_AppointmentRemoved);
+            CalendarSupport.LoadScheduleLayout(cal.Schedule, "Calendar");
+            cal.Schedule.Click += new System.EventHandler(this.Schedule_Click);
+            cal.Schedule.DragOver += new System.Windows.Forms.DragEventHandler(this.Schedule_DragOver);
+            cal.Schedule.DragDrop += new System.Windows.Forms.DragEventHandler(this.Schedule_DragDrop);
+            cal.Schedule.AppointmentChanged += new Janus.Windows.Schedule.AppointmentChangeEventHandler(Schedule_AppointmentChanged);
+            cal.Schedule.AppointmentChanging += new Janus.Windows.Schedule.AppointmentChangeCancelEventHandler(Schedule_AppointmentChanging);
+            uiPanelCalendarView.InnerContainer.Controls.Clear();
+            uiPanelCalendarView.InnerContainer.Controls.Add(cal);
+            uiPanelCalendarView.Text = "Calendar";
+            uiPanelCalendarView.Closed = false;
+            // The count is read through calendar1, which now points at the same Schedule as cal.
+            this.UpdateStatusItems(calendar1.Schedule.Appointments.Count);
+            cal.Schedule.Date = CalendarDate;
+        }
+        private void AdjustCalendarToView()
+        {
+            // Each schedule view has its own detail-panel layout. Day view hides the detail panel
+            // and the context menu. Week view puts the detail panel at the bottom and gives the
+            // calendar half the height. Work-week and month views dock a 450-wide detail panel on
+            // the right.
+            switch (calendar1.Schedule.View)
+            {
+                case ScheduleView.Day:
+                    this.uiPanelDetail.Closed = true;
+                    this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height;
+                    this.cal.ContextMenu = null;
+                    break;
+                case ScheduleView.WorkWeek:
+                    this.uiPanelDetail.Closed = false;
+                    this.uiPanelDetail.DockState = PanelDockState.Docked;
+                    this.uiPanelDetail.DockStyle = PanelDockStyle.Right;
+                    this.uiPanelDetail.Width = 450;
+                    this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height;
+                    this.cal.ContextMenu = menuCal;
+                    break;
+                case ScheduleView.Week:
+                    this.uiPanelDetail.Closed = false;
+                    this.uiPanelDetail.DockState = PanelDockState.Docked;
+                    this.uiPanelDetail.DockStyle = PanelDockStyle.Bottom;
+                    this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height / 2;
+                    this.cal.ContextMenu = menuCal;
+                    break;
+                case ScheduleView.MonthView:
+                    this.uiPanelDetail.Closed = false;
+                    this.uiPanelDetail.DockState = PanelDockState.Docked;
+                    this.uiPanelDetail.DockStyle = PanelDockStyle.Right;
+                    this.uiPanelDetail.Width = 450;
+                    this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height;
+                    this.cal.ContextMenu = menuCal;
+                    break;
+            }
+            cal.Schedule.Date = CalendarDate;
+        }
+        #region workout collapsed list view display
+        private void ViewWorkouts(bool ShowTemplates)
+        {
+            this.uiPanelView.Visible = true;
+            this.uiPanelView.InnerContainer.Controls.Clear();
+            this.uiPanelView.InnerContainer.Controls.Add(this.DB);
+            DB.Dock = DockStyle.Fill;
+            this.uiPanelView.Text = "Workouts";
+            this.uiPanelView.Closed = false;
+            this.DB.ContextMenu = menuCal;
+            if (ShowTemplates)
+            {
+                this.workoutFilterCheckListT.Load(Controller.UserWorkoutPrefs);
+                this.DisplayTemplatesView();
+            }
+            else
+            {
+                this.workoutFilterCheckListW.Load(Controller.UserWorkoutPrefs);
+                this.DisplayWorkoutsView();
+            }
+        }
+        #endregion
+        private void LoadWorkoutPane(bool ShowTemplates)
+        {
+            // Clearing cal stops DisplayWorkoutsView from rebinding a schedule that is no longer
+            // shown.
+            this.cal = null;
+            this.uiPanelCalendarView.Visible = true;
+            this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height / 2;
+            this.uiPanelDetail.Closed = false;
+            // The Workouts control is created once and reused when switching between the workout
+            // and template lists. Its selection handlers are therefore attached only once.
+            if (this.wo == null)
+            {
+                this.wo = new Workouts();
+                this.uiPanelCalendarView.InnerContainer.Controls.Clear();
+                this.uiPanelCalendarView.InnerContainer.Controls.Add(this.wo);
+                this.uiPanelCalendarView.Text = "Workouts";
+                this.wo.ContextMenu = menuCal;
+                this.wo.Dock = DockStyle.Fill;
+                this.wo.Grid.SelectionChanged += new System.EventHandler(this.HandleGridRowSelection);
+                this.wo.Grid.Click += new System.EventHandler(this.HandleGridRowSelection);
+            }
+            if (ShowTemplates)
+            {
+                this.workoutFilterCheckListT.Load(Controller.UserWorkoutPrefs);
+                this.DisplayTemplatesView();
+            }
+            else
+            {
+                this.workoutFilterCheckListW.Load(Controller.UserWorkoutPrefs);
+                this.DisplayWorkoutsView();
+            }
+
+            // Pending messages are pumped so the new data binding is applied before RowCount is
+            // read.
+            System.Windows.Forms.Application.DoEvents();
+            if (this.wo.Grid.RowCount > 0)
+            {
+                // Moving to row 1 and then back to 0 changes the current row, which raises the
+                // selection handler and loads the first record's detail.
+                this.wo.Grid.Row = 1;
+                this.SelectGridRecord();
+                this.wo.Grid.Row = 0;
+            }
+        }
+        private void ViewWellness()
+        {
+            // Clearing wo makes HandleGridRowSelection return early while the wellness view is
+            // shown.
+            this.wo = null;
+            this.uiPanelCalendarView.Visible = true;
+            this.uiPanelDetail.Closed = false;
+            this.lbCharts.SelectedIndex = -1;
+            this.wellChart = new WellnessChart();
+            this.uiPanelCalendarView.InnerContainer.Controls.Clear();
+            this.uiPanelCalendarView.InnerContainer.Controls.Add(this.wellChart);
+            this.uiPanelCalendarView.Text = "Wellness";
+            this.uiPanelCalendarView.Closed = false;
+            uiPanelCalendarView.Height = uiPanelNavigator.Height / 2;
+            this.wellChart.Dock = DockStyle.Fill;
+            this.wellGrid = new WellnessGrid();
+            this.uiPanelDetail.InnerContainer.Controls.Clear();
+            this.uiPanelDetail.InnerContainer.Controls.Add(this.wellGrid);
+            this.uiPanelDetail.DockStyle = PanelDockStyle.Bottom;
+            this.wellGrid.Dock = DockStyle.Fill;
+            // The chart and date-range selections are set only after the chart and grid controls
+            // are in place, because their change handlers work on those controls.
+            lbCharts.SelectedIndex = 0;
+            uiComboBoxWellnessDateRange.SelectedIndex = 0;
+            this.UpdateStatusItems(wellGrid.Grid.RowCount);
+            this.uiPanelView.Closed = true;
+        }
+        #endregion
+
+        private void LoadCalendar()
+        {
+            cal = new Calendar();
+            cal.Dock = DockStyle.Fill;
+            cal.ContextMenu = this.menuCal;
+            CalendarSupport.LoadScheduleLayout(cal.Schedule, "Calendar");
+            cal.Schedule.Click += new System.EventHandler(this.Schedule_Click);
+            cal.Schedule.DragOver += new System.Windows.Forms.DragEventHandler(this.Schedule_DragOver);
+            cal.Schedule.DragDrop += new System.Windows.Forms.DragEventHandler(this.Schedule_DragDrop);
+            cal.Schedule.AppointmentChanged += new Janus.Windows.Schedule.AppointmentChangeEventHandler(Schedule_AppointmentChanged);
+            cal.Schedule.AppointmentChanging += new Janus.Windows.Schedule.AppointmentChangeCancelEventHandler(Schedule_AppointmentChanging);
+            uiPanelCalendarView.InnerContainer.Controls.Clear();
+            uiPanelCalendarView.InnerContainer.Controls.Add(cal);
+            uiPanelCalendarView.Closed = false;
+            uiPanelCalendarView.Text = "Calendar";
+            cal.Schedule.Date = DateTime.Now;
+        }
+
+        private void uiPanelNavigator_SelectedPanelChanged(object sender, Janus.Windows.UI.Dock.PanelActionEventArgs e)
+        {
+            // Panel-change events fired while the form is still being built are ignored.
+            if (!FormLoaded)
+            {
+                return;
+            }
+
+            try
+            {
+                #region UI Toggle
+                switch (e.Panel.Name)
+                {
+                    #region calendar
+                    case "uiPanelCalendar":
+                        this.uiPanelView.Visible = false; // hide the collapsed view
+                        this.cbNew.Visible = true;
+                        // This reads the first child of the container, so the container must
+                        // already hold a control.
+                        if (this.uiPanelCalendarView.Visible && this.uiPanelCalendarView.InnerContainer.Controls[0].Name != "WellnessChart")
+                        {
+                            this.ViewCalendar();
+                            this.uiPanelCalendarView.Activate();
+                        }
+                        else
+                        {
+                            this.uiPanelCalendarView.Visible = true;
+                            ViewCalendar();
+                            // A wellness grid left in the detail panel is removed when returning
+                            // to the calendar.
+                            if (this.uiPanelDetail.InnerContainer.Controls[0].Name == "WellnessGrid")
+                            {
+                                this.uiPanelDetail.InnerContainer.Controls.Clear();
+
+                            }
+                            this.uiPanelDetail.Activate();
+                        }
+                        break;
+                    #endregion
+                    #region workouts
+                    case "uiPanelWorkouts":
+                        this.cbCalendar.Visible = false;
+                        this.cbNew.Visible = true;
+                        this.uiPanelDetail.Text = "Workout Detail";
+                        this.uiPanelDetail.Closed = false;
+                        this.uiPanelDetail.DockStyle = PanelDockStyle.Bottom;
+                        this.uiPanelDetail.Height = this.uiPanelNavigator.Height / 2;
+                        // The pane is rebuilt only when it is not already showing this list;
+                        // otherwise the existing pane is simply activated.
+                        if (this.uiPanelCalendarView.Visible && this.uiPanelCalendarView.Text == "Workouts")
+                        {
+                            this.uiPanelCalendarView.Activate();
+                        }
+                        else
+                        {
+                            this.LoadWorkoutPane(false);
+                        }
+                        break;
+                    #endregion
+                    #region Templates
+                    case "uiPanelTemplates":
+                        this.cbCalendar.Visible = false;
+                        this.cbNew.Visible = true;
+                        this.uiPanelDetail.Text = "Template Detail";
+                        this.uiPanelDetail.Closed = false;
+                        this.uiPanelDetail.DockStyle = PanelDockStyle.Bottom;
+                        this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height / 2;
+                        if (this.uiPanelCalendarView.Visible && this.uiPanelCalendarView.Text == "Templates")
+                        {
+                            this.uiPanelCalendarView.Activate();
+                        }
+                        else
+                        {
+                            this.LoadWorkoutPane(true);
+                        }
+                        break;
+                    #endregion
+                    #region Wellness
+                    case "uiPanelWellness":
+                        this.cbCalendar.Visible = false;
+                        this.uiPanelView.Visible = false;
+                        this.cbNew.Visible = false;
+                        // The calendar toggle is disabled in the wellness view. The other views
+                        // hide the calendar bar instead.
+                        this.ToggleCalendar.Enabled = this.BoolToJanusInheritableBoolean(false);
+                        ViewWellness();
+                        break;
+                        #endregion
+                }
+                #endregion
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void menuItemCardio_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewWorkout(WorkoutType.Cardio);
+        }
+
+        private void menuItemRunning_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewWorkout(WorkoutType.Run);
+        }
+
+        private void menuItemSwimming_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewWorkout(WorkoutType.Swim);
+        }
+
+        private void menuItemBiking_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewWorkout(WorkoutType.Bike);
+        }
+
+        private void calendar1_CurrentDateChanged(object sender, System.EventArgs e)
+        {
+            if (this.cal != null)
+            {
+                this.cal.Schedule.Date = calendar1.CurrentDate;
+            }
+        }
+        #region detail views
+        private void DisplayWorkoutsView()
+        {
+            this.cbNew.DockStyle = BarsDockStyle.Left;
+            String Filter = "";
+            String DateFilter = "";
+            // Two views over the same table are used so the grid and the schedule can carry
+            // different filters.
+            DataView dv = new DataView(Controller.WorkoutDataSet.Event);
+            DataView dv2 = new DataView(Controller.WorkoutDataSet.Event);
+            if (this.workoutFilterCheckListW.Visible)
+            {
+                Filter = this.workoutFilterCheckListW.RowFilter;
+            }
+            else
+            {
+                Filter = "(IsTemplate = false)";
+            }
+            this.uiPanelView.Text = "Workouts";
+            this.uiPanelCalendarView.Text = "Workouts";
+            if ((this.uiComboBoxDateFilter.SelectedValue != "all") && (this.uiComboBoxDateFilter.SelectedValue != null))
+            {
+                switch ((uiComboBoxDateFilter.SelectedValue).ToString())
+                {
+                    case "today":
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Today.ToString("MM/dd/yyyy") + "#)";
+                        break;
+                    case "week":
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddDays(-7.0).ToString("MM/dd/yyyy") + "#)";
+                        break;
+                    case "month":
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-1).ToString("MM/dd/yyyy") + "#)";
+                        break;
+                    case "3months":
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-3).ToString("MM/dd/yyyy") + "#)";
+                        break;
+                }
+                // When a date range is chosen, the window also has an upper bound of today's date
+                // at midnight.
+                Filter = Filter + " and (StartDate <= #" + DateTime.Today.ToString("MM/dd/yyyy") + "#)";
+            }
+            if (Filter != "")
+            {
+                // Type 5 events are wellness entries, so they never appear in the workout list or
+                // in its count.
+                Filter += " and (EventTypeID <> 5)"; // filter out body stats
+            }
+            else
+            {
+                Filter += "(EventTypeID <> 5)";
+            }
+            // If the built expression cannot be parsed, the grid falls back to showing every
+            // event, unfiltered.
+            try
+            {
+                dv.RowFilter = Filter;
+            }
+            catch
+            {
+                dv.RowFilter = "";
+            }
+            if (this.cal != null)
+            {
+                // DateFilter is never changed from empty here, so the schedule is always bound to
+                // every event.
+                dv2.RowFilter = DateFilter;
+                this.cal.Schedule.SetDataBinding(dv2, "");
+            }
+            if (this.wo != null)
+            {
+                this.wo.Grid.SetDataBinding(dv, "");
+            }
+        }
+        private void DisplayTemplatesView()
+        {
+            String Filter = "";
+            if (this.workoutFilterCheckListT.Visible)
+            {
+                Filter = this.workoutFilterCheckListT.RowFilter;
+            }
+            else
+            {
+                Filter = "(IsTemplate = false)";
+            }
+            DataView dv = new DataView(Controller.WorkoutDataSet.Event);
+            dv.RowFilter = Filter;
+            this.uiPanelView.Text = "Templates";
+            this.uiPanelCalendarView.Text = "Templates";
+            if (this.wo != null)
+            {
+                this.wo.Grid.SetDataBinding(dv, "");
+            }
+        }
+        #endregion
+
+        #region other useful things
+
+        private void SetWorkoutPrefs()
+        {
+            foreach (UICommand cmd in cmMain.Commands)
+            {
+                // This matches commands whose key contains the type name after the first
+                // character; a key that begins with the name does not match.
+                if (cmd.Key.IndexOf("Weight") > 0)
+                {
+                    cmd.Visible = BoolToJanusInheritableBoolean(Controller.UserWorkoutPrefs.Weights);
+                }
+                if (cmd.Key.IndexOf("Cardio") > 0)
+                {
+                    cmd.Visible = BoolToJanusInheritableBoolean(Controller.UserWorkoutPrefs.Cardio);
+                }
+                if (cmd.Key.IndexOf("Run") > 0)
+                {
+                    cmd.Visible = BoolToJanusInheritableBoolean(Controller.UserWorkoutPrefs.Running);
+                }
+                if (cmd.Key.IndexOf("Swim") > 0)
+                {
+                    cmd.Visible = BoolToJanusInheritableBoolean(Controller.UserWorkoutPrefs.Swimming);
+                }
+                if (cmd.Key.IndexOf("Biking") > 0)
+                {
+                    cmd.Visible = BoolToJanusInheritableBoolean(Controller.UserWorkoutPrefs.Biking);
+                }
+
+            }
+
+        }
+        /// <summary>
+        /// This maps a plain bool onto Janus's three-state flag, and never returns Default.
+        /// </summary>
+        private Janus.Windows.UI.InheritableBoolean BoolToJanusInheritableBoolean(bool Value)
+        {
+            if (Value)
+            {
+                return Janus.Windows.UI.InheritableBoolean.True;
+            }
+            else
+            {
+                return Janus.Windows.UI.InheritableBoolean.False;
+            }
+        }
+        private bool JanusInheritableBooleanToBool(Janus.Windows.UI.InheritableBoolean Value)
+        {
+            if (Value == Janus.Windows.UI.InheritableBoolean.True)
+            { return true; }
+            { return false; }
+        }
+        #endregion
+
+        private void chkAll_CheckedChanged(object sender, System.EventArgs e)
+        {
+            this.DisplayWorkoutsView();
+        }
+
+        private void chkAllTemplates_CheckedChanged(object sender, System.EventArgs e)
+        {
+            this.DisplayTemplatesView();
+        }
+
+        private void chkFilter_CheckedChanged(object sender, System.EventArgs e)
+        {
+            this.DisplayWorkoutsView();
+        }
+
+        private void User_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            if (Controller.ChooseUser() == DialogResult.OK)
+            {
+                // Switching user drops the cached detail and view controls so they are rebuilt
+                // from the new user's data.
+                this.uiPanelDetailContainer.Controls.Clear();
+                this.uiPanelViewContainer.Controls.Clear();
+                this.wc = null;
+                this.uhc = null;
+                this.tc = null;
+                this.SetWorkoutPrefs();
+                SetStatusUser();
+
+                this.DisplayWorkoutsView();
+            }
+        }
+
+        private void uiStatusBarMain_Resize(object sender, System.EventArgs e)
+        {
+            // The Items panel takes the form's width less 125 pixels, leaving that space for the
+            // other status panels.
+            this.uiStatusBarMain.Panels["Items"].Width = this.Width - 125;
+        }
+
+        private void SetStatusUser()
+        {
+            this.uiStatusBarMain.Panels["User"].Text = Controller.UserName;
+        }
+        private void UpdateStatusItems(int ItemCount)
+        {
+            this.uiStatusBarMain.Panels["Items"].Text = ItemCount.ToString() + " Items";
+        }
+
+        private void ToolsOptions_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            UserOptions uo = new UserOptions();
+            if (uo.ShowDialog() == DialogResult.OK)
+            {
+                this.SetWorkoutPrefs();
+                this.workoutFilterCheckListW.Load(Controller.UserWorkoutPrefs);
+                this.workoutFilterCheckListT.Load(Controller.UserWorkoutPrefs);
+                // Only the view that is currently active is rebound after options change.
+                if (this.uiPanelWorkouts.IsActive)
+                {
+                    DisplayWorkoutsView();
+                }
+                if (this.uiPanelTemplates.IsActive)
+                {
+                    DisplayTemplatesView();
+                }
+            }
+        }
+        private void HandleGridRowSelection(object sender, System.EventArgs e)
+        {
+            // The item count is refreshed on every selection or click, before the detail is
+            // loaded.
+            Controller.KillAWS();
+            if (this.wo == null)
+            { return; }
+            this.UpdateStatusItems(this.wo.Grid.RecordCount);
+            // An empty grid clears the detail panel instead of loading a record.
+            if (this.wo.Grid.RowCount == 0)
+            {
+                this.ClearGrid();
+            }
+            else
+            {
+                // The detail loads only when the current cell is on screen.
+                if (this.wo.Grid.IsCellVisible(this.wo.Grid.Row, this.wo.Grid.Col))
+                {
+                    {
+                        SelectGridRecord();
+                    }
+                }
+            }
+        }
+        private void ClearGrid()
+        {
+            this.uiPanelDetail.InnerContainer.Controls.Clear();
+        }
+    }
+}

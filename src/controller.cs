@@ -1,0 +1,724 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.IO;
+using System.Drawing;
+using System.Reflection;
+
+namespace EvveVik
+{
+    public class Controller
+    {
+
+        static dsWorkouts dsWO;
+        static Users dsUsers;
+        static AddWorkoutSet aws;
+        public static string userID;
+        static string userName;
+        public static string startupPath;
+        public static string dataFile = "EFData.efd";
+        static string userFile = @"Data\EFSystem.efs";
+        public static bool DBLoaded = false;
+        static WorkoutPrefs userWorkoutPrefs;
+        static DataView dvSchedCombo;
+
+        static Controller()
+        {
+            // dsWO has to exist before the combo below is built, because IsMilitaryTime reads its
+            // User table. No user data is loaded yet, so that table is empty and the combo is
+            // always built with IsMilitaryTime false.
+            dsWO = new dsWorkouts();
+            dsUsers = new Users();
+            dvSchedCombo =
+                TimeSupport.BuildTimeComboBox(30, Controller.IsMilitaryTime).DefaultView;
+
+            // Every data path below starts from the executable's folder, not the working
+            // directory.
+            startupPath = Application.StartupPath;
+
+            // The shared users file lives under Data and holds all users. When it is missing this
+            // is treated as a first run.
+            if (File.Exists(startupPath + "\\" + userFile))
+            {
+                dsUsers = XMLSupport.GetEFUsersDataSet();
+            }
+            else
+            {
+                // No one has logged in yet, so userName is null and CurrentDataDirectory resolves
+                // to startupPath\Data\. This creates only the shared Data folder that the users
+                // file is written into.
+                if (!Directory.Exists(CurrentDataDirectory))
+                {
+                    Directory.CreateDirectory(CurrentDataDirectory);
+                }
+                // This seeds the single SystemInfo row. EnterLicenseKey writes to Rows[0] and
+                // relies on this row existing.
+                dsUsers.SystemInfo.AddSystemInfoRow("", "", "", DateTime.Now, "", DateTime.Now);
+                XMLSupport.SaveEFUsersData(dsUsers);
+            }
+            // Handlers are attached only after dsUsers has been loaded or created. Attaching them
+            // earlier would leave them on the DataSet that line 40 replaces.
+            Register();
+        }
+
+        public static DataView DataViewTimeCombo
+        {
+            get
+            {
+                return dvSchedCombo;
+            }
+            set
+            {
+                dvSchedCombo = value;
+            }
+        }
+
+        public static AddWorkoutSet AWS
+        {
+            get
+            {
+                // The form is created lazily. When it closes, aws_Closed disposes it and clears
+                // the field, so the next access builds a fresh one.
+                if (aws == null)
+                {
+                    aws = new AddWorkoutSet();
+                    aws.Closed += new EventHandler(aws_Closed);
+                }
+                return aws;
+            }
+        }
+
+        public static void KillAWS()
+        {
+            if (aws != null)
+            {
+                aws.Close();
+                aws = null;
+            }
+        }
+
+        public static WorkoutPrefs UserWorkoutPrefs
+        {
+            get
+            {
+                // With no User row, the values already held in userWorkoutPrefs are returned
+                // unchanged.
+                if (dsWO.User.Rows.Count > 0)
+                {
+                    dsWorkouts.UserRow theRow = ((dsWorkouts.UserRow)dsWO.User.Rows[0]);
+                    if (theRow != null)
+                    {
+                        userWorkoutPrefs.Weights = theRow.Weights;
+                        userWorkoutPrefs.Cardio = theRow.Cardio;
+                        userWorkoutPrefs.Running = theRow.Run;
+                        userWorkoutPrefs.Swimming = theRow.Swim;
+                        userWorkoutPrefs.Biking = theRow.Bike;
+                    }
+                }
+                return userWorkoutPrefs;
+            }
+        }
+
+        public static int TimeIncrement
+        {
+            get
+            {
+                if (dsWO.User.Rows.Count > 0)
+                {
+                    dsWorkouts.UserRow theRow =
+                    ((dsWorkouts.UserRow)dsWO.User.Rows[0]);
+                    if (theRow != null)
+                    {
+                        // A stored 0 counts as unset, and the 30-minute default is used instead.
+                        if (theRow.TimeIncrement != 0)
+                        {
+                            return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).TimeIncrement;
+                        }
+                    }
+                }
+                return 30;
+            }
+        }
+
+        public static int StartOfDayMinutes
+        {
+            get
+            {
+                if (dsWO.User.Rows.Count > 0)
+                {
+                    dsWorkouts.UserRow theRow =
+                    ((dsWorkouts.UserRow)dsWO.User.Rows[0]);
+                    if (theRow != null)
+                    {
+                        // A stored 0 counts as unset. The default of 480 minutes after midnight is
+                        // 8 × 60, which is 8:00.
+                        if (theRow.StartOfDay != 0)
+                        {
+                            return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).StartOfDay;
+                        }
+                    }
+                }
+                return 480;
+            }
+        }
+
+        public static int EndOfDayMinutes
+        {
+            get
+            {
+                if (dsWO.User.Rows.Count > 0)
+                {
+                    dsWorkouts.UserRow theRow =
+                    ((dsWorkouts.UserRow)dsWO.User.Rows[0]);
+                    if (theRow != null)
+                    {
+                        // A stored 0 counts as unset. The default of 1020 minutes is 17 × 60,
+                        // which is 17:00.
+                        if (theRow.EndOfDay != 0)
+                        {
+                            return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).EndOfDay;
+                        }
+                    }
+                }
+                return 1020;
+            }
+        }
+
+        public static bool IsMilitaryTime
+        {
+            get
+            {
+                if (dsWO.User.Rows.Count > 0)
+                {
+                    dsWorkouts.UserRow theRow =
+                    ((dsWorkouts.UserRow)dsWO.User.Rows[0]);
+                    if (theRow != null)
+                    {
+                        return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).Military;
+                    }
+                }
+                return false;
+            }
+        }
+
+        public static dsWorkouts WorkoutDataSet
+        {
+            get
+            {
+                return dsWO;
+            }
+            set
+            {
+                dsWO = value;
+            }
+        }
+
+        public static Users UsersDataSet
+        {
+            get
+            {
+                return dsUsers;
+            }
+            set
+            {
+                dsUsers = value;
+            }
+        }
+
+        public static string UserName
+        {
+            get
+            {
+                return userName;
+            }
+        }
+
+        public static string CurrentDataFile
+        {
+            get
+            {
+                // This follows userName, so it only points at a user's file after ChooseUser has
+                // set the name.
+                return CurrentDataDirectory + "\\" + dataFile;
+                
+            }
+        }
+
+        public static string CurrentDataDirectory
+        {
+            get
+            {
+                // Each user gets a folder named after their user name under Data. Renaming a user
+                // without moving this folder would lose their data.
+                return startupPath + "\\Data\\" + userName;
+            }
+        }
+
+        public static string CurrentPhotoDirectory
+        {
+            get
+            {
+                return CurrentDataDirectory + "\\Photos";
+            }
+        }
+
+        private static void LoadExercises()
+        {
+            // Seeding is skipped once the table holds more than 10 rows, so an existing list is
+            // not duplicated. A table with 10 rows or fewer still gets the whole list added on
+            // top.
+            if (dsWO.Exercise.Rows.Count > 10)
+            {
+                return;
+            }
+
+            // The last argument groups the entries, and only group 0 rows carry a body area. Names
+            // such as "Warm Up" and "Interval" repeat across groups 2 to 4, so a name alone does
+            // not identify an exercise.
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Fly", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Incline Dumbell Press", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Press", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Bench Press", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Incline Barbell Bench Press", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Decline Barbell Bench Press", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Squat", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Bent Legged Dead Lift", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dips", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Curl", "",
+                "Biceps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Curl", "",
+                "Biceps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Overhead Barbell Press", "",
+                "Shoulders", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Overhead Dumbell Press", "",
+                "Shoulders", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Leg Press", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hack Squat", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Good Morning", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Shrug", "",
+                "Traps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Shrug", "",
+                "Traps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pull Ups", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Leg Extension", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Leg Curl", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Standing Calf Raise", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Seated Calf Raise", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Lateral Raise", "",
+                "Shoulders", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Pullover", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Lat Machine Pulldown", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Triceps Extension", "",
+                "Triceps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "French Curl", "",
+                "Triceps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Wrist Curl", "",
+                "Fore arms", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Stiff Legged Dead Lift", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Bent Over Row", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Front Raise", "",
+                "Shoulders", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Reverse Barbell Curl", "",
+                "Fore arms", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Triceps Pushdown", "",
+                "Triceps", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Back Extension", "",
+                "Core", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hanging Leg Raise", "",
+                "Core", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Abdominal Crunch", "",
+                "Core", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Sit-Up", "",
+                "Core", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Side Bend", "",
+                "Core", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Seated Row", "",
+                "Back", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Upright Row", "",
+                "Shoulders", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cable Fly", "",
+                "Chest", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Lunge", "",
+                "Legs", "", "", 0);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Treadmill", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Elliptical Trainer", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Stationary Bicycle", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Recumbent Bicycle", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Stair Machine", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Rowing Machine", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hiking", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Walking", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Heavy Bag", "",
+                "", "", "", 1);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Jump Rope", "",
+                "", "", "", 1);
+
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Sprint", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pace", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hills", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cross Training", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Long Run", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Fartlek", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Interval", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Tempo", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Warm Up", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cool Down", "",
+                "", "", "", 2);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pace", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Kick Set", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Interval", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pull Set", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Warm Up", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cool Down", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Drills", "",
+                "", "", "", 3);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Percentage of HR", "",
+                "", "", "", 4);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Interval", "",
+                "", "", "", 4);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Tempo", "",
+                "", "", "", 4);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Warm Up", "",
+                "", "", "", 4);
+
+            dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cool Down", "",
+                "", "", "", 4);
+
+        }
+
+        private static void Register()
+        {
+            // Exercise changes save straight to disk, but only after DBLoaded is set. Seeding in
+            // LoadExercises therefore does not write the file once per row.
+            dsWO.Exercise.ExerciseRowChanged +=
+                new dsWorkouts.ExerciseRowChangeEventHandler(Exercise_ExerciseRowChanged);
+
+            dsUsers.EvenFitUsers.EvenFitUsersRowChanged +=
+                new Users.EvenFitUsersRowChangeEventHandler(EvenFitUsers_EvenFitUsersRowChanged);
+
+
+            dsUsers.EvenFitUsers.EvenFitUsersRowDeleted +=
+                new Users.EvenFitUsersRowChangeEventHandler(EvenFitUsers_EvenFitUsersRowDeleted);
+
+        }
+
+        public static void Save()
+        {
+            if (Directory.Exists(CurrentDataDirectory))
+            {
+                // Nothing is written until the user's folder exists. LoadDB creates that folder
+                // before its first Save.
+                XMLSupport.SaveEvenFitData(dsWO);
+            }
+        }
+
+        public static void SaveUsers()
+        {
+            // Writes go only to a users file that already exists. The static constructor creates
+            // it on first run.
+            if (File.Exists(startupPath + "\\" +  userFile))
+            {
+                XMLSupport.SaveEFUsersData(dsUsers);
+            }
+        }
+
+        public static void LoadDB()
+        {
+            // The folders are created before the file check. Save, reached through the else
+            // branch, silently does nothing when the directory is absent.
+            if (!Directory.Exists(Controller.CurrentDataDirectory + "\\" + userName))
+            {
+                Directory.CreateDirectory(Application.StartupPath + "\\Data\\" + userName);
+                Directory.CreateDirectory(Controller.CurrentDataDirectory + "\\Photos");
+            }
+
+            if (File.Exists(CurrentDataFile))
+            {
+                dsWO = XMLSupport.GetEvenFitDataSet();
+            }
+            else
+            {
+                // A user with no data file gets the starter exercise list. Save then writes it
+                // once as the initial file.
+                LoadExercises();
+                Save();
+            }
+
+            // From here on, every exercise row change triggers a full save.
+            DBLoaded = true;
+        }
+
+        private static void Exercise_ExerciseRowChanged(object sender, dsWorkouts.ExerciseRowChangeEvent e)
+        {
+            // This stays false while LoadDB is seeding, so the seed rows are saved once at the end
+            // rather than one by one.
+            if (DBLoaded)
+            {
+                Save();
+            }
+        }
+
+        public static DialogResult ChooseUser()
+        {
+            FormLogin frmLogin = new FormLogin();
+            if (frmLogin.ShowDialog() == DialogResult.OK)
+            {
+                userID = frmLogin.UserID;
+                userName = frmLogin.UserName;
+
+                // For an existing user, the workout data is emptied so that nothing from a
+                // previous user remains before LoadDB reads the file. A new user keeps the DataSet
+                // as it is.
+                if (!frmLogin.IsNew)
+                {
+                    dsWO.Clear();
+                }
+
+                // Pending window messages are processed before returning.
+                Application.DoEvents();
+
+                return DialogResult.OK;
+            }
+            return DialogResult.Cancel;
+        }
+
+
+        private static void EvenFitUsers_EvenFitUsersRowChanged(object sender, Users.EvenFitUsersRowChangeEvent e)
+        {
+            // Any user row change rewrites the whole users file.
+            SaveUsers();
+        }
+
+        public static void DeleteUser(string UserID, string UserName)
+        {
+            if (UserID != null)
+            {
+                Users.EvenFitUsersRow theRow =
+                    (Users.EvenFitUsersRow)UsersDataSet.EvenFitUsers.Rows.Find(UserID);
+                if (theRow != null)
+                {
+                    // Removing the row raises RowDeleted, which saves the users file.
+                    // AcceptChanges then drops the deleted row from the table.
+                    UsersDataSet.EvenFitUsers.RemoveEvenFitUsersRow(theRow);
+                    UsersDataSet.EvenFitUsers.AcceptChanges();
+                    
+                    //delete the user's folder from the directory if it exists
+                    string currentDirectory = @"Data\" + UserName;
+                    string userFilePath = @"Data\" + UserName + "\\" +
+                        dataFile;
+
+                    // The folder is removed only when the user's data file is present. A user
+                    // without one keeps any folder they have.
+                    if (File.Exists(userFilePath))
+                    {
+                        // Directory.Delete without the recursive flag needs an empty folder. So
+                        // files are removed from each subfolder, such as Photos, then that
+                        // subfolder, then the top-level files, and finally the user folder.
+                        // Subfolders nested deeper than one level are not emptied.
+                        string[] dirs =
+                            System.IO.Directory.GetDirectories(currentDirectory);
+                        string[] files;
+                        foreach (string dir in dirs)
+                        {
+                            files = System.IO.Directory.GetFiles(dir);
+                            foreach (string file in files)
+                            {
+                                File.Delete(file);
+                            }
+                            Directory.Delete(dir);
+                        }
+                        files = System.IO.Directory.GetFiles(currentDirectory);
+                        foreach (string file in files)
+                        {
+                            File.Delete(file);
+                        }
+
+                        Directory.Delete(currentDirectory);
+                    }
+                }
+            }
+        }
+
+        private static void EvenFitUsers_EvenFitUsersRowDeleted(object sender, Users.EvenFitUsersRowChangeEvent e)
+        {
+            SaveUsers();
+        }
+
+        /// <summary>
+        /// This writes to the row seeded at first run. SystemInfo has no change handler here, so
+        /// the caller must call SaveUsers to persist the new values.
+        /// </summary>
+        public static void EnterLicenseKey(string licenseKey)
+        {
+            ((Users.SystemInfoRow)dsUsers.SystemInfo.Rows[0]).LicenseDate = DateTime.Now;
+            ((Users.SystemInfoRow)dsUsers.SystemInfo.Rows[0]).Licenseno = licenseKey;
+        }
+
+        static void aws_Closed(object sender, EventArgs e)
+        {
+            // The field is cleared so that AWS builds a new form rather than returning a disposed
+            // one.
+            aws.Dispose();
+            aws = null;
+        }
+
+        public static void LoadWorkoutIcon(Form f, WorkoutType wt)
+        {
+            // Any WorkoutType not listed leaves this empty, and the form keeps its current icon.
+            string iconPath = "";
+            switch (wt)
+            {
+                case WorkoutType.Weight:
+                    // Manifest resource names take the form default namespace, then folder, then
+                    // file name. Moving or renaming an icon file changes the name that has to
+                    // appear here.
+                    iconPath = "EvveVik.icons.BarBell16.ico";
+                    break;
+                case WorkoutType.Cardio:
+                    iconPath = "EvveVik.icons.heart.ico";
+                    break;
+                case WorkoutType.Run:
+                    iconPath = "EvveVik.icons.Runner16.ico";
+                    break;
+                case WorkoutType.Bike:
+                    iconPath = "EvveVik.icons.Biking16.ico";
+                    break;
+                case WorkoutType.Swim:
+                    iconPath = "EvveVik.icons.Swimmer16.ico";
+                    break;
+            }
+
+            // The resource is read from the form's own assembly, so the icons must be embedded
+            // there.
+            Assembly a = f.GetType().Assembly;
+            Stream iostream =
+                a.GetManifestResourceStream(iconPath);
+
+            if (iconPath != "")
+            {
+                f.Icon = new Icon(iostream);
+            }
+        }
+
+        public static string RegisteredUser = "";
+        public static string LicenseKey = "";
+        public static string Version = "v1.5";
+    }
+}
