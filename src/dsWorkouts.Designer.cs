@@ -65,8 +65,8 @@ namespace EvveVik {
             ///</summary>
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ba != null)) {
-                    this.ba(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
+                if ((this.LocationRowChanged != null)) {
+                    this.LocationRowChanged(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -75,8 +75,8 @@ namespace EvveVik {
             ///</summary>
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bb != null)) {
-                    this.bb(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
+                if ((this.LocationRowChanging != null)) {
+                    this.LocationRowChanging(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -85,8 +85,8 @@ namespace EvveVik {
             ///</summary>
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bc != null)) {
-                    this.bc(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
+                if ((this.LocationRowDeleted != null)) {
+                    this.LocationRowDeleted(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -95,8 +95,8 @@ namespace EvveVik {
             ///</summary>
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bd != null)) {
-                    this.bd(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
+                if ((this.LocationRowDeleting != null)) {
+                    this.LocationRowDeleting(this, new LocationRowChangeEvent(((LocationRow)(e.Row)), e.Action));
                 }
             }
             
