@@ -203,7 +203,7 @@ namespace EvveVik
 			//Set up users combo box
 
 			uiComboBoxUser.DataSource = Controller.UsersDataSet;
-			uiComboBoxUser.DataMember = "BridaZaUsers";
+			uiComboBoxUser.DataMember = "EvenFitUsers";
 			uiComboBoxUser.ValueMember = "UserID";
 			uiComboBoxUser.DisplayMember = "UserName";
 
@@ -284,7 +284,7 @@ namespace EvveVik
 		/// </summary>
 		private void RefreshBindings()
 		{
-			CurrencyManager cm = uiComboBoxUser.BindingContext[Controller.UsersDataSet , "BridaZaUsers"] as CurrencyManager;
+			CurrencyManager cm = uiComboBoxUser.BindingContext[Controller.UsersDataSet , "EvenFitUsers"] as CurrencyManager;
 			cm.Refresh();
 		}
 

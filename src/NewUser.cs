@@ -34,7 +34,7 @@ namespace EvveVik
 		private UserOptionsSchedule userOptionsSchedule1;
 		private Janus.Windows.EditControls.UIButton uiButtonCancel;
 		private System.Windows.Forms.BindingManagerBase manager;
-		private Users.BridaZaUsersRow efur;
+		private Users.EvenFitUsersRow efur;
 		private UserOptionsGeneral userOptionsGeneral1;
 		private Janus.Windows.UI.Tab.UITabPage uiTabPageWorkoutPrefs;
 		private UserOptionsWorkoutPrefs userOptionsWorkoutPrefs1;
@@ -52,7 +52,7 @@ namespace EvveVik
 			Controller.userID = userID;
 			// Both user rows are added to the shared data sets here, when the dialog is built.
 			// Only the Cancel handler removes them again.
-			efur = Controller.UsersDataSet.BridaZaUsers.AddBridaZaUsersRow(userID, "", "");
+			efur = Controller.UsersDataSet.EvenFitUsers.AddEvenFitUsersRow(userID, "", "");
 
 			this.ur = Controller.WorkoutDataSet.User.NewUserRow();
 			this.ur.UserID = userID;
@@ -361,7 +361,7 @@ namespace EvveVik
 		{
 			// Esc also lands here, because this button is the form's CancelButton.
 			Controller.WorkoutDataSet.User.RemoveUserRow(ur);
-			Controller.UsersDataSet.BridaZaUsers.RemoveBridaZaUsersRow(efur);
+			Controller.UsersDataSet.EvenFitUsers.RemoveEvenFitUsersRow(efur);
 		}
 
 		public string UserID
