@@ -322,7 +322,7 @@ namespace EvveVik
 			} 
 		}
 
-		public static void SaveBridaZaData(DataSet ds)
+		public static void SaveEvenFitData(DataSet ds)
 		{
 			string layoutDir = Controller.CurrentDataFile;
 			
@@ -380,7 +380,7 @@ namespace EvveVik
 		/// because the catch is empty. A null from DeCompress makes the StringReader throw, and
 		/// that also ends here with null.
 		/// </summary>
-		public static dsWorkouts GetBridaZaDataSet()
+		public static dsWorkouts GetEvenFitDataSet()
 		{
 			dsWorkouts ds = new dsWorkouts();
 			string layoutDir = Controller.CurrentDataFile; 
