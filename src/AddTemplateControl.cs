@@ -6,7 +6,6 @@ using System.Resources;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
-using Account_Books;
 
 namespace EvveVik
 {
