@@ -1802,31 +1802,31 @@ namespace EvveVik
             // 
             this.menuItemAddWeightWorkout.Index = 0;
             this.menuItemAddWeightWorkout.Text = "Weight";
-            this.menuItemAddWeightWorkout.Click += new System.EventHandler(this.menuItemAddWorkout_Click);
+            this.menuItemAddWeightWorkout.Click += new System.EventHandler(this.menuItemWeightWorkout_Click);
             // 
             // menuItemAddCardioWorkout
             // 
             this.menuItemAddCardioWorkout.Index = 1;
             this.menuItemAddCardioWorkout.Text = "Cardio";
-            this.menuItemAddCardioWorkout.Click += new System.EventHandler(this.menuItemAddWorkout_Click);
+            this.menuItemAddCardioWorkout.Click += new System.EventHandler(this.menuItemCardio_Click);
             // 
             // menuItemAddRunningWorkout
             // 
             this.menuItemAddRunningWorkout.Index = 2;
             this.menuItemAddRunningWorkout.Text = "Running";
-            this.menuItemAddRunningWorkout.Click += new System.EventHandler(this.menuItemAddWorkout_Click);
+            this.menuItemAddRunningWorkout.Click += new System.EventHandler(this.menuItemRunning_Click);
             // 
             // menuItemAddSwimmingWorkout
             // 
             this.menuItemAddSwimmingWorkout.Index = 3;
             this.menuItemAddSwimmingWorkout.Text = "Swimming";
-            this.menuItemAddSwimmingWorkout.Click += new System.EventHandler(this.menuItemAddWorkout_Click);
+            this.menuItemAddSwimmingWorkout.Click += new System.EventHandler(this.menuItemSwimming_Click);
             // 
             // menuItemAddBikingWorkout
             // 
             this.menuItemAddBikingWorkout.Index = 4;
             this.menuItemAddBikingWorkout.Text = "Biking";
-            this.menuItemAddBikingWorkout.Click += new System.EventHandler(this.menuItemAddWorkout_Click);
+            this.menuItemAddBikingWorkout.Click += new System.EventHandler(this.menuItemBiking_Click);
             // 
             // menuItemWorkoutFromTemplate
             // 

@@ -567,9 +567,8 @@ namespace EvveVik
                         Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-3).ToString("MM/dd/yyyy") + "#)";
                         break;
                 }
-                // When a date range is chosen, the window also has an upper bound of today's date
-                // at midnight.
-                Filter = Filter + " and (StartDate <= #" + DateTime.Today.ToString("MM/dd/yyyy") + "#)";
+                // When a date range is chosen, the window also ends with the last moment of today.
+                Filter = Filter + " and (StartDate < #" + DateTime.Today.AddDays(1).ToString("MM/dd/yyyy") + "#)";
             }
             if (Filter != "")
             {
@@ -775,5 +774,620 @@ namespace EvveVik
         {
             this.uiPanelDetail.InnerContainer.Controls.Clear();
         }
+
+        #region main window state and detail panel
+        private bool FormLoaded = false;
+
+        /// <summary>
+        /// The dashboard is built on first use over its own view of the Event table, which
+        /// LoadLatest sorts and reads.
+        /// </summary>
+        private DashBoard DB
+        {
+            get
+            {
+                if (db == null)
+                {
+                    db = new DashBoard();
+                    db.Mode = DBMode.Workout;
+                    db.FilterView = new DataView(Controller.WorkoutDataSet.Event);
+                    db.Init(Controller.UserWorkoutPrefs, this);
+                    db.LoadLatest();
+                }
+                return db;
+            }
+        }
+
+        /// <summary>
+        /// Shows the current list row in the detail panel: a wellness entry, a template or a
+        /// workout.
+        /// </summary>
+        private void SelectGridRecord()
+        {
+            if (this.wo.Grid.GetRow() == null || this.wo.Grid.GetRow().RowType != RowType.Record)
+            {
+                return;
+            }
+            string eventID = this.wo.Grid.GetValue("EventID").ToString();
+            if ((int)this.wo.Grid.GetValue("EventTypeID") == (int)WorkoutType.Health)
+            {
+                this.LoadHealthControl(eventID);
+            }
+            else if ((bool)this.wo.Grid.GetValue("IsTemplate"))
+            {
+                this.LoadTemplateControl(eventID);
+            }
+            else
+            {
+                this.LoadWorkoutControl(eventID);
+            }
+        }
+
+        /// <summary>
+        /// Each kind of detail control is built once and then moved to the next entry; User_Click
+        /// drops them when the user changes.
+        /// </summary>
+        internal void LoadHealthControl(string EventID)
+        {
+            if (this.uhc == null)
+            {
+                this.uhc = new UserHealthControl(EventID);
+            }
+            else
+            {
+                this.uhc.SetManagerPosition(EventID);
+            }
+            this.ShowDetail(this.uhc);
+        }
+
+        internal void LoadWorkoutControl(string EventID)
+        {
+            if (this.wc == null)
+            {
+                this.wc = new AddWorkoutControl(EventID);
+            }
+            else
+            {
+                this.wc.SetManagerPosition(EventID);
+            }
+            this.ShowDetail(this.wc);
+        }
+
+        internal void LoadTemplateControl(string EventID)
+        {
+            if (this.tc == null)
+            {
+                this.tc = new AddTemplateControl(EventID);
+            }
+            else
+            {
+                this.tc.SetManagerPosition(EventID);
+            }
+            this.ShowDetail(this.tc);
+        }
+
+        private void ShowDetail(Control detail)
+        {
+            if (this.uiPanelDetail.InnerContainer.Controls.Contains(detail))
+            {
+                return;
+            }
+            this.uiPanelDetail.InnerContainer.Controls.Clear();
+            detail.Dock = DockStyle.Fill;
+            this.uiPanelDetail.InnerContainer.Controls.Add(detail);
+        }
+
+        /// <summary>
+        /// Opens a new or copied workout in the AddWorkout dialog. On OK the list and calendar
+        /// show it; on cancel its grid is reset and the event is dropped again.
+        /// </summary>
+        private void LaunchAddWorkoutDialog(dsWorkouts.EventRow ER, string Caption)
+        {
+            Controller.KillAWS();
+            WorkoutType woType = (WorkoutType)ER.EventTypeID;
+            AddWorkout addWorkout1 = new AddWorkout(ER.EventID);
+            Controller.LoadWorkoutIcon(addWorkout1, woType);
+            addWorkout1.Text = "New " + ((Enum)woType).ToString() + " " + Caption;
+            if (addWorkout1.ShowDialog() == DialogResult.OK)
+            {
+                if (this.wo != null && this.uiPanelDetail.Text == "Workout Detail")
+                {
+                    GridEXRow row = this.wo.Grid.GetRow(ER);
+                    this.wo.Grid.Refresh();
+                    if (row != null)
+                    {
+                        this.wo.Grid.Row = row.Position;
+                        this.SelectGridRecord();
+                    }
+                }
+            }
+            else
+            {
+                addWorkout1.addWorkoutControl2.ResetGrid();
+                Controller.WorkoutDataSet.Event.Rows.Remove(ER);
+                Controller.WorkoutDataSet.AcceptChanges();
+            }
+            if (this.cal != null)
+            {
+                this.cal.Schedule.Refetch();
+            }
+        }
+        #endregion
+
+        #region main window events
+        private void FormWorkouts_Load(object sender, System.EventArgs e)
+        {
+            if (this.FormLoaded)
+            {
+                PanelManagerSupport.LoadPanelLayout(this.uiPanelManager1, "Panels");
+            }
+        }
+
+        /// <summary>
+        /// Saves the user's data and layouts; nothing is written when no user was loaded.
+        /// </summary>
+        private void FormWorkouts_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (!this.FormLoaded)
+            {
+                return;
+            }
+            PanelManagerSupport.SavePanelLayout(this.uiPanelManager1, "Panels");
+            if (this.cal != null)
+            {
+                CalendarSupport.SaveScheduleLayout(this.cal.Schedule, "Calendar");
+            }
+            Controller.Save();
+        }
+
+        private void FormWorkouts_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            this.ShowHelpPage("on_line_help.html");
+            hlpevent.Handled = true;
+        }
+
+        /// <summary>
+        /// The help, purchase and survey pages all live on the program's help site.
+        /// </summary>
+        private void ShowHelpPage(string page)
+        {
+            Help.ShowHelp(this, "http://www.fitness-help.example/" + page);
+        }
+
+        private void BuyNow_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            this.ShowHelpPage("buy_now.html");
+        }
+
+        private void DoSurvey_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            this.ShowHelpPage("survey.html");
+        }
+
+        private void workoutFilterCheckListW_changed()
+        {
+            this.DisplayWorkoutsView();
+        }
+
+        private void workoutFilterCheckListT_changed()
+        {
+            this.DisplayTemplatesView();
+        }
+
+        private void uiComboBoxDateFilter_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            this.DisplayWorkoutsView();
+        }
+
+        private void uiPanelCalendarView_VisibleChanged(object sender, System.EventArgs e)
+        {
+            // The toggle's check mark follows the view, however it was shown or hidden.
+            this.ToggleCalendar.Checked = BoolToJanusInheritableBoolean(!this.uiPanelCalendarView.Visible);
+        }
+
+        private void ToggleCalendar_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            this.uiPanelCalendarView.Closed = !this.uiPanelCalendarView.Closed;
+        }
+
+        /// <summary>
+        /// Switches the view through the navigator's own handler. A pane that is already selected
+        /// raises no change when activated, and the Wellness pane is never shown, so those go to
+        /// the handler directly.
+        /// </summary>
+        private void ShowNavigatorPane(UIPanel pane)
+        {
+            if (pane.IsActive || !pane.Visible)
+            {
+                this.uiPanelNavigator_SelectedPanelChanged(this, new PanelActionEventArgs(pane));
+            }
+            else
+            {
+                pane.Activate();
+            }
+        }
+
+        private void cmMain_CommandClick(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            switch (e.Command.Key)
+            {
+                case "NewWeightWorkout":
+                    this.LaunchNewWorkout(WorkoutType.Weight);
+                    break;
+                case "NewCardioWorkout":
+                    this.LaunchNewWorkout(WorkoutType.Cardio);
+                    break;
+                case "NewRunningWorkout":
+                    this.LaunchNewWorkout(WorkoutType.Run);
+                    break;
+                case "NewSwimmingWorkout":
+                    this.LaunchNewWorkout(WorkoutType.Swim);
+                    break;
+                case "NewBikingWorkout":
+                    this.LaunchNewWorkout(WorkoutType.Bike);
+                    break;
+                case "NewHealthRecord":
+                    this.LaunchNewHealthRecord(DateTime.Today);
+                    break;
+                case "NewWeightTemplate":
+                    this.LaunchNewTemplate(WorkoutType.Weight);
+                    break;
+                case "NewCardioTemplate":
+                    this.LaunchNewTemplate(WorkoutType.Cardio);
+                    break;
+                case "NewRunningTemplate":
+                    this.LaunchNewTemplate(WorkoutType.Run);
+                    break;
+                case "NewSwimmingTemplate":
+                    this.LaunchNewTemplate(WorkoutType.Swim);
+                    break;
+                case "NewBikingTemplate":
+                    this.LaunchNewTemplate(WorkoutType.Bike);
+                    break;
+                case "Backup":
+                    this.BackupData();
+                    break;
+                case "Import":
+                    this.RestoreData();
+                    break;
+                case "Exit":
+                    this.Close();
+                    break;
+                case "Cut":
+                    if (this.FocusedTextBox() != null) this.FocusedTextBox().Cut();
+                    break;
+                case "Copy":
+                    if (this.FocusedTextBox() != null) this.FocusedTextBox().Copy();
+                    break;
+                case "Paste":
+                    if (this.FocusedTextBox() != null) this.FocusedTextBox().Paste();
+                    break;
+                case "Delete":
+                    // The list's own DeletingRecords asks before the row goes.
+                    if (this.wo != null && this.wo.Grid.RecordCount > 0)
+                    {
+                        this.wo.Grid.Delete();
+                    }
+                    break;
+                case "ViewWorkouts":
+                    this.ShowNavigatorPane(this.uiPanelWorkouts);
+                    break;
+                case "ViewCalendar":
+                    this.ShowNavigatorPane(this.uiPanelCalendar);
+                    break;
+                case "ViewTemplates":
+                    this.ShowNavigatorPane(this.uiPanelTemplates);
+                    break;
+                case "ViewWellness":
+                    this.ShowNavigatorPane(this.uiPanelWellness);
+                    break;
+                case "Day":
+                    this.SetCalendarView(ScheduleView.Day);
+                    break;
+                case "WorkWeek":
+                    this.SetCalendarView(ScheduleView.WorkWeek);
+                    break;
+                case "Week":
+                    this.SetCalendarView(ScheduleView.Week);
+                    break;
+                case "Month":
+                    this.SetCalendarView(ScheduleView.MonthView);
+                    break;
+                case "ToolsManageExercises":
+                    ManageExercises me = new ManageExercises();
+                    me.ShowDialog();
+                    this.RefreshViews();
+                    break;
+                case "HelpContents":
+                    this.ShowHelpPage("on_line_help.html");
+                    break;
+                case "HelpAbout":
+                    MessageBox.Show(this.Text + " " + Controller.Version, "About " + this.Text);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Re-reads the list and the calendar and reloads the detail panel, after changes made
+        /// in a dialog.
+        /// </summary>
+        private void RefreshViews()
+        {
+            if (this.wo != null)
+            {
+                this.wo.Grid.Refetch();
+                this.HandleGridRowSelection(this, EventArgs.Empty);
+            }
+            if (this.cal != null)
+            {
+                this.cal.Schedule.Refetch();
+            }
+        }
+
+        /// <summary>
+        /// Follows the focus down through nested containers to the text field being edited.
+        /// </summary>
+        private System.Windows.Forms.TextBoxBase FocusedTextBox()
+        {
+            Control c = this.ActiveControl;
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null)
+            {
+                c = ((ContainerControl)c).ActiveControl;
+            }
+            return c as System.Windows.Forms.TextBoxBase;
+        }
+
+        /// <summary>
+        /// Saves the data, then copies the user's data file where the user chooses.
+        /// </summary>
+        private void BackupData()
+        {
+            if (this.saveFileDialogBackUp.ShowDialog() == DialogResult.OK)
+            {
+                Controller.Save();
+                DataSupport.ReadWriteStream(
+                    new System.IO.FileStream(Controller.CurrentDataFile, System.IO.FileMode.Open, System.IO.FileAccess.Read),
+                    new System.IO.FileStream(this.saveFileDialogBackUp.FileName, System.IO.FileMode.Create));
+            }
+        }
+
+        /// <summary>
+        /// Replaces the user's data with a backed-up file, saves it and reloads the user. The
+        /// same data set object is kept, because the views and handlers are bound to it.
+        /// </summary>
+        private void RestoreData()
+        {
+            if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                dsWorkouts ds = XMLSupport.GetBridaZaDataSetFromFile(this.openFileDialog1.FileName);
+                if (ds == null)
+                {
+                    MessageBox.Show("The file could not be read.", this.Text);
+                    return;
+                }
+                Controller.WorkoutDataSet.Clear();
+                Controller.WorkoutDataSet.Merge(ds);
+                Controller.WorkoutDataSet.AcceptChanges();
+                Controller.Save();
+                this.LoadUser(true);
+            }
+        }
+        #endregion
+
+        #region calendar
+        private void SetCalendarView(ScheduleView view)
+        {
+            if (this.cal != null)
+            {
+                this.calendar1.Schedule.View = view;
+                this.AdjustCalendarToView();
+            }
+        }
+
+        private void Today_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+        {
+            this.CalendarDate = DateTime.Now;
+            this.calendar1.CurrentDate = this.CalendarDate;
+            if (this.cal != null)
+            {
+                this.cal.Schedule.Date = this.CalendarDate;
+            }
+        }
+
+        private void Schedule_Click(object sender, System.EventArgs e)
+        {
+            // The day clicked is kept, so a change of view stays on it.
+            this.CalendarDate = this.cal.Schedule.Date;
+        }
+
+        private void Schedule_DragOver(object sender, System.Windows.Forms.DragEventArgs e)
+        {
+            // Only a row dragged from the workout or template list can be dropped.
+            if (e.Data.GetDataPresent(typeof(DataRowView)))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        /// <summary>
+        /// A workout or template dropped on a day is copied there, at the user's start of day.
+        /// </summary>
+        private void Schedule_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+        {
+            DataRowView drv = e.Data.GetData(typeof(DataRowView)) as DataRowView;
+            if (drv == null)
+            {
+                return;
+            }
+            dsWorkouts.EventRow er = (dsWorkouts.EventRow)drv.Row;
+            DateTime startDate = this.cal.Schedule.Date.Date.AddMinutes(Controller.StartOfDayMinutes);
+            if (er.IsTemplate)
+            {
+                WorkoutSupport.AddNewWorkoutFromTemplateID(er.EventID, startDate);
+            }
+            else
+            {
+                WorkoutSupport.AddNewWorkoutFromWorkoutID(er.EventID, startDate);
+            }
+            Controller.WorkoutDataSet.AcceptChanges();
+            Controller.Save();
+            this.cal.Schedule.Refetch();
+        }
+
+        private void Schedule_AppointmentChanging(object sender, Janus.Windows.Schedule.AppointmentChangeCancelEventArgs e)
+        {
+            // Wellness entries and timeless entries keep their day, as the calendar's own drag
+            // check says.
+            if ((WorkoutType)e.Appointment.GetValue("EventTypeID") == WorkoutType.Health || (bool)e.Appointment.GetValue("TimeLess"))
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void Schedule_AppointmentChanged(object sender, Janus.Windows.Schedule.AppointmentChangeEventArgs e)
+        {
+            Controller.WorkoutDataSet.AcceptChanges();
+            Controller.Save();
+        }
+
+        private void Schedule_AppointmentRemoved(object sender, Janus.Windows.Schedule.AppointmentEventArgs e)
+        {
+            Controller.WorkoutDataSet.AcceptChanges();
+            Controller.Save();
+        }
+        #endregion
+
+        #region context menu
+        /// <summary>
+        /// The copy items need a workout, and "from template" a template, selected in the list.
+        /// </summary>
+        private void menuCal_Popup(object sender, System.EventArgs e)
+        {
+            dsWorkouts.EventRow er = this.SelectedEvent();
+            bool workout = er != null && !er.IsTemplate && er.EventTypeID != (int)WorkoutType.Health;
+            this.menuItemCopyWorkout.Enabled = workout;
+            this.menuItemCreateTemplateFromWorkout.Enabled = workout;
+            this.menuItemWorkoutFromTemplate.Enabled = er != null && er.IsTemplate;
+        }
+
+        private dsWorkouts.EventRow SelectedEvent()
+        {
+            if (this.wo == null || this.wo.Grid.GetRow() == null || this.wo.Grid.GetRow().RowType != RowType.Record)
+            {
+                return null;
+            }
+            return Controller.WorkoutDataSet.Event.FindByEventID(this.wo.Grid.GetValue("EventID").ToString());
+        }
+
+        /// <summary>
+        /// On the calendar the day shown is used; elsewhere today.
+        /// </summary>
+        private DateTime MenuDate
+        {
+            get { return (this.cal != null ? this.cal.Schedule.Date : DateTime.Now).Date; }
+        }
+
+        private void menuItemWorkoutFromTemplate_Click(object sender, System.EventArgs e)
+        {
+            dsWorkouts.EventRow er = WorkoutSupport.AddNewWorkoutFromTemplateID(this.SelectedEvent().EventID,
+                this.MenuDate.AddMinutes(Controller.StartOfDayMinutes));
+            Controller.WorkoutDataSet.AcceptChanges();
+            this.LaunchAddWorkoutDialog(er, "Workout");
+        }
+
+        private void menuItemCopyWorkout_Click(object sender, System.EventArgs e)
+        {
+            dsWorkouts.EventRow er = WorkoutSupport.AddNewWorkoutFromWorkoutID(this.SelectedEvent().EventID,
+                this.MenuDate.AddMinutes(Controller.StartOfDayMinutes));
+            Controller.WorkoutDataSet.AcceptChanges();
+            this.LaunchAddWorkoutDialog(er, "Workout");
+        }
+
+        private void menuItemCreateTemplateFromWorkout_Click(object sender, System.EventArgs e)
+        {
+            dsWorkouts.EventRow er = WorkoutSupport.CreateTemplateFromWorkoutID(this.SelectedEvent().EventID);
+            Controller.WorkoutDataSet.AcceptChanges();
+            this.LaunchNewTemplate(er);
+        }
+
+        private void menuItemAddJournalEntry_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewHealthRecord(this.MenuDate);
+        }
+
+        private void menuItemAddWeightTemplate_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewTemplate(WorkoutType.Weight);
+        }
+
+        private void menuItemAddCardioTemplate_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewTemplate(WorkoutType.Cardio);
+        }
+
+        private void menuItemAddRunningTemplate_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewTemplate(WorkoutType.Run);
+        }
+
+        private void menuItemAddSwimmingTemplate_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewTemplate(WorkoutType.Swim);
+        }
+
+        private void menuItemAddBikingTemplate_Click(object sender, System.EventArgs e)
+        {
+            this.LaunchNewTemplate(WorkoutType.Bike);
+        }
+        #endregion
+
+        #region wellness
+        /// <summary>
+        /// Draws the chosen measure as a line or area chart over the chosen date range, and lists
+        /// the wellness entries of that range.
+        /// </summary>
+        private void lbCharts_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (this.lbCharts.SelectedIndex == -1 || this.wellChart == null)
+            {
+                return;
+            }
+            string dateFilter = "";
+            switch (Convert.ToString(this.uiComboBoxWellnessDateRange.SelectedValue))
+            {
+                case "today":
+                    dateFilter = DateTime.Today.ToString("MM/dd/yyyy");
+                    break;
+                case "week":
+                    dateFilter = DateTime.Today.AddDays(-7.0).ToString("MM/dd/yyyy");
+                    break;
+                case "month":
+                    dateFilter = DateTime.Today.AddMonths(-1).ToString("MM/dd/yyyy");
+                    break;
+                case "3months":
+                    dateFilter = DateTime.Today.AddMonths(-3).ToString("MM/dd/yyyy");
+                    break;
+            }
+            if (dateFilter != "")
+            {
+                dateFilter = "StartDate >= #" + dateFilter + "#";
+            }
+            if (this.uiRadioButtonArea.Checked)
+            {
+                this.wellChart.LoadAreaChart(this.lbCharts.Text, dateFilter);
+            }
+            else
+            {
+                this.wellChart.LoadLineChart(this.lbCharts.Text, dateFilter);
+            }
+            // The grid lists UserHealth rows, so the date is read through their Event.
+            this.wellGrid.LoadGrid(dateFilter == "" ? "" : "Parent(EventUserDaily)." + dateFilter);
+            this.UpdateStatusItems(this.wellGrid.Grid.RecordCount);
+        }
+        #endregion
     }
 }

@@ -198,14 +198,22 @@ namespace Janus.Windows.UI.CommandBars
             return d == BarsDockStyle.Left ? LeftRebar : d == BarsDockStyle.Right ? RightRebar : d == BarsDockStyle.Bottom ? BottomRebar : TopRebar;
         }
 
-        /// <summary>The rebars go on the container, docked before everything else (top outermost).</summary>
+        /// <summary>
+        /// The rebars go on the container, docked before everything else: top outermost, then a
+        /// status bar at the bottom, so both span the whole width, then the others.
+        /// </summary>
         internal void PlaceRebars()
         {
             Control c = ContainerControl;
             if (c == null) return;
-            foreach (UIRebar r in new[] { LeftRebar, RightRebar, BottomRebar, TopRebar })
+            foreach (UIRebar r in new[] { LeftRebar, RightRebar, BottomRebar, null, TopRebar })
             {
-                if (r == null) continue;
+                if (r == null)
+                {
+                    foreach (Control s in new System.Collections.ArrayList(c.Controls))
+                        if (s is Janus.Windows.UI.StatusBar.UIStatusBar && s.Dock == DockStyle.Bottom) c.Controls.SetChildIndex(s, c.Controls.Count - 1);
+                    continue;
+                }
                 if (r.Parent == null) c.Controls.Add(r);
                 if (r.Parent == c) c.Controls.SetChildIndex(r, c.Controls.Count - 1);
             }

@@ -92,7 +92,8 @@ namespace Janus.Windows.UI.Dock
         private readonly Label closeButton = new Label { Dock = System.Windows.Forms.DockStyle.Right, Width = 18, Text = "\u00d7", TextAlign = ContentAlignment.MiddleCenter };
         private InheritableBoolean captionVisible, closeButtonVisible;
         private PanelDockStyle dockStyle;
-        private bool closed, shown = true;
+        private bool closed;
+        internal bool shown = true;
 
         protected UIPanelBase()
         {
@@ -319,7 +320,8 @@ namespace Janus.Windows.UI.Dock
                 p.SendToBack();
                 p.UpdateVisible();
                 p.UpdateCaption();
-                if (!nav) continue;
+                // A navigator shows no button for a pane the program hides.
+                if (!nav || !p.shown) continue;
                 UIPanel up = p as UIPanel;
                 Button b = new Button { Text = p.Text, Dock = System.Windows.Forms.DockStyle.Top, Height = 26, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText };
                 if (up != null && il != null && up.ImageIndex >= 0 && up.ImageIndex < il.Images.Count) b.Image = il.Images[up.ImageIndex];
@@ -328,7 +330,7 @@ namespace Janus.Windows.UI.Dock
                 buttons.Controls.Add(b);
                 b.BringToFront();
             }
-            buttons.Height = nav ? 26 * Panels.Count : 0;
+            buttons.Height = 26 * buttons.Controls.Count;
             buttons.SendToBack();
             caption.SendToBack();
             UpdateCaption();

@@ -185,7 +185,9 @@ namespace Janus.Windows.EditControls
 
         public override string Text
         {
-            get { return box.Text; }
+            // Once the dialog has closed, the inner box has no window and reads empty: the
+            // selected item still tells the text.
+            get { return box.IsHandleCreated || box.SelectedIndex < 0 ? box.Text : box.GetItemText(box.Items[box.SelectedIndex]); }
             set { box.Text = value; }
         }
 
@@ -214,18 +216,25 @@ namespace Janus.Windows.EditControls
 
         void Bind()
         {
-            if (cm != null) cm.ItemChanged -= ListChanged;
+            if (cm != null)
+            {
+                cm.ItemChanged -= ListChanged;
+                if (cm.List is IBindingList) ((IBindingList)cm.List).ListChanged -= RowsChanged;
+            }
             cm = null;
             if (dataSource != null)
             {
                 BindingContext context = BindingContext ?? (ownContext ?? (ownContext = new BindingContext()));
                 cm = (CurrencyManager)context[dataSource, dataMember];
                 cm.ItemChanged += ListChanged;
+                // Mono's manager reports no edit of a row's value, so the list itself is watched.
+                if (cm.List is IBindingList) ((IBindingList)cm.List).ListChanged += RowsChanged;
             }
             Fill();
         }
 
         void ListChanged(object sender, ItemChangedEventArgs e) { Fill(); }
+        void RowsChanged(object sender, ListChangedEventArgs e) { Fill(); }
 
         // Rebuilds the items from the bound rows (when bound) and shows them.
         void Fill()

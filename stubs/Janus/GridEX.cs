@@ -277,7 +277,8 @@ namespace Janus.Windows.GridEX
             };
             view.ColumnWidthChanged += delegate(object s, DataGridViewColumnEventArgs e)
             {
-                newRow.Columns[e.Column.Index].Width = e.Column.Width;
+                // Auto-fill resizes columns while BuildView is still adding them.
+                if (e.Column.Index < newRow.Columns.Count) newRow.Columns[e.Column.Index].Width = e.Column.Width;
                 footer.Invalidate();
             };
             view.Click += delegate(object s, EventArgs e) { OnClick(e); };
