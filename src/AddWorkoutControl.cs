@@ -1842,6 +1842,7 @@ namespace EvveVik
 					er = workoutEventRow;
 					this.workoutGrid1.WorkoutEventRow = workoutEventRow;
 					eventType = (WorkoutType) er.EventTypeID;
+					this.workoutGrid1.WOType = eventType;
 
 					LoadControls();
 					ConfigureDateTimeCombos();

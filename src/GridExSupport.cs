@@ -81,7 +81,7 @@ namespace EvveVik
                     && (col.Key != "WorkoutSetID")
                     && (col.Key != "WorkSetID")
                 ){
-                    dtOps.AddGridOpsRow(col.Key, col.Visible, col.Caption, col.AggregateFunction.ToString(), col.Type.ToString());;
+                    dtOps.AddGridOpsRow(col.Key, col.Visible, col.Caption, col.AggregateFunction.ToString().ToUpper(), col.Type.ToString());;
                 }
                 
             }

@@ -1575,7 +1575,7 @@ namespace EvveVik {
             System.Reflection.Assembly assem = this.GetType().Assembly;
             System.IO.Stream s = assem.GetManifestResourceStream(resource);
             if (resource != "") {
-                pbPhoto.Image = new System.Drawing.Bitmap(s);
+                PB.Image = new System.Drawing.Bitmap(s);
             }
             PB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
         }

@@ -274,7 +274,7 @@ namespace EvveVik
 
             if (resource != "")
             {
-                pbPhoto.Image = new Bitmap(resourceStream);
+                PB.Image = new Bitmap(resourceStream);
             }
             PB.SizeMode = PictureBoxSizeMode.CenterImage;
         }
