@@ -1152,8 +1152,9 @@ namespace EvveVik
         }
 
         /// <summary>
-        /// Replaces the user's data with a backed-up file, saves it and reloads the user. The
-        /// same data set object is kept, because the views and handlers are bound to it.
+        /// Replaces the user's data with a backed-up file, as LoadDB replaces it with the user's
+        /// own, saves it and reloads the user. The detail controls bound to the old data are
+        /// dropped, as when the user changes.
         /// </summary>
         private void RestoreData()
         {
@@ -1165,10 +1166,12 @@ namespace EvveVik
                     MessageBox.Show("The file could not be read.", this.Text);
                     return;
                 }
-                Controller.WorkoutDataSet.Clear();
-                Controller.WorkoutDataSet.Merge(ds);
-                Controller.WorkoutDataSet.AcceptChanges();
+                Controller.WorkoutDataSet = ds;
                 Controller.Save();
+                this.uiPanelDetailContainer.Controls.Clear();
+                this.wc = null;
+                this.uhc = null;
+                this.tc = null;
                 this.LoadUser(true);
             }
         }

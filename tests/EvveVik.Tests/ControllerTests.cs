@@ -1,0 +1,60 @@
+using System;
+using EvveVik;
+using Xunit;
+
+namespace EvveVik.Tests
+{
+    public class ControllerTests
+    {
+        [Fact]
+        public void SavedDataLoadsBackForTheSameUser()
+        {
+            TestSupport.NewDataFolder("ann");
+            dsWorkouts.EventRow er = TestSupport.AddWorkout(WorkoutType.Weight, new DateTime(2024, 3, 1, 18, 0, 0), false);
+            TestSupport.AddWeightSet(er, 1, 100);
+            dsWorkouts.RunSetRow rs = Controller.WorkoutDataSet.RunSet.NewRunSetRow();
+            rs.WorkoutSetID = "r1";
+            rs.EventRow = er;
+            rs.Duration = new TimeSpan(0, 27, 30);
+            Controller.WorkoutDataSet.RunSet.AddRunSetRow(rs);
+            dsWorkouts.UserHealthRow uh = Controller.WorkoutDataSet.UserHealth.NewUserHealthRow();
+            uh.UserHealthID = "h1";
+            uh.EventRow = er;
+            uh.Weight = 72.5f;
+            Controller.WorkoutDataSet.UserHealth.AddUserHealthRow(uh);
+            int exercises = Controller.WorkoutDataSet.Exercise.Rows.Count;
+            Controller.Save();
+
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+
+            dsWorkouts.EventRow back = Controller.WorkoutDataSet.Event.FindByEventID(er.EventID);
+            Assert.Equal(100, back.GetWeightSetRows()[0].LoadPlanned);
+            Assert.Equal(new TimeSpan(0, 27, 30), back.GetRunSetRows()[0].Duration);
+            Assert.Equal(72.5f, back.GetUserHealthRows()[0].Weight);
+            Assert.True(back.GetUserHealthRows()[0].IsCaloriesNull());
+            Assert.True(exercises > 10);
+            Assert.Equal(exercises, Controller.WorkoutDataSet.Exercise.Rows.Count);
+        }
+
+        [Fact]
+        public void CopiedWorkoutsAndTemplatesTakeTheirSets()
+        {
+            TestSupport.NewDataFolder("bob");
+            dsWorkouts.EventRow er = TestSupport.AddWorkout(WorkoutType.Weight, new DateTime(2024, 3, 1, 18, 0, 0), false);
+            TestSupport.AddWeightSet(er, 1, 100);
+            TestSupport.AddWeightSet(er, 2, 110);
+
+            dsWorkouts.EventRow copy = WorkoutSupport.AddNewWorkoutFromWorkoutID(er.EventID, new DateTime(2024, 3, 8, 7, 0, 0));
+            dsWorkouts.EventRow template = WorkoutSupport.CreateTemplateFromWorkoutID(er.EventID);
+
+            Assert.Equal(new DateTime(2024, 3, 8, 8, 0, 0), copy.EndDate);
+            Assert.Equal(2, copy.GetWeightSetRows().Length);
+            Assert.Equal(110, copy.GetWeightSetRows()[1].LoadPlanned);
+            Assert.True(template.IsTemplate);
+            Assert.Equal(2, template.GetWeightSetRows().Length);
+            Assert.Equal(2, er.GetWeightSetRows().Length);
+            Assert.Null(WorkoutSupport.AddNewWorkoutFromTemplateID("missing", DateTime.Now));
+        }
+    }
+}

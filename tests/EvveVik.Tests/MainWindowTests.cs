@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using EvveVik;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace EvveVik.Tests
+{
+    /// <summary>
+    /// The main window, opened as a user does: the login dialog is answered with the saved user.
+    /// </summary>
+    public class MainWindowTests : IDisposable
+    {
+        FormWorkouts fw;
+        string todayID, lastWeekID, templateID;
+
+        public MainWindowTests()
+        {
+            TestSupport.NewDataFolder("cat");
+            TestSupport.AddUser("cat");
+            dsWorkouts.EventRow today = TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false);
+            TestSupport.AddWeightSet(today, 1, 100);
+            todayID = today.EventID;
+            lastWeekID = TestSupport.AddWorkout(WorkoutType.Run, DateTime.Today.AddDays(-10).AddHours(8), false).EventID;
+            templateID = TestSupport.AddWorkout(WorkoutType.Cardio, DateTime.Today, true).EventID;
+            Controller.Save();
+
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            fw.Close();
+            fw.Dispose();
+        }
+
+        Janus.Windows.GridEX.GridEX List
+        {
+            get { return ((Workouts)TestSupport.Field(fw, "wo")).Grid; }
+        }
+
+        void Command(string key)
+        {
+            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand(key)));
+            Application.DoEvents();
+        }
+
+        string ViewText
+        {
+            get { return ((Janus.Windows.UI.Dock.UIPanel)TestSupport.Field(fw, "uiPanelCalendarView")).Text; }
+        }
+
+        [Fact]
+        public void LoggingInShowsTheSavedWorkoutsAndTheUser()
+        {
+            Assert.True((bool)TestSupport.Field(fw, "FormLoaded"));
+            Assert.Equal("Workouts", ViewText);
+            Assert.Equal(2, List.RecordCount);
+            Assert.Equal("cat", ((Janus.Windows.UI.StatusBar.UIStatusBar)TestSupport.Field(fw, "uiStatusBarMain")).Panels["User"].Text);
+        }
+
+        [Fact]
+        public void DateRangesIncludeAllOfToday()
+        {
+            Janus.Windows.EditControls.UIComboBox range = (Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxDateFilter");
+            range.SelectedIndex = 1;
+            Assert.Equal(1, List.RecordCount);
+            Assert.Equal(todayID, List.GetValue("EventID"));
+            range.SelectedIndex = 2;
+            Assert.Equal(1, List.RecordCount);
+            range.SelectedIndex = 3;
+            Assert.Equal(2, List.RecordCount);
+        }
+
+        [Fact]
+        public void ViewCommandsSwitchTheMainView()
+        {
+            Command("ViewCalendar");
+            Assert.Equal("Calendar", ViewText);
+            Command("Month");
+            Assert.Equal(Janus.Windows.Schedule.ScheduleView.MonthView, ((Calendar)TestSupport.Field(fw, "cal")).Schedule.View);
+            Command("ViewTemplates");
+            Assert.Equal("Templates", ViewText);
+            Assert.Equal(templateID, List.GetValue("EventID"));
+            Command("ViewWellness");
+            Assert.Equal("Wellness", ViewText);
+            Command("ViewWorkouts");
+            Assert.Equal("Workouts", ViewText);
+            Assert.Equal(2, List.RecordCount);
+        }
+
+        [Fact]
+        public void NewWorkoutIsKeptOnOkAndDroppedOnCancel()
+        {
+            int events = Controller.WorkoutDataSet.Event.Rows.Count;
+            TestSupport.Answer<AddWorkout>(f => f.DialogResult = DialogResult.Cancel);
+            Command("NewRunningWorkout");
+            Assert.Equal(events, Controller.WorkoutDataSet.Event.Rows.Count);
+
+            TestSupport.Answer<AddWorkout>(f => f.DialogResult = DialogResult.OK);
+            Command("NewRunningWorkout");
+            Assert.Equal(events + 1, Controller.WorkoutDataSet.Event.Rows.Count);
+            Assert.Equal(3, List.RecordCount);
+        }
+
+        [Fact]
+        public void WorkoutDroppedOnTheCalendarIsCopiedToThatDay()
+        {
+            Command("ViewCalendar");
+            Calendar cal = (Calendar)TestSupport.Field(fw, "cal");
+            cal.Schedule.Date = new DateTime(2030, 5, 17);
+            DataView dv = new DataView(Controller.WorkoutDataSet.Event);
+            dv.RowFilter = "EventID = '" + todayID + "'";
+
+            TestSupport.Call(fw, "Schedule_DragDrop", cal.Schedule,
+                new DragEventArgs(new DataObject(dv[0]), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
+            DataRow[] copies = Controller.WorkoutDataSet.Event.Select("StartDate >= #05/17/2030# and StartDate < #05/18/2030#");
+            Assert.Single(copies);
+            Assert.Equal(new DateTime(2030, 5, 17, 8, 0, 0), ((dsWorkouts.EventRow)copies[0]).StartDate);
+            Assert.Single(((dsWorkouts.EventRow)copies[0]).GetWeightSetRows());
+        }
+
+        [Fact]
+        public void ContextMenuMakesATemplateFromTheSelectedWorkout()
+        {
+            List.Row = List.GetRow(Controller.WorkoutDataSet.Event.FindByEventID(todayID)).Position;
+            TestSupport.Call(fw, "menuCal_Popup", fw, EventArgs.Empty);
+            Assert.True(((MenuItem)TestSupport.Field(fw, "menuItemCreateTemplateFromWorkout")).Enabled);
+            Assert.False(((MenuItem)TestSupport.Field(fw, "menuItemWorkoutFromTemplate")).Enabled);
+
+            TestSupport.Answer<AddTemplate>(f => f.DialogResult = DialogResult.OK);
+            TestSupport.Call(fw, "menuItemCreateTemplateFromWorkout_Click", fw, EventArgs.Empty);
+
+            DataRow[] templates = Controller.WorkoutDataSet.Event.Select("IsTemplate = true and EventTypeID = 0");
+            Assert.Single(templates);
+            Assert.Single(((dsWorkouts.EventRow)templates[0]).GetWeightSetRows());
+        }
+
+        [Fact]
+        public void WellnessEntryIsChartedAndListedForItsRange()
+        {
+            TestSupport.Answer<UserHealth>(f => f.DialogResult = DialogResult.OK);
+            fw.LaunchNewHealthRecord(DateTime.Today.AddDays(-20));
+            Command("ViewWellness");
+            WellnessGrid grid = (WellnessGrid)TestSupport.Field(fw, "wellGrid");
+            Assert.Equal(1, grid.Grid.RecordCount);
+
+            ((Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxWellnessDateRange")).SelectedIndex = 2;
+            Assert.Equal(0, grid.Grid.RecordCount);
+            ((Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxWellnessDateRange")).SelectedIndex = 3;
+            Assert.Equal(1, grid.Grid.RecordCount);
+        }
+
+        [Fact]
+        public void BackupCopiesTheUsersDataFile()
+        {
+            string backup = Path.Combine(Controller.startupPath, "backup.efd");
+            ((SaveFileDialog)TestSupport.Field(fw, "saveFileDialogBackUp")).FileName = backup;
+            TestSupport.Answer<Form>(f => f.DialogResult = DialogResult.OK);
+            Command("Backup");
+
+            Assert.Equal(File.ReadAllBytes(Controller.CurrentDataFile), File.ReadAllBytes(backup));
+            Assert.NotNull(XMLSupport.GetBridaZaDataSetFromFile(backup).Event.FindByEventID(todayID));
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedWorkoutOnceConfirmed()
+        {
+            TestSupport.Answer<Form>(f => f.DialogResult = DialogResult.Yes);
+            Command("Delete");
+
+            Assert.Equal(1, List.RecordCount);
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+            Assert.Equal(2, Controller.WorkoutDataSet.Event.Rows.Count);
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using EvveVik;
+
+namespace EvveVik.Tests
+{
+    /// <summary>
+    /// Gives each test a data folder of its own, with a logged-in user, and answers the modal
+    /// dialogs the program opens.
+    /// </summary>
+    static class TestSupport
+    {
+        public static string NewDataFolder(string user)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "evvevik-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Data"));
+            Controller.startupPath = dir;
+            // ChooseUser sets these from the login dialog.
+            typeof(Controller).GetField("userName", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, user);
+            Controller.userID = user + "-id";
+            Controller.DBLoaded = false;
+            // A data set read from a file can't be cleared, so each test starts on new ones.
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.UsersDataSet = new Users();
+            Controller.UsersDataSet.SystemInfo.AddSystemInfoRow("", "", "", DateTime.Now, "", DateTime.Now);
+            Controller.LoadDB();
+            return dir;
+        }
+
+        public static dsWorkouts.EventRow AddWorkout(WorkoutType type, DateTime start, bool template)
+        {
+            dsWorkouts.EventRow er = Controller.WorkoutDataSet.Event.NewEventRow();
+            er.EventID = Guid.NewGuid().ToString();
+            er.EventTypeID = (int)type;
+            er.StartDate = start;
+            er.EndDate = start.AddHours(1);
+            er.IsTemplate = template;
+            er.Description = type.ToString() + " " + start.ToShortDateString();
+            er.Location = "";
+            er.UserID = Controller.userID;
+            Controller.WorkoutDataSet.Event.AddEventRow(er);
+            return er;
+        }
+
+        public static dsWorkouts.WeightSetRow AddWeightSet(dsWorkouts.EventRow er, int sequence, double loadPlanned)
+        {
+            dsWorkouts.WeightSetRow ws = Controller.WorkoutDataSet.WeightSet.NewWeightSetRow();
+            ws.WorkoutSetID = Guid.NewGuid().ToString();
+            ws.EventRow = er;
+            ws.Sequence = sequence;
+            ws.LoadPlanned = loadPlanned;
+            ws.Exercise = "Squat";
+            Controller.WorkoutDataSet.WeightSet.AddWeightSetRow(ws);
+            return ws;
+        }
+
+        /// <summary>
+        /// Adds a user as NewUser does, to both data sets, and saves the users file.
+        /// </summary>
+        public static void AddUser(string name)
+        {
+            Controller.UsersDataSet.EvenFitUsers.AddEvenFitUsersRow(Controller.userID, name, "");
+            dsWorkouts.UserRow ur = Controller.WorkoutDataSet.User.NewUserRow();
+            ur.UserID = Controller.userID;
+            ur.UserName = name;
+            ur.Weight = 170;
+            ur.Height = 70;
+            ur.YOB = 1976;
+            ur.StartOfDay = 8 * 60;
+            ur.EndOfDay = 17 * 60;
+            ur.Military = false;
+            ur.Gender = "Male";
+            ur.TimeIncrement = 15;
+            Controller.WorkoutDataSet.User.AddUserRow(ur);
+            XMLSupport.SaveEFUsersData(Controller.UsersDataSet);
+        }
+
+        /// <summary>
+        /// Runs answer on the next modal dialog of type T once it is shown, so that the call
+        /// that opens it returns.
+        /// </summary>
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible && f.Modal)
+                    {
+                        timer.Stop();
+                        answer((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(target, args);
+        }
+
+        public static object Field(object target, string field)
+        {
+            return target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+    }
+}
