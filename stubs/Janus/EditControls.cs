@@ -46,6 +46,13 @@ namespace Janus.Windows.EditControls
             get { return toolTipText; }
             set { toolTipText = value ?? ""; tips.SetToolTip(this, toolTipText); }
         }
+
+        // An ImageIndex past the list's images shows none; Mono would fail to paint the button.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (ImageList != null && ImageIndex >= ImageList.Images.Count) ImageIndex = -1;
+            base.OnPaint(e);
+        }
     }
 
     public class UICheckBox : CheckBox

@@ -277,7 +277,7 @@ namespace Janus.Windows.GridEX
             };
             view.ColumnWidthChanged += delegate(object s, DataGridViewColumnEventArgs e)
             {
-                newRow.Columns[e.Column.Index].Width = e.Column.Width;
+                if (e.Column.Index < newRow.Columns.Count) newRow.Columns[e.Column.Index].Width = e.Column.Width;
                 footer.Invalidate();
             };
             view.Click += delegate(object s, EventArgs e) { OnClick(e); };

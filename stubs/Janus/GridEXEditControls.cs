@@ -34,7 +34,8 @@ namespace Janus.Windows.GridEX.EditControls
 
         public void SelectAll() { box.SelectAll(); }
 
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); box.BackColor = BackColor; }
+        // Only a colour set on the box itself reaches the text box, not one inherited from the parent.
+        public override Color BackColor { get { return base.BackColor; } set { base.BackColor = value; box.BackColor = value; } }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
     }
 
