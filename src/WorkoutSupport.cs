@@ -16,6 +16,7 @@ namespace EvveVik
 	internal interface IWorkoutControl
 	{
 		void ToggleDetail(bool ShowDetail);
+		void PersistLayout();
 	}
 
 	internal interface IWorksetRow
