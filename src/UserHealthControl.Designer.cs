@@ -72,7 +72,8 @@ namespace EvveVik {
             editBoxNotes.DataBindings.Add("Text",Controller.WorkoutDataSet.Event, "Notes");
             intUpDownDiastolic.DataBindings.Add("Value",Controller.WorkoutDataSet.UserHealth, "BPDia");
             textBoxUHID.DataBindings.Add("Text",Controller.WorkoutDataSet.UserHealth, "UserHealthID");
-            dateTimePicker1.DataBindings.Add("Text", Controller.WorkoutDataSet.Event, "StartDate");
+            // Value, not Text: Mono's picker reads text back only in its own display format.
+            dateTimePicker1.DataBindings.Add("Value", Controller.WorkoutDataSet.Event, "StartDate");
             numericEditBoxWeight.DataBindings.Add("Value", Controller.WorkoutDataSet.UserHealth, "Weight");
             numbericEditBF.DataBindings.Add("Value", Controller.WorkoutDataSet.UserHealth, "BFPercent");
             numericEditCalories.DataBindings.Add("Value", Controller.WorkoutDataSet.UserHealth, "Calories");

@@ -294,8 +294,14 @@ namespace Janus.Windows.GridEX
                 CancelEventArgs a = new CancelEventArgs();
                 if (DeletingRecords != null) DeletingRecords(this, a);
                 e.Cancel = a.Cancel;
+                deleting = !a.Cancel;
             };
-            view.UserDeletedRow += delegate { if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty); };
+            view.UserDeletedRow += delegate
+            {
+                deleting = false;
+                if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty);
+                CurrentCellChanged(this, EventArgs.Empty);
+            };
             view.MouseDown += delegate(object s, MouseEventArgs e)
             {
                 Size d = SystemInformation.DragSize;
@@ -444,9 +450,15 @@ namespace Janus.Windows.GridEX
             CancelEventArgs a = new CancelEventArgs();
             if (DeletingRecords != null) DeletingRecords(this, a);
             if (a.Cancel) return;
-            cm.RemoveAt(i);
+            // The current row moves while the row is still being removed: the selection is
+            // reported once the delete is done.
+            deleting = true;
+            try { cm.RemoveAt(i); }
+            finally { deleting = false; }
             if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty);
+            CurrentCellChanged(this, EventArgs.Empty);
         }
+        bool deleting;
 
         /// <summary>Saves the columns' caption, visibility, aggregate and width and the total row (private XML format).</summary>
         public void SaveLayoutFile(Stream stream)
@@ -527,7 +539,10 @@ namespace Janus.Windows.GridEX
             foreach (GridEXColumn c in RootTable.Columns.List)
             {
                 PropertyDescriptor p = props != null && c.Bound && c.DataMember != null ? props.Find(c.DataMember, true) : null;
-                if (p != null) c.DataType = c.NewView.ValueType = p.PropertyType;
+                if (p == null) continue;
+                c.DataType = p.PropertyType;
+                // While BuildView adds the columns, the later ones have no entry cell yet.
+                if (c.NewView != null) c.NewView.ValueType = p.PropertyType;
             }
             InvalidateTotals();
         }
@@ -769,6 +784,7 @@ namespace Janus.Windows.GridEX
 
         void CurrentCellChanged(object sender, EventArgs e)
         {
+            if (deleting) { lastRow = -1; return; }
             if (Row == lastRow) return;
             lastRow = Row;
             if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);

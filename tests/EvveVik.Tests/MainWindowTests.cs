@@ -162,7 +162,8 @@ namespace EvveVik.Tests
         {
             string backup = Path.Combine(Controller.startupPath, "backup.efd");
             ((SaveFileDialog)TestSupport.Field(fw, "saveFileDialogBackUp")).FileName = backup;
-            TestSupport.Answer<Form>(f => f.DialogResult = DialogResult.OK);
+            // Mono's file dialog answers OK only through its own Save button.
+            TestSupport.Answer<Form>(f => ((Button)f.AcceptButton).PerformClick());
             Command("Backup");
 
             Assert.Equal(File.ReadAllBytes(Controller.CurrentDataFile), File.ReadAllBytes(backup));

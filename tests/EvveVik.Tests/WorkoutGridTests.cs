@@ -11,14 +11,13 @@ namespace EvveVik.Tests
 {
     public class WorkoutGridTests : IDisposable
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "wg" + Guid.NewGuid().ToString("N"));
+        readonly string dir;
         readonly dsWorkouts ds;
         Form host;
 
         public WorkoutGridTests()
         {
-            Directory.CreateDirectory(Path.Combine(dir, "Data"));
-            Controller.startupPath = dir;
+            dir = TestSupport.NewDataFolder("wg");
             ds = Controller.WorkoutDataSet;
         }
 
