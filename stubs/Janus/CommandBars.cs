@@ -238,10 +238,24 @@ namespace Janus.Windows.UI.CommandBars
             CommandType type = c.CommandType != CommandType.Command ? c.CommandType : m.CommandType;
             if (type == CommandType.CheckButton)
                 m.Checked = m.Checked == InheritableBoolean.True ? InheritableBoolean.False : InheritableBoolean.True;
+            PushFocusedField();
             CommandEventArgs e = new CommandEventArgs(m);
             if (c != m) c.OnClick(e);
             m.OnClick(e);
             if (CommandClick != null) CommandClick(this, e);
+        }
+
+        /// <summary>
+        /// A bar click leaves the focus where it is, and Mono's ContainerControl.Validate does
+        /// nothing, so the field being edited is written to its data before the command runs.
+        /// </summary>
+        void PushFocusedField()
+        {
+            Form f = ContainerControl == null ? null : ContainerControl.FindForm();
+            Control c = f == null ? null : f.ActiveControl;
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
+            for (; c != null && c != f; c = c.Parent)
+                foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
         internal static InheritableBoolean Pick(InheritableBoolean own, InheritableBoolean master)
