@@ -786,7 +786,18 @@ namespace Janus.Windows.GridEX
         {
             if (deleting) { lastRow = -1; return; }
             if (Row == lastRow) return;
+            // While a row is being removed from the list the view still points at it: the
+            // selection is reported once the list has settled.
+            object item = Row >= 0 ? view.Rows[Row].DataBoundItem : null;
+            DataRowView drv = item as DataRowView;
+            if (Row >= 0 && Manager != null && (item == null || drv != null && (drv.Row.RowState == DataRowState.Detached || drv.Row.RowState == DataRowState.Deleted)))
+            {
+                lastRow = -1;
+                if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { CurrentCellChanged(this, EventArgs.Empty); });
+                return;
+            }
             lastRow = Row;
+            rows.Clear();
             if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
         }
 

@@ -158,16 +158,73 @@ namespace EvveVik.Tests
         }
 
         [Fact]
-        public void BackupCopiesTheUsersDataFile()
+        public void BackupIsRestoredOverLaterChanges()
         {
             string backup = Path.Combine(Controller.startupPath, "backup.efd");
             ((SaveFileDialog)TestSupport.Field(fw, "saveFileDialogBackUp")).FileName = backup;
-            // Mono's file dialog answers OK only through its own Save button.
+            // Mono's file dialogs answer OK only through their own Save or Open button.
             TestSupport.Answer<Form>(f => ((Button)f.AcceptButton).PerformClick());
             Command("Backup");
+            Controller.WorkoutDataSet.Event.Rows.Remove(Controller.WorkoutDataSet.Event.FindByEventID(todayID));
+            Controller.Save();
 
-            Assert.Equal(File.ReadAllBytes(Controller.CurrentDataFile), File.ReadAllBytes(backup));
-            Assert.NotNull(XMLSupport.GetBridaZaDataSetFromFile(backup).Event.FindByEventID(todayID));
+            ((OpenFileDialog)TestSupport.Field(fw, "openFileDialog1")).FileName = backup;
+            TestSupport.Answer<Form>(f => ((Button)f.AcceptButton).PerformClick());
+            Command("Import");
+
+            Assert.Single(Controller.WorkoutDataSet.Event.FindByEventID(todayID).GetWeightSetRows());
+            Assert.Equal(2, List.RecordCount);
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+            Assert.NotNull(Controller.WorkoutDataSet.Event.FindByEventID(todayID));
+        }
+
+        [Fact]
+        public void CalendarToolbarSetsTheViewAndGoesBackToToday()
+        {
+            Command("ViewCalendar");
+            Calendar cal = (Calendar)TestSupport.Field(fw, "cal");
+            Command("Day");
+            Assert.Equal(Janus.Windows.Schedule.ScheduleView.Day, cal.Schedule.View);
+            Assert.True(((Janus.Windows.UI.Dock.UIPanel)TestSupport.Field(fw, "uiPanelDetail")).Closed);
+            cal.Schedule.Date = new DateTime(2030, 5, 17);
+            TestSupport.Call(fw, "Today_Click", fw, new CommandEventArgs(new UICommand("Today")));
+            Assert.Equal(DateTime.Today, cal.Schedule.Date.Date);
+        }
+
+        [Fact]
+        public void HelpCommandsOpenTheHelpSitesPages()
+        {
+            // Mono's Help.ShowHelp runs the program MONO_HELP_VIEWER names with the address.
+            string log = Path.Combine(Controller.startupPath, "help.log");
+            string viewer = Path.Combine(Controller.startupPath, "viewer.sh");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" >> " + log + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+
+            Command("HelpContents");
+            TestSupport.Call(fw, "BuyNow_Click", fw, new CommandEventArgs(new UICommand("BuyNow")));
+            for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+
+            Assert.Equal(new[] { "http://www.fitness-help.example/on_line_help.html", "http://www.fitness-help.example/buy_now.html" },
+                File.ReadAllLines(log));
+        }
+
+        [Fact]
+        public void CutAndPasteWorkOnTheFocusedField()
+        {
+            TextBox box = new TextBox();
+            box.Text = "Leg day";
+            fw.Controls.Add(box);
+            box.Focus();
+            box.SelectAll();
+            Command("Cut");
+            Assert.Equal("", box.Text);
+            Command("Paste");
+            Assert.Equal("Leg day", box.Text);
         }
 
         [Fact]
