@@ -193,6 +193,27 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void CalendarKeepsWellnessAndAllDayEntriesOnTheirDay()
+        {
+            dsWorkouts.EventRow workout = Controller.WorkoutDataSet.Event.FindByEventID(todayID);
+            Assert.False(MoveRefused(workout));
+            workout.TimeLess = true;
+            Assert.True(MoveRefused(workout));
+            workout.TimeLess = false;
+            workout.EventTypeID = (int)WorkoutType.Health;
+            Assert.True(MoveRefused(workout));
+        }
+
+        bool MoveRefused(DataRow row)
+        {
+            Janus.Windows.Schedule.Appointment a = new Janus.Windows.Schedule.Appointment();
+            typeof(Janus.Windows.Schedule.Appointment).GetField("Row", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(a, row);
+            Janus.Windows.Schedule.AppointmentChangeCancelEventArgs e = new Janus.Windows.Schedule.AppointmentChangeCancelEventArgs(a);
+            TestSupport.Call(fw, "Schedule_AppointmentChanging", fw, e);
+            return e.Cancel;
+        }
+
+        [Fact]
         public void HelpCommandsOpenTheHelpSitesPages()
         {
             // Mono's Help.ShowHelp runs the program MONO_HELP_VIEWER names with the address.
