@@ -194,7 +194,7 @@ namespace EvveVik
 
 		/// <summary>
 		/// The combo box is bound before RefreshControls runs, so its item count reflects the
-		/// BridaZaUsers table. The value is UserID and the shown text is UserName.
+		/// EvenFitUsers table. The value is UserID and the shown text is UserName.
 		/// </summary>
 		private void FormLogin_Load(object sender, System.EventArgs e)
 		{
