@@ -134,7 +134,7 @@ namespace Janus.Windows.UI.Dock
                 if (Dock == System.Windows.Forms.DockStyle.Left || Dock == System.Windows.Forms.DockStyle.Right) dockSize.Width = Width;
                 if (Dock == System.Windows.Forms.DockStyle.Top || Dock == System.Windows.Forms.DockStyle.Bottom) dockSize.Height = Height;
                 dockStyle = value;
-                if (group == null) ApplyDock();
+                if (group == null) ApplyDock(true);
                 else group.Arrange();
             }
         }
@@ -143,16 +143,20 @@ namespace Janus.Windows.UI.Dock
         {
             dockSize = size;
             dockStyle = d;
-            if (group == null) ApplyDock();
+            if (group == null) ApplyDock(true);
         }
 
-        internal void ApplyDock()
+        /// <summary>Docks the panel on its side, or lets it fill (see UIPanelManager.Filler); force re-applies its size.</summary>
+        internal void ApplyDock(bool force)
         {
-            base.Dock = dockStyle == PanelDockStyle.Left ? System.Windows.Forms.DockStyle.Left
+            System.Windows.Forms.DockStyle d = Manager != null && Manager.Filler() == this ? System.Windows.Forms.DockStyle.Fill
+                : dockStyle == PanelDockStyle.Left ? System.Windows.Forms.DockStyle.Left
                 : dockStyle == PanelDockStyle.Right ? System.Windows.Forms.DockStyle.Right
                 : dockStyle == PanelDockStyle.Top ? System.Windows.Forms.DockStyle.Top
                 : dockStyle == PanelDockStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom
                 : System.Windows.Forms.DockStyle.Fill;
+            if (!force && d == base.Dock) return;
+            base.Dock = d;
             if ((base.Dock == System.Windows.Forms.DockStyle.Left || base.Dock == System.Windows.Forms.DockStyle.Right) && dockSize.Width > 0) Width = dockSize.Width;
             if ((base.Dock == System.Windows.Forms.DockStyle.Top || base.Dock == System.Windows.Forms.DockStyle.Bottom) && dockSize.Height > 0) Height = dockSize.Height;
         }
@@ -160,6 +164,7 @@ namespace Janus.Windows.UI.Dock
         internal void UpdateVisible()
         {
             base.Visible = shown && !closed && (group == null || group.Shows(this));
+            if (group == null && Manager != null) Manager.Redock();
         }
 
         internal virtual string CaptionText { get { return Text; } }
@@ -175,6 +180,7 @@ namespace Janus.Windows.UI.Dock
             if (!s.BackColor.IsEmpty) caption.BackColor = s.BackColor;
             if (!s.ForeColor.IsEmpty) caption.ForeColor = s.ForeColor;
             if (s.Font != null) caption.Font = s.Font;
+            if (s.FontBold == TriState.True) caption.Font = new Font(caption.Font, FontStyle.Bold);
             caption.Height = caption.Font.Height + 6;
         }
 
@@ -244,8 +250,8 @@ namespace Janus.Windows.UI.Dock
 
     /// <summary>
     /// Panels grouped in one place. OutlookNavigator shows the selected panel with a button per
-    /// panel to pick another; HorizontalTiles shows them all, the first filling, the others at
-    /// their size below it (or beside it when the designer laid them out side by side).
+    /// panel to pick another; HorizontalTiles shows them all, one below the other (or side by side
+    /// when the designer laid them out so), sharing the room in the designer's proportions.
     /// </summary>
     public class UIPanelGroup : UIPanelBase
     {
@@ -257,6 +263,8 @@ namespace Janus.Windows.UI.Dock
         {
             Panels = new UIPanelCollection(null, this);
             Controls.Add(buttons);
+            caption.BackColor = SystemColors.Control;
+            caption.ForeColor = SystemColors.ControlText;
         }
 
         public event PanelActionEventHandler SelectedPanelChanged;
@@ -336,6 +344,23 @@ namespace Janus.Windows.UI.Dock
             UpdateCaption();
             ResumeLayout();
         }
+
+        /// <summary>Tiles share the group's room in the proportions the designer gave them.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            bool side = sideBySide == true;
+            List<UIPanelBase> tiles = Panels == null || groupStyle == PanelGroupStyle.OutlookNavigator ? new List<UIPanelBase>() : Panels.Where(p => p.Visible).ToList();
+            if (tiles.Count > 1 && tiles.All(p => (side ? p.dockSize.Width : p.dockSize.Height) > 0))
+            {
+                int total = tiles.Sum(p => side ? p.dockSize.Width : p.dockSize.Height);
+                int room = side ? DisplayRectangle.Width : DisplayRectangle.Height - (caption.Visible ? caption.Height : 0);
+                SuspendLayout();
+                foreach (UIPanelBase p in tiles.Skip(1))
+                    if (side) p.Width = p.dockSize.Width * room / total; else p.Height = p.dockSize.Height * room / total;
+                ResumeLayout(false);
+            }
+            base.OnLayout(e);
+        }
     }
 
     public class UIPanelInnerContainer : Panel
@@ -376,6 +401,27 @@ namespace Janus.Windows.UI.Dock
         }
 
         private UIPanelBase Find(Guid id) { return All(Panels).FirstOrDefault(p => p.Id == id); }
+
+        /// <summary>
+        /// The panels leave no empty room on the container: unless a control there fills it, the
+        /// innermost shown panel (docked last) takes what the others leave.
+        /// </summary>
+        internal UIPanelBase Filler()
+        {
+            if (ContainerControl == null) return null;
+            foreach (Control k in ContainerControl.Controls)
+            {
+                UIPanelBase p = k as UIPanelBase;
+                if (p == null && k.Dock == System.Windows.Forms.DockStyle.Fill) return null;
+                if (p != null && p.manager == this && p.Visible) return p;
+            }
+            return null;
+        }
+
+        internal void Redock()
+        {
+            foreach (UIPanelBase p in Panels) p.ApplyDock(false);
+        }
 
         public void BeginPanelInfo() { }
         public void EndPanelInfo() { }
@@ -421,14 +467,14 @@ namespace Janus.Windows.UI.Dock
                     if (p.DockStyle == PanelDockStyle.Fill) p.BringToFront();
                 }
             }
+            // A group's caption takes its own style, not the panels' one.
             foreach (UIPanelBase p in All(Panels))
             {
-                p.StyleCaption(DefaultPanelSettings.CaptionFormatStyle);
                 UIPanelGroup g = p as UIPanelGroup;
-                if (g == null) continue;
-                g.StyleCaption(g.CaptionFormatStyle);
-                g.EndInit();
+                p.StyleCaption(g == null ? DefaultPanelSettings.CaptionFormatStyle : g.CaptionFormatStyle);
+                if (g != null) g.EndInit();
             }
+            Redock();
         }
 
         public void SaveLayoutFile(Stream s)
