@@ -1,6 +1,7 @@
 // Stand-in for the commercial Janus WinForms suite, which can't be had (see the README):
 // menu bar, toolbars and commands, built on ToolStrip. Written from the program's callers only.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -134,7 +135,6 @@ namespace Janus.Windows.UI.CommandBars
     public class UICommandManager : Component, ISupportInitialize
     {
         private bool attached;
-        private Form hookedForm;
 
         public UICommandManager() { Commands = new UICommandCollection(this); CommandBars = new UICommandBarCollection(null); EditContextMenu = new UIContextMenu(); }
         public UICommandManager(IContainer container) : this() { if (container != null) container.Add(this); }
@@ -186,11 +186,8 @@ namespace Janus.Windows.UI.CommandBars
                 bar.Build();
             }
             PlaceRebars();
-            if (ContainerControl != null)
-            {
-                ContainerControl.HandleCreated += delegate { HookForm(); };
-                if (ContainerControl.IsHandleCreated) HookForm();
-            }
+            managers.Add(this);
+            if (filter == null) Application.AddMessageFilter(filter = new ShortcutFilter());
         }
 
         internal UIRebar RebarFor(BarsDockStyle d)
@@ -263,25 +260,46 @@ namespace Janus.Windows.UI.CommandBars
             return own != InheritableBoolean.Default ? own : master;
         }
 
-        private void HookForm()
+        /// <summary>Runs the command whose shortcut is the key; true when there is one.</summary>
+        private bool RunShortcut(Keys key)
         {
-            Form f = ContainerControl.FindForm();
-            if (f == null || f == hookedForm) return;
-            hookedForm = f;
-            f.KeyPreview = true;
-            f.KeyDown += OnFormKeyDown;
-        }
-
-        private void OnFormKeyDown(object sender, KeyEventArgs e)
-        {
-            if (ContainerControl == null || ContainerControl.FindForm() != sender || !ContainerControl.Visible) return;
             foreach (UICommand m in Commands)
             {
-                if (m.Shortcut == Shortcut.None || (Keys)m.Shortcut != e.KeyData) continue;
+                if (m.Shortcut == Shortcut.None || (Keys)m.Shortcut != key) continue;
                 if (m.Visible == InheritableBoolean.False || m.Enabled == InheritableBoolean.False) continue;
                 Invoke(m);
-                e.Handled = e.SuppressKeyPress = true;
-                return;
+                return true;
+            }
+            return false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            managers.Remove(this);
+            base.Dispose(disposing);
+        }
+
+        private static readonly List<UICommandManager> managers = new List<UICommandManager>();
+        private static ShortcutFilter filter;
+
+        /// <summary>
+        /// Shortcuts go to the managers whose container holds the focused control, innermost first.
+        /// A message filter, as Mono's grids keep their keys from the form's KeyPreview.
+        /// </summary>
+        private class ShortcutFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x100 && m.Msg != 0x104) return false;
+                Keys key = ((Keys)(int)m.WParam.ToInt64() & Keys.KeyCode) | Control.ModifierKeys;
+                // A removed control may keep Mono's focus: the active form's own commands still apply.
+                List<Control> around = new List<Control>();
+                for (Control c = Control.FromChildHandle(m.HWnd); c != null; c = c.Parent) around.Add(c);
+                if (!around.Contains(Form.ActiveForm)) around.Add(Form.ActiveForm);
+                foreach (Control c in around)
+                    foreach (UICommandManager mgr in managers.ToArray())
+                        if (c != null && mgr.ContainerControl == c && mgr.RunShortcut(key)) return true;
+                return false;
             }
         }
     }
@@ -350,6 +368,8 @@ namespace Janus.Windows.UI.CommandBars
         {
             Items.Clear();
             bool menu = CommandBarType == CommandBarType.Menu;
+            // Menus show no tips.
+            if (menu) ShowItemToolTips = false;
             foreach (UICommand c in Commands) Items.Add(MakeItem(c, menu, 0));
             Apply(Items, false, null);
             if (Parent != null) Parent.PerformLayout();
@@ -368,8 +388,10 @@ namespace Janus.Windows.UI.CommandBars
                 UICommandCollection kids = c.Commands.Count > 0 || depth > 8 ? c.Commands : m.Commands;
                 ToolStripDropDownItem drop = menu ? new ToolStripMenuItem() : kids.Count > 0 ? (ToolStripDropDownItem)new ToolStripDropDownButton() : null;
                 item = drop ?? (ToolStripItem)new ToolStripButton();
+                if (drop != null) drop.DropDown.ShowItemToolTips = false;
                 foreach (UICommand k in kids) drop.DropDownItems.Add(MakeItem(k, true, depth + 1));
-                if (kids.Count == 0) item.Click += delegate { mgr.Invoke(c); };
+                // Mono leaves a button's tip up when its command closes the window: the bar lets go of the mouse first.
+                if (kids.Count == 0) item.Click += delegate { OnMouseLeave(EventArgs.Empty); mgr.Invoke(c); };
             }
             item.Tag = c;
             return item;
@@ -414,7 +436,8 @@ namespace Janus.Windows.UI.CommandBars
 
             ToolStripMenuItem mi = item as ToolStripMenuItem;
             Shortcut sc = m.Shortcut != Shortcut.None ? m.Shortcut : c.Shortcut;
-            if (mi != null && sc != Shortcut.None) mi.ShortcutKeyDisplayString = new KeysConverter().ConvertToString((Keys)sc);
+            // Digit keys read "Ctrl+1", not the key name "Ctrl+D1".
+            if (mi != null && sc != Shortcut.None) mi.ShortcutKeyDisplayString = System.Text.RegularExpressions.Regex.Replace(new KeysConverter().ConvertToString((Keys)sc), @"\bD(\d)$", "$1");
         }
 
         private static Image Pick(ImageList list, int index)
