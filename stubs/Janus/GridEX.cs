@@ -866,6 +866,13 @@ namespace Janus.Windows.GridEX
                 else return base.ProcessDialogKey(keyData);
                 return true;
             }
+
+            // Mono hands the grid's keys here instead of to ProcessDialogKey.
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyData == Keys.Enter || (e.KeyData == Keys.Escape && !IsCurrentCellInEditMode)) return ProcessDialogKey(e.KeyData);
+                return base.ProcessDataGridViewKey(e);
+            }
         }
 
         internal void InvalidateTotals()

@@ -55,10 +55,16 @@ namespace Janus.Windows.GridEX.EditControls
 
         public event EventHandler ValueChanged;
 
+        // Mono's box keeps typed text out of Value until it validates it: the text is read here.
         [Bindable(true)]
         public int Value
         {
-            get { return (int)box.Value; }
+            get
+            {
+                decimal d;
+                if (decimal.TryParse(box.Text, out d) && d != box.Value) Value = (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, d));
+                return (int)box.Value;
+            }
             set { box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, value)); }
         }
         public int Maximum { get { return (int)box.Maximum; } set { box.Maximum = value; } }
