@@ -69,7 +69,7 @@ namespace Janus.Windows.EditControls
         public VisualStyle VisualStyle { get; set; }
     }
 
-    /// <summary>A GroupBox; with FrameStyle.None it draws neither frame nor caption.</summary>
+    /// <summary>A GroupBox; with FrameStyle.None it draws neither frame nor caption and keeps no room for them.</summary>
     public class UIGroupBox : GroupBox, ISupportInitialize
     {
         FrameStyle frameStyle;
@@ -77,7 +77,12 @@ namespace Janus.Windows.EditControls
         public FrameStyle FrameStyle
         {
             get { return frameStyle; }
-            set { frameStyle = value; Invalidate(); }
+            set { frameStyle = value; PerformLayout(); Invalidate(); }
+        }
+
+        public override Rectangle DisplayRectangle
+        {
+            get { return frameStyle == FrameStyle.None ? ClientRectangle : base.DisplayRectangle; }
         }
 
         public Janus.Windows.UI.Dock.PanelVisualStyle VisualStyle { get; set; }

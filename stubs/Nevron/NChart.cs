@@ -1,8 +1,9 @@
 // Stand-in for the commercial Nevron chart, which can't be had (see the README): it keeps the
-// series, points and header the program gives it and draws each series as a plain polyline.
+// series, points and header the program gives it and draws each series as a polyline over plain axes.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Nevron.NChart
@@ -21,7 +22,7 @@ namespace Nevron.NChart
     {
         public Color Color { get; set; } = Color.Black;
 
-        /// <summary>Only the begin colour is kept: the stand-in fills nothing.</summary>
+        /// <summary>Only the begin colour is kept: an area is filled with it, lightened.</summary>
         public void SetGradient(Nevron.GraphicsCore.GradientStyle style, Nevron.GraphicsCore.GradientVariant variant, Color begin, Color end)
         {
             Color = begin;
@@ -67,9 +68,13 @@ namespace Nevron.NChart
         }
 
         internal abstract Pen MakePen();
+        internal virtual Color Fill { get { return Color.Empty; } }
 
-        /// <summary>Plots the points (by X, or by index without X values) scaled into the area.</summary>
-        internal void Draw(Graphics g, Rectangle area)
+        /// <summary>
+        /// Plots the points (by X, or by index without X values) scaled into the area, a lone value
+        /// in the middle, with the axes and their lowest and highest values (X in the axis format).
+        /// </summary>
+        internal void Draw(Graphics g, Rectangle area, Font font, NAxis xAxis)
         {
             if (Points.Count == 0) return;
             List<PointF> pts = new List<PointF>();
@@ -78,15 +83,31 @@ namespace Nevron.NChart
             pts.Sort((a, b) => a.X.CompareTo(b.X));
             float minX = pts[0].X, maxX = pts[pts.Count - 1].X, minY = float.MaxValue, maxY = float.MinValue;
             foreach (PointF p in pts) { minY = Math.Min(minY, p.Y); maxY = Math.Max(maxY, p.Y); }
-            float w = maxX > minX ? maxX - minX : 1, h = maxY > minY ? maxY - minY : 1;
             PointF[] screen = new PointF[pts.Count];
             for (int i = 0; i < pts.Count; i++)
-                screen[i] = new PointF(area.Left + (pts[i].X - minX) / w * area.Width, area.Bottom - (pts[i].Y - minY) / h * area.Height);
+                screen[i] = new PointF(area.Left + Share(pts[i].X, minX, maxX) * area.Width, area.Bottom - Share(pts[i].Y, minY, maxY) * area.Height);
+            g.DrawLines(SystemPens.ControlDark, new[] { new Point(area.Left, area.Top), new Point(area.Left, area.Bottom), new Point(area.Right, area.Bottom) });
+            TextFormatFlags right = TextFormatFlags.Right | TextFormatFlags.VerticalCenter;
+            TextRenderer.DrawText(g, maxY.ToString("0.##"), font, new Rectangle(0, (int)screen.Min(p => p.Y) - 10, area.Left - 4, 20), SystemColors.ControlText, right);
+            TextRenderer.DrawText(g, minY.ToString("0.##"), font, new Rectangle(0, (int)screen.Max(p => p.Y) - 10, area.Left - 4, 20), SystemColors.ControlText, right);
+            TextRenderer.DrawText(g, XText(minX, xAxis), font, new Point((int)screen[0].X, area.Bottom + 2), SystemColors.ControlText);
+            if (maxX > minX) TextRenderer.DrawText(g, XText(maxX, xAxis), font, new Rectangle(area.Left, area.Bottom + 2, area.Width, 20), SystemColors.ControlText, TextFormatFlags.Right);
+            if (!Fill.IsEmpty && screen.Length > 1)
+                using (Brush b = new SolidBrush(Fill))
+                    g.FillPolygon(b, screen.Concat(new[] { new PointF(screen[screen.Length - 1].X, area.Bottom), new PointF(screen[0].X, area.Bottom) }).ToArray());
             using (Pen pen = MakePen())
             {
                 if (screen.Length > 1) g.DrawLines(pen, screen);
                 else g.DrawEllipse(pen, screen[0].X - 2, screen[0].Y - 2, 4, 4);
             }
+        }
+
+        static float Share(float v, float min, float max) { return max > min ? (v - min) / (max - min) : 0.5f; }
+
+        string XText(float x, NAxis axis)
+        {
+            if (!UseXValues || (axis.ValueFormat.Format != Nevron.Utility.ValueFormat.Date && axis.ValueFormat.CustomFormat == null)) return x.ToString("0.##");
+            return DateTime.FromOADate(x).ToString(axis.ValueFormat.CustomFormat ?? "d");
         }
     }
 
@@ -104,6 +125,7 @@ namespace Nevron.NChart
         public NFillEffect AreaFillEffect { get; } = new NFillEffect();
 
         internal override Pen MakePen() { return new Pen(AreaFillEffect.Color, 2); }
+        internal override Color Fill { get { return Color.FromArgb(96, AreaFillEffect.Color); } }
     }
 
     public class NSeriesCollection
@@ -174,9 +196,9 @@ namespace Nevron.NChart
                     label.TextProps.FillEffect.Color, TextFormatFlags.HorizontalCenter);
                 top += size.Height + label.VerticalMargin;
             }
-            Rectangle area = Rectangle.FromLTRB(10, top + 6, Width - 10, Height - 10);
+            Rectangle area = Rectangle.FromLTRB(60, top + 16, Width - 20, Height - Font.Height - 14);
             if (area.Width < 2 || area.Height < 2) return;
-            foreach (NSeriesBase s in charts[0].Series.Items) s.Draw(e.Graphics, area);
+            foreach (NSeriesBase s in charts[0].Series.Items) s.Draw(e.Graphics, area, Font, charts[0].Axis(StandardAxis.PrimaryX));
         }
     }
 
