@@ -991,13 +991,14 @@ namespace EvveVik
         }
 
         /// <summary>
-        /// Switches the view through the navigator's own handler. A pane that is already selected
-        /// raises no change when activated, and the Wellness pane is never shown, so those go to
-        /// the handler directly.
+        /// Switches the view through the navigator's own handler. The Wellness pane, with its
+        /// chart choices, is hidden until View > Wellness brings it in. A pane that is already
+        /// selected raises no change when activated, so that one goes to the handler directly.
         /// </summary>
         private void ShowNavigatorPane(UIPanel pane)
         {
-            if (pane.IsActive || !pane.Visible)
+            pane.Visible = true;
+            if (pane.IsActive)
             {
                 this.uiPanelNavigator_SelectedPanelChanged(this, new PanelActionEventArgs(pane));
             }

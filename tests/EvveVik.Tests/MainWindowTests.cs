@@ -89,6 +89,7 @@ namespace EvveVik.Tests
             Assert.Equal(templateID, List.GetValue("EventID"));
             Command("ViewWellness");
             Assert.Equal("Wellness", ViewText);
+            Assert.True(((Janus.Windows.UI.Dock.UIPanel)TestSupport.Field(fw, "uiPanelWellness")).IsActive);
             Command("ViewWorkouts");
             Assert.Equal("Workouts", ViewText);
             Assert.Equal(2, List.RecordCount);
