@@ -38,6 +38,28 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void NewUserMadeInTheLoginDialogGetsAFolderOfItsOwn()
+        {
+            TestSupport.NewDataFolder(null);
+            TestSupport.Answer<NewUser>(f =>
+            {
+                UserOptionsGeneral general = (UserOptionsGeneral)TestSupport.Field(f, "userOptionsGeneral1");
+                ((Janus.Windows.GridEX.EditControls.EditBox)TestSupport.Field(general, "editBoxUser")).Text = "eve";
+                ((Janus.Windows.EditControls.UIButton)TestSupport.Field(f, "uiButtonOK")).PerformClick();
+            });
+            TestSupport.Answer<FormLogin>(f => ((Janus.Windows.EditControls.UIButton)TestSupport.Field(f, "uiButtonNewUser")).PerformClick());
+
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, Controller.ChooseUser());
+            Controller.LoadDB();
+
+            Assert.Equal("eve", Controller.UserName);
+            Assert.True(System.IO.File.Exists(Controller.CurrentDataFile));
+            Assert.Contains("eve", Controller.CurrentDataDirectory);
+            string users = System.IO.Path.Combine(Controller.startupPath, "Data", "EFSystem.efs");
+            Assert.Contains("<UserName>eve</UserName>", XMLSupport.DeCompress(System.IO.File.ReadAllBytes(users)));
+        }
+
+        [Fact]
         public void CopiedWorkoutsAndTemplatesTakeTheirSets()
         {
             TestSupport.NewDataFolder("bob");

@@ -25,7 +25,15 @@ namespace EvveVik.Tests
             Controller.WorkoutDataSet = new dsWorkouts();
             Controller.UsersDataSet = new Users();
             Controller.UsersDataSet.SystemInfo.AddSystemInfoRow("", "", "", DateTime.Now, "", DateTime.Now);
-            Controller.LoadDB();
+            if (user == null)
+            {
+                // A first run: no one has logged in, and only the shared users file exists.
+                XMLSupport.SaveEFUsersData(Controller.UsersDataSet);
+            }
+            else
+            {
+                Controller.LoadDB();
+            }
             return dir;
         }
 
