@@ -119,6 +119,7 @@ namespace EvveVik
 			this.gridEX1.RecordsDeleted += new System.EventHandler(this.gridEX1_RecordsDeleted);
 			this.gridEX1.DeletingRecords += new System.ComponentModel.CancelEventHandler(this.gridEX1_DeletingRecords);
 			this.gridEX1.LoadingRow += new Janus.Windows.GridEX.RowLoadEventHandler(this.gridEX1_LoadingRow);
+			this.gridEX1.DoubleClick += new System.EventHandler(this.gridEX1_DoubleClick);
 			this.dsWorkouts1.DataSetName = "dsWorkouts";
 			this.dsWorkouts1.Locale = new System.Globalization.CultureInfo("en-US");
 			// 

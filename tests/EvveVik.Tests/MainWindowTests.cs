@@ -65,6 +65,18 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void DoubleClickOnTheListOpensTheWorkout()
+        {
+            List.Row = List.GetRow(Controller.WorkoutDataSet.Event.FindByEventID(todayID)).Position;
+            string opened = null;
+            TestSupport.Answer<AddWorkout>(f => { opened = f.EventID; f.DialogResult = DialogResult.Cancel; });
+
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(List, new object[] { EventArgs.Empty });
+
+            Assert.Equal(todayID, opened);
+        }
+
+        [Fact]
         public void DateRangesIncludeAllOfToday()
         {
             Janus.Windows.EditControls.UIComboBox range = (Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxDateFilter");
