@@ -90,6 +90,27 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void TypeBoxesNarrowTheList()
+        {
+            WorkoutFilterCheckList types = (WorkoutFilterCheckList)TestSupport.Field(fw, "workoutFilterCheckListW");
+            ((CheckBox)TestSupport.Field(types, "checkBoxWeights")).Checked = false;
+            Assert.Equal(1, List.RecordCount);
+            Assert.Equal(lastWeekID, List.GetValue("EventID"));
+        }
+
+        [Fact]
+        public void ClosingSavesTheDataAndThePanelLayout()
+        {
+            string added = TestSupport.AddWorkout(WorkoutType.Bike, DateTime.Today, false).EventID;
+            fw.Close();
+
+            Assert.True(File.Exists(Path.Combine(Controller.CurrentDataDirectory, "Panels.gxl")));
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+            Assert.NotNull(Controller.WorkoutDataSet.Event.FindByEventID(added));
+        }
+
+        [Fact]
         public void ViewCommandsSwitchTheMainView()
         {
             Command("ViewCalendar");
