@@ -804,22 +804,22 @@ namespace EvveVik
         /// </summary>
         private void SelectGridRecord()
         {
-            if (this.wo.Grid.GetRow() == null || this.wo.Grid.GetRow().RowType != RowType.Record)
+            dsWorkouts.EventRow er = this.SelectedEvent();
+            if (er == null)
             {
                 return;
             }
-            string eventID = this.wo.Grid.GetValue("EventID").ToString();
-            if ((int)this.wo.Grid.GetValue("EventTypeID") == (int)WorkoutType.Health)
+            if (er.EventTypeID == (int)WorkoutType.Health)
             {
-                this.LoadHealthControl(eventID);
+                this.LoadHealthControl(er.EventID);
             }
-            else if ((bool)this.wo.Grid.GetValue("IsTemplate"))
+            else if (er.IsTemplate)
             {
-                this.LoadTemplateControl(eventID);
+                this.LoadTemplateControl(er.EventID);
             }
             else
             {
-                this.LoadWorkoutControl(eventID);
+                this.LoadWorkoutControl(er.EventID);
             }
         }
 
