@@ -203,17 +203,17 @@ namespace Janus.Windows.UI.CommandBars
         {
             Control c = ContainerControl;
             if (c == null) return;
-            foreach (UIRebar r in new[] { LeftRebar, RightRebar, BottomRebar, null, TopRebar })
-            {
-                if (r == null)
-                {
-                    foreach (Control s in new System.Collections.ArrayList(c.Controls))
-                        if (s is Janus.Windows.UI.StatusBar.UIStatusBar && s.Dock == DockStyle.Bottom) c.Controls.SetChildIndex(s, c.Controls.Count - 1);
-                    continue;
-                }
-                if (r.Parent == null) c.Controls.Add(r);
-                if (r.Parent == c) c.Controls.SetChildIndex(r, c.Controls.Count - 1);
-            }
+            foreach (UIRebar r in new[] { LeftRebar, RightRebar, BottomRebar }) PlaceOutermost(c, r);
+            foreach (Control s in new System.Collections.ArrayList(c.Controls))
+                if (s is Janus.Windows.UI.StatusBar.UIStatusBar && s.Dock == DockStyle.Bottom) PlaceOutermost(c, s);
+            PlaceOutermost(c, TopRebar);
+        }
+
+        static void PlaceOutermost(Control container, Control c)
+        {
+            if (c == null) return;
+            if (c.Parent == null) container.Controls.Add(c);
+            if (c.Parent == container) container.Controls.SetChildIndex(c, container.Controls.Count - 1);
         }
 
         internal UICommand Master(UICommand c)
