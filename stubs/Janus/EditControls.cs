@@ -271,6 +271,9 @@ namespace Janus.Windows.EditControls
         internal void ShowItems()
         {
             object keep = lastValue;
+            // An editable combo keeps the text typed over its selection.
+            string text = Text;
+            bool typed = comboStyle == ComboStyle.Combo && text != (box.SelectedIndex >= 0 ? box.GetItemText(box.Items[box.SelectedIndex]) : "");
             updating = true;
             box.BeginUpdate();
             box.Items.Clear();
@@ -278,6 +281,7 @@ namespace Janus.Windows.EditControls
             box.EndUpdate();
             updating = false;
             SelectValue(keep);
+            if (typed) box.Text = text;
         }
 
         void SelectValue(object value)
