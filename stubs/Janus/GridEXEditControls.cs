@@ -122,7 +122,14 @@ namespace Janus.Windows.GridEX.EditControls
     /// <summary>Steps through a value list; Value is the chosen item's Value (DBNull when none).</summary>
     public class ValueListUpDown : UserControl
     {
-        readonly DomainUpDown box = new DomainUpDown();
+        readonly DomainUpDown box = new FocusingUpDown();
+
+        // Mono's arrows, unlike Windows' ones, take no focus: the box would never validate and write its value.
+        class FocusingUpDown : DomainUpDown
+        {
+            public override void UpButton() { Focus(); base.UpButton(); }
+            public override void DownButton() { Focus(); base.DownButton(); }
+        }
 
         public ValueListUpDown()
         {
