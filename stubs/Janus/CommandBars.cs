@@ -225,7 +225,12 @@ namespace Janus.Windows.UI.CommandBars
         internal void Refresh(UICommand changed)
         {
             if (!attached) return;
-            foreach (UICommandBar bar in CommandBars) bar.Apply(bar.Items, false, changed);
+            foreach (UICommandBar bar in CommandBars)
+            {
+                bar.Apply(bar.Items, false, changed);
+                // A shown or hidden item changes the bar's length.
+                if (bar.Parent != null) bar.Parent.PerformLayout();
+            }
         }
 
         internal void Invoke(UICommand c)
