@@ -512,7 +512,7 @@ namespace Janus.Windows.UI.Dock
                 if (p.group == null) p.SetDock(dock, size);
                 UIPanelGroup g = p as UIPanelGroup;
                 UIPanelBase sel = selected.Length > 0 ? Find(new Guid(selected)) : null;
-                if (g != null && sel != null) g.Select(sel, false);
+                if (g != null && sel != null) g.Select(sel, true);
             }
         }
     }
