@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EvveVik;
+using Janus.Windows.EditControls;
+using Janus.Windows.UI.Dock;
+using Xunit;
+
+namespace EvveVik.Tests
+{
+    /// <summary>
+    /// Edit controls and the main window's panel layout, used as the program uses them.
+    /// </summary>
+    public class EditAndLayoutTests : IDisposable
+    {
+        readonly string dir;
+        Form host;
+
+        public EditAndLayoutTests()
+        {
+            dir = TestSupport.NewDataFolder("eal");
+            TestSupport.AddUser("eal");
+        }
+
+        public void Dispose()
+        {
+            if (host != null) host.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        dsWorkouts.EventRow RunAt(string location)
+        {
+            dsWorkouts.EventRow er = TestSupport.AddWorkout(WorkoutType.Run, DateTime.Today.AddHours(8), false);
+            er.Location = location;
+            dsWorkouts.LocationRow lr = Controller.WorkoutDataSet.Location.NewLocationRow();
+            lr.LocationID = Guid.NewGuid().ToString();
+            lr.Location = location;
+            Controller.WorkoutDataSet.Location.AddLocationRow(lr);
+            return er;
+        }
+
+        [Fact]
+        public void TypedNewLocationStaysAfterSavingAndMovingToAnotherWorkout()
+        {
+            dsWorkouts.EventRow river = RunAt("River path");
+            dsWorkouts.EventRow park = RunAt("Park");
+            host = new Form();
+            AddWorkoutControl wc = new AddWorkoutControl(river.EventID);
+            wc.Dock = DockStyle.Fill;
+            host.Controls.Add(wc);
+            host.Show();
+            UIComboBox location = (UIComboBox)wc.Controls.Find("ComboBoxLocation", true)[0];
+            Assert.Equal("River path", location.Text);
+
+            // Typed into the box, as a user does.
+            location.Controls[0].Focus();
+            location.Text = "River trail";
+            ((ToolStrip)wc.Controls.Find("uiCommandBarEven", true)[0]).Items.Cast<ToolStripItem>().Single(i => i.Text == "Save && Close").PerformClick();
+            Assert.Equal("River trail", location.Text);
+            wc.SetManagerPosition(park.EventID);
+
+            Assert.Equal("River trail", river.Location);
+            Assert.Single(Controller.WorkoutDataSet.Location.Select("Location = 'River trail'"));
+        }
+
+        [Fact]
+        public void CalendarPaneSelectedAtExitShowsTheCalendarAfterLoggingInAgain()
+        {
+            Controller.Save();
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            FormWorkouts fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            ((UIPanel)TestSupport.Field(fw, "uiPanelCalendar")).Activate();
+            fw.Close();
+            fw.Dispose();
+
+            // Started again: a new data set, read from the saved file.
+            Controller.WorkoutDataSet = new dsWorkouts();
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            try
+            {
+                Assert.Equal("uiPanelCalendar", ((UIPanelGroup)TestSupport.Field(fw, "uiPanelNavigator")).SelectedPanel.Name);
+                Assert.Equal("Calendar", ((UIPanel)TestSupport.Field(fw, "uiPanelCalendarView")).Text);
+            }
+            finally
+            {
+                fw.Close();
+                fw.Dispose();
+            }
+        }
+    }
+}
