@@ -209,7 +209,7 @@ namespace Janus.Windows.GridEX
 
     public class GridEX : Control, ISupportInitialize
     {
-        readonly DataGridView view = new DataGridView();
+        readonly GridView view = new GridView();
         readonly NewRowView newRow = new NewRowView();
         readonly Panel footer = new Panel();
         readonly Dictionary<object, GridEXRow> rows = new Dictionary<object, GridEXRow>();
@@ -289,19 +289,7 @@ namespace Janus.Windows.GridEX
             view.CellPainting += PaintCell;
             view.CurrentCellChanged += CurrentCellChanged;
             view.CellBeginEdit += BeginEdit;
-            view.UserDeletingRow += delegate(object s, DataGridViewRowCancelEventArgs e)
-            {
-                CancelEventArgs a = new CancelEventArgs();
-                if (DeletingRecords != null) DeletingRecords(this, a);
-                e.Cancel = a.Cancel;
-                deleting = !a.Cancel;
-            };
-            view.UserDeletedRow += delegate
-            {
-                deleting = false;
-                if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty);
-                CurrentCellChanged(this, EventArgs.Empty);
-            };
+            view.Delete = Delete;
             view.MouseDown += delegate(object s, MouseEventArgs e)
             {
                 Size d = SystemInformation.DragSize;
@@ -863,6 +851,20 @@ namespace Janus.Windows.GridEX
         {
             foreach (DataGridViewCell cell in newRow.Rows[0].Cells) cell.Value = null;
             newRowDirty = false;
+        }
+
+        // The Delete key deletes through Delete(), so DeletingRecords may keep the row (Mono's own
+        // grid removes it without UserDeletingRow).
+        sealed class GridView : DataGridView
+        {
+            internal MethodInvoker Delete;
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyData != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode) return base.ProcessDataGridViewKey(e);
+                Delete();
+                return true;
+            }
         }
 
         // Enter adds the typed record; Escape (outside a cell edit) drops it.
