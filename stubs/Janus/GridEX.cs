@@ -219,6 +219,8 @@ namespace Janus.Windows.GridEX
         InheritableBoolean allowAddNew = InheritableBoolean.False, allowEdit = InheritableBoolean.True, allowDelete = InheritableBoolean.False;
         bool initializing, autoColumns, newRowDirty;
         GridEXRow addingRow;
+        GridEXColumn sortKey;
+        ListSortDirection sortOrder;
         int lastRow = -1;
         IBindingList list;
         Rectangle dragBox = Rectangle.Empty;
@@ -521,6 +523,9 @@ namespace Janus.Windows.GridEX
                 if (list != null) list.ListChanged -= ListChanged;
                 list = l;
                 if (list != null) list.ListChanged += ListChanged;
+                // The layout's sort key orders a new list, when it names a bound column.
+                PropertyDescriptor p = list != null && list.SupportsSorting && sortKey != null && sortKey.Bound ? cm.GetItemProperties().Find(sortKey.DataMember, true) : null;
+                if (p != null) list.ApplySort(p, sortOrder);
             }
             rows.Clear();
             PropertyDescriptorCollection props = cm == null ? null : cm.GetItemProperties();
@@ -546,6 +551,7 @@ namespace Janus.Windows.GridEX
             if (initializing) return;
             RootTable.Columns.List.Clear();
             autoColumns = false;
+            sortKey = null;
             if (!string.IsNullOrEmpty(layout.LayoutString))
             {
                 XmlDocument doc = new XmlDocument();
@@ -610,6 +616,10 @@ namespace Janus.Windows.GridEX
                     cols.Add(c);
                 }
             t.Columns.List.AddRange(cols.OrderBy(c => c.Position));
+            XmlNode key = root["SortKeys"] == null ? null : root["SortKeys"].FirstChild;
+            if (key == null) return;
+            sortKey = cols[int.Parse(Read(key, "ColIndex"))];
+            sortOrder = Read(key, "SortOrder") == "Descending" ? ListSortDirection.Descending : ListSortDirection.Ascending;
         }
 
         // One DataGridView column per layout column, in the same order, in the grid and in the new-row line.
