@@ -284,7 +284,9 @@ namespace Janus.Windows.GridEX
                 footer.Invalidate();
             };
             view.Click += delegate(object s, EventArgs e) { OnClick(e); };
-            view.DoubleClick += delegate(object s, EventArgs e) { OnDoubleClick(e); };
+            // A double-click raises DoubleClick without the cell edit its first click began, which
+            // would write the cell's old value back over what the handler changes.
+            view.DoubleClick += delegate(object s, EventArgs e) { view.CancelEdit(); OnDoubleClick(e); };
             view.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             view.DataBindingComplete += delegate { Hook(); };
             view.CellFormatting += FormatCell;
