@@ -289,7 +289,7 @@ namespace EvveVik
 		private string BuildLayoutString(DataTable table)
 		{
 			string[] shown = ShownColumns();
-			StringBuilder sb = new StringBuilder("<GridEXLayoutData><RootTable><Columns Collection=\"true\">");
+			StringBuilder sb = new StringBuilder("<GridEXLayoutData><RootTable><TotalRow>True</TotalRow><Columns Collection=\"true\">");
 			int position = 0;
 			foreach (string key in shown)
 			{
