@@ -209,7 +209,7 @@ namespace Janus.Windows.GridEX
 
     public class GridEX : Control, ISupportInitialize
     {
-        readonly DataGridView view = new DataGridView();
+        readonly GridView view = new GridView();
         readonly NewRowView newRow = new NewRowView();
         readonly Panel footer = new Panel();
         readonly Dictionary<object, GridEXRow> rows = new Dictionary<object, GridEXRow>();
@@ -219,6 +219,8 @@ namespace Janus.Windows.GridEX
         InheritableBoolean allowAddNew = InheritableBoolean.False, allowEdit = InheritableBoolean.True, allowDelete = InheritableBoolean.False;
         bool initializing, autoColumns, newRowDirty;
         GridEXRow addingRow;
+        GridEXColumn sortKey;
+        ListSortDirection sortOrder;
         int lastRow = -1;
         IBindingList list;
         Rectangle dragBox = Rectangle.Empty;
@@ -282,26 +284,16 @@ namespace Janus.Windows.GridEX
                 footer.Invalidate();
             };
             view.Click += delegate(object s, EventArgs e) { OnClick(e); };
-            view.DoubleClick += delegate(object s, EventArgs e) { OnDoubleClick(e); };
+            // A double-click raises DoubleClick without the cell edit its first click began, which
+            // would write the cell's old value back over what the handler changes.
+            view.DoubleClick += delegate(object s, EventArgs e) { view.CancelEdit(); OnDoubleClick(e); };
             view.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             view.DataBindingComplete += delegate { Hook(); };
             view.CellFormatting += FormatCell;
             view.CellPainting += PaintCell;
             view.CurrentCellChanged += CurrentCellChanged;
             view.CellBeginEdit += BeginEdit;
-            view.UserDeletingRow += delegate(object s, DataGridViewRowCancelEventArgs e)
-            {
-                CancelEventArgs a = new CancelEventArgs();
-                if (DeletingRecords != null) DeletingRecords(this, a);
-                e.Cancel = a.Cancel;
-                deleting = !a.Cancel;
-            };
-            view.UserDeletedRow += delegate
-            {
-                deleting = false;
-                if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty);
-                CurrentCellChanged(this, EventArgs.Empty);
-            };
+            view.Delete = Delete;
             view.MouseDown += delegate(object s, MouseEventArgs e)
             {
                 Size d = SystemInformation.DragSize;
@@ -533,6 +525,9 @@ namespace Janus.Windows.GridEX
                 if (list != null) list.ListChanged -= ListChanged;
                 list = l;
                 if (list != null) list.ListChanged += ListChanged;
+                // The layout's sort key orders a new list, when it names a bound column.
+                PropertyDescriptor p = list != null && list.SupportsSorting && sortKey != null && sortKey.Bound ? cm.GetItemProperties().Find(sortKey.DataMember, true) : null;
+                if (p != null) list.ApplySort(p, sortOrder);
             }
             rows.Clear();
             PropertyDescriptorCollection props = cm == null ? null : cm.GetItemProperties();
@@ -558,6 +553,7 @@ namespace Janus.Windows.GridEX
             if (initializing) return;
             RootTable.Columns.List.Clear();
             autoColumns = false;
+            sortKey = null;
             if (!string.IsNullOrEmpty(layout.LayoutString))
             {
                 XmlDocument doc = new XmlDocument();
@@ -622,6 +618,10 @@ namespace Janus.Windows.GridEX
                     cols.Add(c);
                 }
             t.Columns.List.AddRange(cols.OrderBy(c => c.Position));
+            XmlNode key = root["SortKeys"] == null ? null : root["SortKeys"].FirstChild;
+            if (key == null) return;
+            sortKey = cols[int.Parse(Read(key, "ColIndex"))];
+            sortOrder = Read(key, "SortOrder") == "Descending" ? ListSortDirection.Descending : ListSortDirection.Ascending;
         }
 
         // One DataGridView column per layout column, in the same order, in the grid and in the new-row line.
@@ -863,6 +863,20 @@ namespace Janus.Windows.GridEX
         {
             foreach (DataGridViewCell cell in newRow.Rows[0].Cells) cell.Value = null;
             newRowDirty = false;
+        }
+
+        // The Delete key deletes through Delete(), so DeletingRecords may keep the row (Mono's own
+        // grid removes it without UserDeletingRow).
+        sealed class GridView : DataGridView
+        {
+            internal MethodInvoker Delete;
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyData != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode) return base.ProcessDataGridViewKey(e);
+                Delete();
+                return true;
+            }
         }
 
         // Enter adds the typed record; Escape (outside a cell edit) drops it.
