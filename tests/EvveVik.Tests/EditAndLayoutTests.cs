@@ -50,6 +50,8 @@ namespace EvveVik.Tests
             wc.Dock = DockStyle.Fill;
             host.Controls.Add(wc);
             host.Show();
+            // The set grid's Detail button shows the workout's fields.
+            wc.ToggleDetail(true);
             UIComboBox location = (UIComboBox)wc.Controls.Find("ComboBoxLocation", true)[0];
             Assert.Equal("River path", location.Text);
 
