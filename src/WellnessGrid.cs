@@ -175,10 +175,10 @@ namespace EvveVik
 
         public void LoadGrid(string DateFilter)
         {
-            // DefaultView is shared by anything else bound to UserHealth, so this filter applies
-            // there too. An empty DateFilter shows every row, and the expression may only name
-            // UserHealth columns.
-            DataView tmpDataView = Controller.WorkoutDataSet.UserHealth.DefaultView;
+            // A view of the grid's own, so the filter doesn't reach the wellness entry controls
+            // bound to UserHealth. An empty DateFilter shows every row, and the expression may
+            // only name UserHealth columns.
+            DataView tmpDataView = new DataView(Controller.WorkoutDataSet.UserHealth);
             tmpDataView.RowFilter = DateFilter;
             gridEX1.SetDataBinding(tmpDataView, "");
         }
