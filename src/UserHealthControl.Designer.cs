@@ -1560,11 +1560,12 @@ namespace EvveVik {
         private void uiButtonClear_Click(object sender, System.EventArgs e) {
             LoadPhotoFromResource("EvveVik.default.png", pbPhoto);
             uhr.PhotoID = "";
+            photoID = "";
         }
         private void LoadPhotoFromFile(string fileName, System.Windows.Forms.PictureBox PB) {
             if (!System.IO.File.Exists(fileName))
                 return;
-            System.Drawing.Bitmap image = new System.Drawing.Bitmap(fileName);
+            System.Drawing.Bitmap image = new System.Drawing.Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(fileName)));
 
             if ((image.Width) > (pbPhoto.Width) || (image.Height) > (pbPhoto.Height))
                 PB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;

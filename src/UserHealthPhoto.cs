@@ -251,7 +251,7 @@ namespace EvveVik
                 return;
             }
             Bitmap photo;
-            photo = new Bitmap(fileName);
+            photo = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
             // Both picture boxes are 226x188, so pbPhoto's size serves for PB too. An 800x600
             // photo zooms to fit, while a 200x150 photo stays centred at full size.
             if ((photo.Width > pbPhoto.Width) || (photo.Height > pbPhoto.Height))
