@@ -1,0 +1,154 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EvveVik;
+using Janus.Windows.GridEX.EditControls;
+using Janus.Windows.UI.CommandBars;
+using Xunit;
+
+namespace EvveVik.Tests
+{
+    /// <summary>
+    /// Wellness entries: opened in their dialog or detail pane, with their numbers and photos.
+    /// </summary>
+    public class WellnessTests : IDisposable
+    {
+        readonly string dir;
+        Form host;
+        FormWorkouts fw;
+
+        public WellnessTests()
+        {
+            dir = TestSupport.NewDataFolder("well");
+            TestSupport.AddUser("well");
+        }
+
+        public void Dispose()
+        {
+            if (host != null) host.Dispose();
+            if (fw != null)
+            {
+                fw.Close();
+                fw.Dispose();
+            }
+            Directory.Delete(dir, true);
+        }
+
+        static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
+        }
+
+        static void ClickBar(Control root, string bar, string text)
+        {
+            Find<ToolStrip>(root, bar).Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
+        }
+
+        // As FormWorkouts.LaunchNewHealthRecord makes it.
+        static dsWorkouts.UserHealthRow AddEntry(DateTime day, float weight)
+        {
+            dsWorkouts.EventRow er = TestSupport.AddWorkout(WorkoutType.Health, day, false);
+            dsWorkouts.UserHealthRow uh = Controller.WorkoutDataSet.UserHealth.NewUserHealthRow();
+            uh.UserHealthID = Guid.NewGuid().ToString();
+            uh.EventRow = er;
+            uh.Weight = weight;
+            uh.HR = uh.BPSys = uh.BPDia = 0;
+            uh.Sleep = 0;
+            uh.PhotoID = "";
+            Controller.WorkoutDataSet.UserHealth.AddUserHealthRow(uh);
+            Controller.WorkoutDataSet.AcceptChanges();
+            return uh;
+        }
+
+        // The wellness pane, as FormWorkouts.LoadHealthControl shows it.
+        UserHealthControl ShowDetail(string eventID)
+        {
+            if (host != null) host.Dispose();
+            host = new Form();
+            UserHealthControl uhc = new UserHealthControl(eventID);
+            uhc.Dock = DockStyle.Fill;
+            host.Controls.Add(uhc);
+            host.Show();
+            return uhc;
+        }
+
+        // The Photo tab's Load photo..., with the file chosen in the open dialog.
+        void LoadPhoto(UserHealthControl uhc)
+        {
+            Find<Janus.Windows.UI.Tab.UITab>(uhc, "uiTabHealth").SelectedIndex = 2;
+            string jpg = Path.Combine(dir, "me.jpg");
+            using (Bitmap photo = new Bitmap(320, 240))
+            {
+                photo.Save(jpg, ImageFormat.Jpeg);
+            }
+            ((OpenFileDialog)TestSupport.Field(uhc, "openFileDialog1")).FileName = jpg;
+            // Mono's file dialogs answer OK only through their own Open button.
+            TestSupport.Answer<Form>(f => ((Button)f.AcceptButton).PerformClick());
+            Find<Button>(uhc, "uiButtonLoad").PerformClick();
+        }
+
+        [Fact]
+        public void EntryOpenedFromTheCalendarShowsAndSavesItsOwnNumbersWhateverTheWellnessRange()
+        {
+            string olderID = AddEntry(DateTime.Today.AddDays(-3), 70).EventID;
+            string todayID = AddEntry(DateTime.Today, 90).EventID;
+            Controller.Save();
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand("ViewWellness")));
+            // Date Range "Today".
+            ((Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxWellnessDateRange")).SelectedIndex = 1;
+            Assert.Equal(1, ((WellnessGrid)TestSupport.Field(fw, "wellGrid")).Grid.RecordCount);
+            // Logging in read the data set back from its file.
+            dsWorkouts.UserHealthRow older = Controller.WorkoutDataSet.Event.FindByEventID(olderID).GetUserHealthRows()[0];
+            dsWorkouts.UserHealthRow today = Controller.WorkoutDataSet.Event.FindByEventID(todayID).GetUserHealthRows()[0];
+
+            // As Calendar opens a wellness entry on double-click.
+            UserHealth dialog = new UserHealth(olderID);
+            object shown = null;
+            TestSupport.Answer<UserHealth>(f =>
+            {
+                shown = Find<NumericEditBox>(f, "numericEditBoxWeight").Value;
+                ClickBar(f, "uiCommandBar1", "Save");
+            });
+            Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+            dialog.Dispose();
+
+            Assert.Equal(70f, Convert.ToSingle(shown));
+            Assert.Equal(70f, older.Weight);
+            Assert.Equal(90f, today.Weight);
+        }
+
+        [Fact]
+        public void SavedPhotoShowsAgainWhenItsEntryIsOpened()
+        {
+            dsWorkouts.UserHealthRow uh = AddEntry(DateTime.Today, 80);
+            UserHealthControl uhc = ShowDetail(uh.EventID);
+            LoadPhoto(uhc);
+            ClickBar(uhc, "uiCommandBar1", "Save");
+            Assert.True(File.Exists(Path.Combine(dir, "Data", "well", "Photos", uh.PhotoID + ".jpg")));
+
+            uhc = ShowDetail(uh.EventID);
+
+            Assert.Equal(new Size(320, 240), Find<PictureBox>(uhc, "pbPhoto").Image.Size);
+        }
+
+        [Fact]
+        public void PhotoLoadedThenClearedIsNotSaved()
+        {
+            dsWorkouts.UserHealthRow uh = AddEntry(DateTime.Today, 80);
+            UserHealthControl uhc = ShowDetail(uh.EventID);
+            LoadPhoto(uhc);
+            Find<Button>(uhc, "uiButtonClear").PerformClick();
+            ClickBar(uhc, "uiCommandBar1", "Save");
+
+            Assert.Equal("", uh.PhotoID);
+            Assert.Empty(Directory.GetFiles(Path.Combine(dir, "Data", "well", "Photos")));
+        }
+    }
+}
