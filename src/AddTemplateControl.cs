@@ -870,7 +870,10 @@ namespace EvveVik
 			{
 				if (drVendor.EventID == EventID)
 				{
+					// Mono's CurrencyManager does not push a row's changed values to the bindings,
+					// nor does an unchanged Position, so they are read again.
 					manager.Position = i;
+					((CurrencyManager)manager).Refresh();
 					er = drVendor;
 					workoutGrid1.WorkoutEventRow = drVendor;
 					eventType = (WorkoutType)er.EventTypeID;

@@ -1837,8 +1837,11 @@ namespace EvveVik
 			{
 				if (workoutEventRow.EventID == EventID)
 				{
-					// Change the row pointer to the current event row.
+					// Change the row pointer to the current event row. Mono's CurrencyManager does
+					// not push a row's changed values to the bindings, nor does an unchanged
+					// Position, so they are read again.
 					manager.Position = i;
+					((CurrencyManager)manager).Refresh();
 					er = workoutEventRow;
 					this.workoutGrid1.WorkoutEventRow = workoutEventRow;
 					eventType = (WorkoutType) er.EventTypeID;

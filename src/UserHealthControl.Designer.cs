@@ -1469,12 +1469,16 @@ namespace EvveVik {
             int uhItem = 0;
             foreach (dsWorkouts.EventRow e in Controller.WorkoutDataSet.Event) {
                 if (e.EventID == EventID) {
+                    // Mono's CurrencyManager does not push a row's changed values to the bindings,
+                    // nor does an unchanged Position, so both managers read them again.
                     manager.Position = uhItem;
+                    ((System.Windows.Forms.CurrencyManager)manager).Refresh();
                     er = e;
                     int Item = 0;
                     foreach (dsWorkouts.UserHealthRow uh in Controller.WorkoutDataSet.UserHealth) {
                         if (uh.EventID == er.EventID) {
                             manager2.Position = Item;
+                            ((System.Windows.Forms.CurrencyManager)manager2).Refresh();
                             uiStatusBarJournal.Panels["Date"].Text = dateTimePicker1.Text;
                             LoadPhoto(uh, pbPhoto);
                             break;

@@ -169,7 +169,10 @@ namespace EvveVik
 			{
 				// Show Template
 				AddTemplate frm = new AddTemplate(EventID);
-				frm.ShowDialog();
+				if (frm.ShowDialog()==System.Windows.Forms.DialogResult.OK)
+				{
+					gridEX1.Refetch();
+				}
 			}
 		}
 
