@@ -148,23 +148,14 @@ namespace EvveVik
             string filter = "(EventTypeID = 5) and ((StartDate >= #" +
                 HealthDate.ToString("MM/dd/yyyy") +
                 "#) and StartDate < #" + HealthDate.AddDays(1).ToString("MM/dd/yyyy") + "#)";
-            // This is the table's shared DefaultView, so any filter set here is seen by everything
-            // else bound to it.
-            DataView dv = Controller.WorkoutDataSet.Event.DefaultView;
+            // A view of its own: filtering the table's DefaultView would move the detail panel's
+            // bindings, which read that view.
+            DataView dv = new DataView(Controller.WorkoutDataSet.Event);
             dv.RowFilter = filter;
-            try
+            if (dv.Count > 0)
             {
-                if (dv.Count > 0)
-                {
-                    MessageBox.Show("Wellness Entry already exists for this day.", "EvenFit");
-                    return;
-                }
-            }
-            finally
-            {
-                // The filter is cleared in finally so that the early return for a duplicate day
-                // does not leave the shared view filtered.
-                dv.RowFilter = "";
+                MessageBox.Show("Wellness Entry already exists for this day.", "EvenFit");
+                return;
             }
             // Only one wellness entry per day is allowed; the check above guarantees none exists
             // yet.
