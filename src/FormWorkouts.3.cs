@@ -234,6 +234,9 @@ namespace EvveVik
             cal.Schedule.AppointmentRemoved += new Janus.Windows.Schedule.AppointmentEventHandler(Schedule_AppointmentRemoved);
             CalendarSupport.LoadScheduleLayout(cal.Schedule, "Calendar");
             cal.Schedule.Click += new System.EventHandler(this.Schedule_Click);
+            // The calendar's own handler edits the appointment in its dialog first; the detail
+            // panel then shows it as edited.
+            cal.Schedule.AppointmentDoubleClick += delegate { this.Schedule_Click(this, EventArgs.Empty); };
             cal.Schedule.DragOver += new System.Windows.Forms.DragEventHandler(this.Schedule_DragOver);
             cal.Schedule.DragDrop += new System.Windows.Forms.DragEventHandler(this.Schedule_DragDrop);
             cal.Schedule.AppointmentChanged += new Janus.Windows.Schedule.AppointmentChangeEventHandler(Schedule_AppointmentChanged);
@@ -790,12 +793,18 @@ namespace EvveVik
         }
 
         /// <summary>
-        /// Shows the current list row in the detail panel: a wellness entry, a template or a
-        /// workout.
+        /// Shows the current list row in the detail panel.
         /// </summary>
         private void SelectGridRecord()
         {
-            dsWorkouts.EventRow er = this.SelectedEvent();
+            this.LoadEventDetail(this.SelectedEvent());
+        }
+
+        /// <summary>
+        /// Shows the event in the detail panel: a wellness entry, a template or a workout.
+        /// </summary>
+        private void LoadEventDetail(dsWorkouts.EventRow er)
+        {
             if (er == null)
             {
                 return;
@@ -1193,6 +1202,12 @@ namespace EvveVik
         {
             // The day clicked is kept, so a change of view stays on it.
             this.CalendarDate = this.cal.Schedule.Date;
+            // A clicked appointment is shown in the detail panel, as the list's selected row is.
+            Janus.Windows.Schedule.Appointment a = this.cal.Schedule.CurrentAppointment;
+            if (a != null)
+            {
+                this.LoadEventDetail(Controller.WorkoutDataSet.Event.FindByEventID(a.GetValue("EventID").ToString()));
+            }
         }
 
         private void Schedule_DragOver(object sender, System.Windows.Forms.DragEventArgs e)
