@@ -212,7 +212,6 @@ namespace EvveVik
 			// 
 			// uiButtonOK
 			// 
-			this.uiButtonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.uiButtonOK.Image = ((System.Drawing.Image)(resources.GetObject("uiButtonOK.Image")));
 			this.uiButtonOK.Location = new System.Drawing.Point(263, 8);
 			this.uiButtonOK.Name = "uiButtonOK";
@@ -349,12 +348,16 @@ namespace EvveVik
 		private void uiButtonOK_Click(object sender, System.EventArgs e)
 		{
 			// Each page writes its own settings before the name is copied. The dialog closes with
-			// OK after this handler returns.
-			userOptionsGeneral1.Save();
+			// OK only once the name is valid; otherwise it stays open with the name's error.
+			if(!userOptionsGeneral1.Save())
+			{
+				return;
+			}
 			userOptionsSchedule1.Save();
 			userOptionsWorkoutPrefs1.Save();
 
 			efur.UserName = this.UserName;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void uiButtonCancel_Click(object sender, System.EventArgs e)

@@ -45,14 +45,16 @@ namespace EvveVik
 		}
 
 		/// <summary>
-		/// Save the changes
+		/// Save the changes; false when the user name is blank or already used
 		/// </summary>
-		public void Save()
+		public bool Save()
 		{
-			// Validate() validates the focused control, so a pending name edit is checked. With
-			// the default OnValidation update mode, it also writes the control's value back to the
-			// bound User row.
-			Validate();
+			// ValidateChildren raises Validating on each control (ContainerControl.Validate does
+			// nothing under Mono), so the name is checked by editBoxUser_Validating. With the
+			// default OnValidation update mode, it also writes the values back to the bound User row.
+			// Mono's binding handler clears e.Cancel afterwards, so the name's error is read instead.
+			ValidateChildren();
+			return errorProvider1.GetError(editBoxUser) == "";
 		}
 
         private void SetManagerPosition()
