@@ -21,10 +21,16 @@ namespace EvveVik
 		private UserOptionsWorkoutPrefs userOptionsWorkoutPrefs1;
 		private Janus.Windows.EditControls.UIButton uiButtonOK;
 		private Janus.Windows.EditControls.UIButton uiButtonCancel;
+		private dsWorkouts.UserRow ur;
+		private object[] userValues;
 
 		public UserOptions()
 		{
 			InitializeComponent();
+
+			// The pages edit the user's row as they go, so its values are kept for Cancel.
+			ur = Controller.WorkoutDataSet.User[0];
+			userValues = ur.ItemArray;
 		}
 
 		protected override void Dispose( bool disposing )
@@ -107,6 +113,7 @@ namespace EvveVik
 			this.uiButtonCancel.Size = new System.Drawing.Size(80, 24);
 			this.uiButtonCancel.TabIndex = 2;
 			this.uiButtonCancel.Text = "&Cancel";
+			this.uiButtonCancel.Click += new System.EventHandler(this.uiButtonCancel_Click);
 			// 
 			// UserOptions
 			// 
@@ -136,6 +143,12 @@ namespace EvveVik
 			userOptionsSchedule1.Save();
 			userOptionsWorkoutPrefs1.Save();
 			Controller.Save();
+		}
+
+		private void uiButtonCancel_Click(object sender, System.EventArgs e)
+		{
+			// Esc also lands here, because this button is the form's CancelButton.
+			ur.ItemArray = userValues;
 		}
 	}
 }
