@@ -620,8 +620,8 @@ namespace EvveVik
                     UsersDataSet.EvenFitUsers.AcceptChanges();
                     
                     //delete the user's folder from the directory if it exists
-                    string currentDirectory = @"Data\" + UserName;
-                    string userFilePath = @"Data\" + UserName + "\\" +
+                    string currentDirectory = startupPath + @"\Data\" + UserName;
+                    string userFilePath = startupPath + @"\Data\" + UserName + "\\" +
                         dataFile;
 
                     // The folder is removed only when the user's data file is present. A user
