@@ -2122,7 +2122,6 @@ namespace EvveVik
 
 		public void ToggleDetail(bool ShowDetail)
 		{
-			this.uiPanelEvent.Closed = !ShowDetail;
 			if (ShowDetail)
 			{
 				// Reserves 200 pixels for the detail panel above the grid.

@@ -123,6 +123,20 @@ namespace Janus.Windows.UI.Dock
         /// <summary>A closed panel is hidden; the other panels take its room.</summary>
         public bool Closed { get { return closed; } set { closed = value; UpdateVisible(); } }
 
+        /// <summary>A stacked tile's new height moves the border it shares with the other tile, which takes the rest.</summary>
+        public new int Height
+        {
+            get { return base.Height; }
+            set
+            {
+                if (group == null || !group.Stacked) { base.Height = value; return; }
+                int room = group.TileRoom;
+                foreach (UIPanelBase p in group.Panels) p.dockSize.Height = p == this ? Math.Min(value, room) : Math.Max(1, room - value);
+                base.Height = dockSize.Height;
+                group.PerformLayout();
+            }
+        }
+
         /// <summary>What the program last asked for (with Closed), not whether the form is on screen yet.</summary>
         public new bool Visible { get { return shown && !closed; } set { shown = value; UpdateVisible(); } }
 
@@ -323,7 +337,7 @@ namespace Janus.Windows.UI.Dock
                     Size ds = p.dockSize;
                     p.Dock = sideBySide == true ? System.Windows.Forms.DockStyle.Right : System.Windows.Forms.DockStyle.Bottom;
                     if (sideBySide == true && ds.Width > 0) p.Width = ds.Width;
-                    if (sideBySide != true && ds.Height > 0) p.Height = ds.Height;
+                    if (sideBySide != true && ds.Height > 0) ((Control)p).Height = ds.Height;
                 }
                 p.SendToBack();
                 p.UpdateVisible();
@@ -345,6 +359,10 @@ namespace Janus.Windows.UI.Dock
             ResumeLayout();
         }
 
+        internal bool Stacked { get { return groupStyle != PanelGroupStyle.OutlookNavigator && sideBySide != true; } }
+
+        internal int TileRoom { get { return DisplayRectangle.Height - (caption.Visible ? caption.Height : 0); } }
+
         /// <summary>Tiles share the group's room in the proportions the designer gave them.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
@@ -353,10 +371,10 @@ namespace Janus.Windows.UI.Dock
             if (tiles.Count > 1 && tiles.All(p => (side ? p.dockSize.Width : p.dockSize.Height) > 0))
             {
                 int total = tiles.Sum(p => side ? p.dockSize.Width : p.dockSize.Height);
-                int room = side ? DisplayRectangle.Width : DisplayRectangle.Height - (caption.Visible ? caption.Height : 0);
+                int room = side ? DisplayRectangle.Width : TileRoom;
                 SuspendLayout();
                 foreach (UIPanelBase p in tiles.Skip(1))
-                    if (side) p.Width = p.dockSize.Width * room / total; else p.Height = p.dockSize.Height * room / total;
+                    if (side) p.Width = p.dockSize.Width * room / total; else ((Control)p).Height = p.dockSize.Height * room / total;
                 ResumeLayout(false);
             }
             base.OnLayout(e);
