@@ -223,6 +223,7 @@ namespace Janus.Windows.GridEX
         ListSortDirection sortOrder;
         int lastRow = -1;
         IBindingList list;
+        readonly SortedItems sorted = new SortedItems();
         Rectangle dragBox = Rectangle.Empty;
 
         public GridEX()
@@ -427,6 +428,7 @@ namespace Janus.Windows.GridEX
             rows.Clear();
             CurrencyManager cm = Manager;
             if (cm != null) cm.Refresh();
+            SortUnbound();
             view.Invalidate();
             InvalidateTotals();
         }
@@ -445,7 +447,7 @@ namespace Janus.Windows.GridEX
             // The current row moves while the row is still being removed: the selection is
             // reported once the delete is done.
             deleting = true;
-            try { cm.RemoveAt(i); }
+            try { cm.RemoveAt(cm.List.IndexOf(view.Rows[i].DataBoundItem)); }
             finally { deleting = false; }
             if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty);
             CurrentCellChanged(this, EventArgs.Empty);
@@ -510,8 +512,8 @@ namespace Janus.Windows.GridEX
                 BuildView();
             }
             view.DataSource = null;
-            view.DataMember = dataMember;
-            view.DataSource = dataSource;
+            view.DataMember = sortKey != null && !sortKey.Bound ? "" : dataMember;
+            view.DataSource = sortKey != null && !sortKey.Bound ? sorted : dataSource;
             Hook();
         }
 
@@ -528,6 +530,7 @@ namespace Janus.Windows.GridEX
                 // The layout's sort key orders a new list, when it names a bound column.
                 PropertyDescriptor p = list != null && list.SupportsSorting && sortKey != null && sortKey.Bound ? cm.GetItemProperties().Find(sortKey.DataMember, true) : null;
                 if (p != null) list.ApplySort(p, sortOrder);
+                SortUnbound();
             }
             rows.Clear();
             PropertyDescriptorCollection props = cm == null ? null : cm.GetItemProperties();
@@ -545,7 +548,37 @@ namespace Janus.Windows.GridEX
         void ListChanged(object sender, ListChangedEventArgs e)
         {
             rows.Clear();
+            SortUnbound();
             InvalidateTotals();
+        }
+
+        // An unbound sort key (one LoadingRow gives values) orders the bound list's items in a list of
+        // the grid's own, which the view shows; the CurrencyManager stays the bound list's.
+        void SortUnbound()
+        {
+            CurrencyManager cm = Manager;
+            if (sortKey == null || sortKey.Bound || cm == null) return;
+            Func<object, object> value = item =>
+            {
+                GridEXRow row = new GridEXRow(this, item, -1);
+                if (LoadingRow != null) LoadingRow(this, new RowLoadEventArgs(row));
+                return row.Cells[sortKey.Key].Value;
+            };
+            IEnumerable<object> items = cm.List.Cast<object>();
+            items = sortOrder == ListSortDirection.Descending ? items.OrderByDescending(value) : items.OrderBy(value);
+            sorted.Props = cm.GetItemProperties();
+            sorted.RaiseListChangedEvents = false;
+            sorted.Clear();
+            foreach (object item in items.ToList()) sorted.Add(item);
+            sorted.RaiseListChangedEvents = true;
+            sorted.ResetBindings();
+        }
+
+        sealed class SortedItems : BindingList<object>, ITypedList
+        {
+            internal PropertyDescriptorCollection Props = PropertyDescriptorCollection.Empty;
+            public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) { return Props; }
+            public string GetListName(PropertyDescriptor[] listAccessors) { return ""; }
         }
 
         void ApplyLayout()
