@@ -150,5 +150,24 @@ namespace EvveVik.Tests
             Assert.Equal("", uh.PhotoID);
             Assert.Empty(Directory.GetFiles(Path.Combine(dir, "Data", "well", "Photos")));
         }
+
+        [Fact]
+        public void WellnessGridListsTheNewestEntryFirst()
+        {
+            AddEntry(DateTime.Today.AddDays(-3), 70);
+            AddEntry(DateTime.Today.AddDays(-1), 90);
+            Controller.Save();
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+
+            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand("ViewWellness")));
+
+            Janus.Windows.GridEX.GridEX grid = ((WellnessGrid)TestSupport.Field(fw, "wellGrid")).Grid;
+            grid.Row = 0;
+            Assert.Equal(DateTime.Today.AddDays(-1), grid.GetValue("WellnessDate"));
+            Assert.Equal(90f, grid.GetValue("Weight"));
+        }
     }
 }
