@@ -85,8 +85,16 @@ namespace EvveVik.Tests
                 photo.Save(jpg, ImageFormat.Jpeg);
             }
             ((OpenFileDialog)TestSupport.Field(uhc, "openFileDialog1")).FileName = jpg;
-            // Mono's file dialogs answer OK only through their own Open button.
-            TestSupport.Answer<Form>(f => ((Button)f.AcceptButton).PerformClick());
+            // Mono's file dialogs answer OK only through their own Open button. Its thumbnail
+            // thread waits on this one, so it gets time to finish before the dialog closes.
+            TestSupport.Answer<Form>(f =>
+            {
+                for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                {
+                    Application.DoEvents();
+                }
+                ((Button)f.AcceptButton).PerformClick();
+            });
             Find<Button>(uhc, "uiButtonLoad").PerformClick();
         }
 
