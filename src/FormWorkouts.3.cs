@@ -1262,6 +1262,8 @@ namespace EvveVik
         {
             Controller.WorkoutDataSet.AcceptChanges();
             Controller.Save();
+            // The panel shows the moved workout as it now is, so its Save can't undo the move.
+            this.Schedule_Click(sender, e);
         }
 
         private void Schedule_AppointmentRemoved(object sender, Janus.Windows.Schedule.AppointmentEventArgs e)

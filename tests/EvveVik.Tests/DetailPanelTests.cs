@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using EvveVik;
 using Janus.Windows.UI.CommandBars;
@@ -42,6 +44,60 @@ namespace EvveVik.Tests
             Control box = root.Controls.Find(name, true)[0];
             box.Text = text;
             foreach (Binding b in box.DataBindings) b.WriteValue();
+        }
+
+        // The middle, and the day, of the first of the calendar's day cells ("cells") or
+        // appointment boxes ("boxes") that match, as the calendar lays them out.
+        static Point SlotCenter(Janus.Windows.Schedule.Schedule s, string slots, Func<DateTime, Janus.Windows.Schedule.Appointment, bool> match, out DateTime day)
+        {
+            s.GetType().GetMethod("Arrange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, null);
+            foreach (object slot in (System.Collections.IEnumerable)TestSupport.Field(s, slots))
+            {
+                day = (DateTime)slot.GetType().GetField("Day").GetValue(slot);
+                if (match(day, (Janus.Windows.Schedule.Appointment)slot.GetType().GetField("App").GetValue(slot)))
+                {
+                    Rectangle r = (Rectangle)slot.GetType().GetField("Rect").GetValue(slot);
+                    return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
+                }
+            }
+            throw new InvalidOperationException("no such " + slots);
+        }
+
+        static void Mouse(Control c, string what, Point p)
+        {
+            typeof(Control).GetMethod("OnMouse" + what, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+        }
+
+        // Clicks the workout's appointment in the calendar, which shows it in the detail panel.
+        Janus.Windows.Schedule.Schedule ClickInCalendar(dsWorkouts.EventRow er, out Point box)
+        {
+            Command("ViewCalendar");
+            Janus.Windows.Schedule.Schedule s = ((Calendar)TestSupport.Field(fw, "cal")).Schedule;
+            DateTime day;
+            box = SlotCenter(s, "boxes", (d, a) => a.GetValue("EventID").Equals(er.EventID), out day);
+            Mouse(s, "Down", box);
+            Mouse(s, "Up", box);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, new object[] { EventArgs.Empty });
+            return s;
+        }
+
+        [Fact]
+        public void AppointmentDraggedToAnotherDayStaysThereWhenThePanelIsSaved()
+        {
+            dsWorkouts.EventRow er = TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false);
+            Point box;
+            Janus.Windows.Schedule.Schedule s = ClickInCalendar(er, out box);
+            DateTime target;
+            Point cell = SlotCenter(s, "cells", (d, a) => d != DateTime.Today, out target);
+
+            Mouse(s, "Down", box);
+            Mouse(s, "Move", cell);
+            Mouse(s, "Up", cell);
+            Assert.Equal(target.AddHours(8), er.StartDate);
+            AddWorkoutControl wc = (AddWorkoutControl)TestSupport.Field(fw, "wc");
+            ((ToolStrip)wc.Controls.Find("uiCommandBarEven", true)[0]).Items.Cast<ToolStripItem>().First(i => i.Text.StartsWith("Save")).PerformClick();
+
+            Assert.Equal(target.AddHours(8), er.StartDate);
         }
 
         [Fact]
