@@ -1270,6 +1270,10 @@ namespace EvveVik
         {
             Controller.WorkoutDataSet.AcceptChanges();
             Controller.Save();
+            // As after the list's own delete: the count, and the current appointment or no workout.
+            this.UpdateStatusItems(this.cal.Schedule.Appointments.Count);
+            this.ClearGrid();
+            this.Schedule_Click(sender, e);
         }
         #endregion
 
