@@ -1262,12 +1262,18 @@ namespace EvveVik
         {
             Controller.WorkoutDataSet.AcceptChanges();
             Controller.Save();
+            // The panel shows the moved workout as it now is, so its Save can't undo the move.
+            this.Schedule_Click(sender, e);
         }
 
         private void Schedule_AppointmentRemoved(object sender, Janus.Windows.Schedule.AppointmentEventArgs e)
         {
             Controller.WorkoutDataSet.AcceptChanges();
             Controller.Save();
+            // As after the list's own delete: the count, and the current appointment or no workout.
+            this.UpdateStatusItems(this.cal.Schedule.Appointments.Count);
+            this.ClearGrid();
+            this.Schedule_Click(sender, e);
         }
         #endregion
 
