@@ -449,6 +449,9 @@ namespace Janus.Windows.GridEX
             deleting = true;
             try { cm.RemoveAt(cm.List.IndexOf(view.Rows[i].DataBoundItem)); }
             finally { deleting = false; }
+            // Mono moves the current cell to the next row and keeps that row's index from before the
+            // removal, one too high (past the end for the second of three): setting the cell again mends it.
+            if (view.CurrentCell != null) view.CurrentCell = view.CurrentCell;
             if (RecordsDeleted != null) RecordsDeleted(this, EventArgs.Empty);
             CurrentCellChanged(this, EventArgs.Empty);
         }

@@ -105,6 +105,22 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void ToolbarDeleteRemovesAndSavesTheSelectedSetOfThree()
+        {
+            TestSupport.AddWeightSet(er, 3, 100).Exercise = "Squat";
+            WorkoutGrid grid = ShowGrid();
+            grid.Grid.Row = 1;
+            Application.DoEvents();
+
+            Find<ToolStrip>(grid, "uiCommandBarGrid").Items.Cast<ToolStripItem>().Single(i => i.Text == "&Delete").PerformClick();
+            Application.DoEvents();
+
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+            Assert.Equal(new[] { "Bench Press", "Squat" }, Controller.WorkoutDataSet.WeightSet.Rows.Cast<dsWorkouts.WeightSetRow>().Select(r => r.Exercise).ToArray());
+        }
+
+        [Fact]
         public void SumChosenInConfigureShowsUnderItsColumn()
         {
             er.GetWeightSetRows()[0].Load = 135;
