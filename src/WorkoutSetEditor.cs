@@ -161,7 +161,6 @@ namespace EvveVik
 			this.numericEditBoxLoad.TabIndex = 4;
 			this.numericEditBoxLoadPlanned.Location = new System.Drawing.Point(317, 56);
 			this.numericEditBoxLoadPlanned.Name = "numericEditBoxLoadPlanned";
-			this.numericEditBoxLoadPlanned.NullBehavior = Janus.Windows.GridEX.NumericEditNullBehavior.AllowDBNull;
 			this.numericEditBoxLoadPlanned.Size = new System.Drawing.Size(128, 20);
 			this.numericEditBoxLoadPlanned.TabIndex = 4;
 			this.labelRest.Location = new System.Drawing.Point(8, 83);

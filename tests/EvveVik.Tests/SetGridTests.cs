@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveVik;
+using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Xunit;
@@ -41,7 +42,7 @@ namespace EvveVik.Tests
             Directory.Delete(dir, true);
         }
 
-        WorkoutGrid ShowGrid()
+        WorkoutGrid ShowGrid(dsWorkouts.EventRow row = null)
         {
             host = new Form();
             WorkoutGrid grid = new WorkoutGrid();
@@ -49,7 +50,7 @@ namespace EvveVik.Tests
             grid.Dock = DockStyle.Fill;
             host.Controls.Add(grid);
             host.Show();
-            grid.WorkoutEventRow = er;
+            grid.WorkoutEventRow = row ?? er;
             grid.LoadLayout(WorkoutType.Weight);
             return grid;
         }
@@ -118,6 +119,25 @@ namespace EvveVik.Tests
             Controller.WorkoutDataSet = new dsWorkouts();
             Controller.LoadDB();
             Assert.Equal(new[] { "Bench Press", "Squat" }, Controller.WorkoutDataSet.WeightSet.Rows.Cast<dsWorkouts.WeightSetRow>().Select(r => r.Exercise).ToArray());
+        }
+
+        [Fact]
+        public void WorkoutFromATemplateWhoseSetWasSavedWithNoPlannedLoadTakesTheSet()
+        {
+            dsWorkouts.EventRow template = TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today, true);
+            WorkoutGrid grid = ShowGrid(template);
+            Find<ToolStrip>(grid, "uiCommandBarGrid").Items.Cast<ToolStripItem>().Single(i => i.Text == "&Add").PerformClick();
+            AddWorkoutSet aws = Controller.AWS;
+            Find<UIComboBox>(aws, "uiComboBoxExercise").Text = "Bench Press";
+            Find<IntegerUpDown>(aws, "intUpDownSets").Value = 3;
+            Find<NumericEditBox>(aws, "numericEditBoxLoad").Text = "135";
+            Find<Button>(aws, "uiButtonSave").PerformClick();
+            Find<Button>(aws, "uiButtonDone").PerformClick();
+            Application.DoEvents();
+
+            dsWorkouts.EventRow workout = WorkoutSupport.AddNewWorkoutFromTemplateID(template.EventID, DateTime.Today.AddHours(8));
+
+            Assert.Equal(0, workout.GetWeightSetRows().Single().LoadPlanned);
         }
 
         [Fact]
