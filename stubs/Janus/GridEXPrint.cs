@@ -22,6 +22,13 @@ namespace Janus.Windows.GridEX
         public string PageHeaderRight { get; set; }
         public GridEXFormatStyle PageHeaderFormatStyle { get; private set; }
 
+        // Mono's print preview leaves its preview controller on the document: Print prints again.
+        public new void Print()
+        {
+            if (PrintController.IsPreview) PrintController = new StandardPrintController();
+            base.Print();
+        }
+
         protected override void OnBeginPrint(PrintEventArgs e)
         {
             base.OnBeginPrint(e);
@@ -32,7 +39,10 @@ namespace Janus.Windows.GridEX
         {
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
-            Rectangle page = e.MarginBounds;
+            // Mono's printer graphics places text in points whatever its page unit: print in points.
+            float k = PrintController.IsPreview ? 1 : 0.72f;
+            if (k != 1) g.PageUnit = GraphicsUnit.Point;
+            RectangleF page = new RectangleF(e.MarginBounds.X * k, e.MarginBounds.Y * k, e.MarginBounds.Width * k, e.MarginBounds.Height * k);
             Font font = GridEX != null ? GridEX.Font : Control.DefaultFont;
             GridEXFormatStyle hs = PageHeaderFormatStyle;
             using (Font headerFont = new Font(font.FontFamily, hs.FontSize > 0 ? hs.FontSize : font.Size + 2, hs.FontBold == TriState.True ? FontStyle.Bold : FontStyle.Regular))
