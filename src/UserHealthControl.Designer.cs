@@ -1480,6 +1480,7 @@ namespace EvveVik {
                             manager2.Position = Item;
                             ((System.Windows.Forms.CurrencyManager)manager2).Refresh();
                             uiStatusBarJournal.Panels["Date"].Text = dateTimePicker1.Text;
+                            uhr = uh;
                             LoadPhoto(uh, pbPhoto);
                             break;
                         }

@@ -160,6 +160,26 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void ClearInThePaneMovedToAnotherEntryClearsTheEntryShown()
+        {
+            dsWorkouts.UserHealthRow first = AddEntry(DateTime.Today.AddDays(-1), 70);
+            dsWorkouts.UserHealthRow second = AddEntry(DateTime.Today, 90);
+            first.PhotoID = "first";
+            second.PhotoID = "second";
+            Controller.WorkoutDataSet.AcceptChanges();
+            UserHealthControl uhc = ShowDetail(first.EventID);
+            // As FormWorkouts.LoadHealthControl moves the pane to the next entry selected.
+            uhc.SetManagerPosition(second.EventID);
+
+            Find<Janus.Windows.UI.Tab.UITab>(uhc, "uiTabHealth").SelectedIndex = 2;
+            Find<Button>(uhc, "uiButtonClear").PerformClick();
+            ClickBar(uhc, "uiCommandBar1", "Save");
+
+            Assert.Equal("first", first.PhotoID);
+            Assert.Equal("", second.PhotoID);
+        }
+
+        [Fact]
         public void WellnessGridListsTheNewestEntryFirst()
         {
             AddEntry(DateTime.Today.AddDays(-3), 70);
