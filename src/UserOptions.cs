@@ -28,9 +28,13 @@ namespace EvveVik
 		{
 			InitializeComponent();
 
-			// The pages edit the user's row as they go, so its values are kept for Cancel.
-			ur = Controller.WorkoutDataSet.User[0];
-			userValues = ur.ItemArray;
+			// The pages edit the user's row as they go, so its values are kept for Cancel. With no
+			// user loaded (Cancel at login) there is no row.
+			if (Controller.WorkoutDataSet.User.Rows.Count > 0)
+			{
+				ur = Controller.WorkoutDataSet.User[0];
+				userValues = ur.ItemArray;
+			}
 		}
 
 		protected override void Dispose( bool disposing )
@@ -148,7 +152,8 @@ namespace EvveVik
 		private void uiButtonCancel_Click(object sender, System.EventArgs e)
 		{
 			// Esc also lands here, because this button is the form's CancelButton.
-			ur.ItemArray = userValues;
+			if (ur != null)
+				ur.ItemArray = userValues;
 		}
 	}
 }

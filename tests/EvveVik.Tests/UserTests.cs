@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using EvveVik;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX.EditControls;
+using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Tab;
 using Xunit;
 
@@ -72,6 +73,27 @@ namespace EvveVik.Tests
             string saved = XMLSupport.DeCompress(File.ReadAllBytes(Controller.CurrentDataFile));
             Assert.Contains("<Weight>170</Weight>", saved);
             Assert.Contains("<Weights>true</Weights>", saved);
+        }
+
+        [Fact]
+        public void OptionsWithNoUserLoadedOpens()
+        {
+            TestSupport.NewDataFolder(null);
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.Cancel);
+            FormWorkouts fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            bool shown = false;
+            TestSupport.Answer<UserOptions>(f =>
+            {
+                shown = true;
+                ((UIButton)TestSupport.Field(f, "uiButtonCancel")).PerformClick();
+            });
+
+            TestSupport.Call(fw, "ToolsOptions_Click", fw, new CommandEventArgs(new UICommand("ToolsOptions")));
+            fw.Dispose();
+
+            Assert.True(shown);
         }
 
         [Fact]
