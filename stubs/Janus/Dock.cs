@@ -527,7 +527,9 @@ namespace Janus.Windows.UI.Dock
                 string selected = r.ReadString();
                 if (p == null) continue;
                 p.Closed = closed;
-                if (p.group == null) p.SetDock(dock, size);
+                // Only the extent out from its side is the panel's own (the container gives the other):
+                // it keeps its earlier one for a side the other way, as the Week view's bottom.
+                if (p.group == null) p.SetDock(dock, dock == PanelDockStyle.Left || dock == PanelDockStyle.Right ? new Size(size.Width, p.dockSize.Height) : new Size(p.dockSize.Width, size.Height));
                 UIPanelGroup g = p as UIPanelGroup;
                 UIPanelBase sel = selected.Length > 0 ? Find(new Guid(selected)) : null;
                 if (g != null && sel != null) g.Select(sel, true);

@@ -95,5 +95,43 @@ namespace EvveVik.Tests
                 fw.Dispose();
             }
         }
+
+        // Logs in, shows the main window and, in the Calendar pane, the given view; closing it
+        // saves the panel layout as at File > Exit.
+        FormWorkouts LogInWithCalendarView(string view)
+        {
+            Controller.WorkoutDataSet = new dsWorkouts();
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            FormWorkouts fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            ((UIPanel)TestSupport.Field(fw, "uiPanelCalendar")).Activate();
+            TestSupport.Call(fw, "cmMain_CommandClick", fw, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand(view)));
+            Application.DoEvents();
+            return fw;
+        }
+
+        [Fact]
+        public void WeekViewAfterARestartShowsTheCalendarAboveTheDetailPanel()
+        {
+            Controller.Save();
+            FormWorkouts fw = LogInWithCalendarView("Month");
+            fw.Close();
+            fw.Dispose();
+
+            fw = LogInWithCalendarView("Week");
+            try
+            {
+                UIPanel view = (UIPanel)TestSupport.Field(fw, "uiPanelCalendarView");
+                UIPanel detail = (UIPanel)TestSupport.Field(fw, "uiPanelDetail");
+                Assert.Equal(DockStyle.Bottom, detail.Dock);
+                Assert.True(view.Height > 100 && view.Bottom <= detail.Top, view.Bounds + " above " + detail.Bounds);
+            }
+            finally
+            {
+                fw.Close();
+                fw.Dispose();
+            }
+        }
     }
 }
