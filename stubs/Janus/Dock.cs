@@ -123,7 +123,7 @@ namespace Janus.Windows.UI.Dock
         /// <summary>A closed panel is hidden; the other panels take its room.</summary>
         public bool Closed { get { return closed; } set { closed = value; UpdateVisible(); } }
 
-        /// <summary>A stacked tile's new height moves the border it shares with the other tile, which takes the rest.</summary>
+        /// <summary>A stacked tile's new height moves the border it shares with the other tile, which takes the rest (left none, it hides).</summary>
         public new int Height
         {
             get { return base.Height; }
@@ -131,7 +131,7 @@ namespace Janus.Windows.UI.Dock
             {
                 if (group == null || !group.Stacked) { base.Height = value; return; }
                 int room = group.TileRoom;
-                foreach (UIPanelBase p in group.Panels) p.dockSize.Height = p == this ? Math.Min(value, room) : Math.Max(1, room - value);
+                foreach (UIPanelBase p in group.Panels) { p.dockSize.Height = p == this ? Math.Min(value, room) : Math.Max(1, room - value); p.UpdateVisible(); }
                 base.Height = dockSize.Height;
                 group.PerformLayout();
             }
@@ -299,7 +299,12 @@ namespace Janus.Windows.UI.Dock
             Arrange();
         }
 
-        internal bool Shows(UIPanelBase p) { return groupStyle != PanelGroupStyle.OutlookNavigator || SelectedPanel == p; }
+        /// <summary>
+        /// A stacked tile left no room (a Height of 1) is hidden with its size kept, not laid out
+        /// zero-high: Mono drops a size given to a zero-high window (the main window's autoscale at
+        /// a restart), and the Left|Right-anchored fields in it then shrink to nothing.
+        /// </summary>
+        internal bool Shows(UIPanelBase p) { return groupStyle == PanelGroupStyle.OutlookNavigator ? SelectedPanel == p : !Stacked || p.dockSize.Height != 1; }
 
         internal void Select(UIPanelBase p, bool raise)
         {

@@ -57,6 +57,8 @@ namespace Janus.Windows.EditControls
 
     public class UICheckBox : CheckBox
     {
+        /// <summary>True only in the Checked state: an Indeterminate box (IndeterminatedValue) is not checked.</summary>
+        public new bool Checked { get { return CheckState == CheckState.Checked; } set { base.Checked = value; } }
         public object CheckedValue { get; set; }
         public object UncheckedValue { get; set; }
         public object IndeterminatedValue { get; set; }

@@ -133,5 +133,41 @@ namespace EvveVik.Tests
                 fw.Dispose();
             }
         }
+
+        [Fact]
+        public void DetailAfterARestartShowsTheWorkoutsFieldsWithTheirLabels()
+        {
+            TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false).TimeLess = false;
+            Controller.Save();
+            FormWorkouts fw = LogInWithCalendarView("Month");
+            fw.Close();
+            fw.Dispose();
+
+            Controller.WorkoutDataSet = new dsWorkouts();
+            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
+            fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            try
+            {
+                ((UIPanel)TestSupport.Field(fw, "uiPanelWorkouts")).Activate();
+                Application.DoEvents();
+                // The set toolbar's Detail.
+                AddWorkoutControl wc = (AddWorkoutControl)TestSupport.Field(fw, "wc");
+                wc.ToggleDetail(true);
+                Application.DoEvents();
+                foreach (string name in new[] { "labelDesc", "editBoxDesc", "labelLocation", "ComboBoxLocation", "label1", "editBoxNotes",
+                    "labelStartTime", "calendarComboStartDate", "uiComboBoxStartTime", "EndDate", "calendarComboEndDate", "uiComboBoxEndTime" })
+                {
+                    Control c = wc.Controls.Find(name, true)[0];
+                    Assert.True(c.Visible && c.Width >= 40, name + " " + c.Bounds + " visible " + c.Visible);
+                }
+            }
+            finally
+            {
+                fw.Close();
+                fw.Dispose();
+            }
+        }
     }
 }
