@@ -21,10 +21,7 @@ namespace EvveVik.Tests
             TestSupport.NewDataFolder("ann");
             TestSupport.AddUser("ann");
             Controller.Save();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
         }
 
         public void Dispose()

@@ -70,20 +70,14 @@ namespace EvveVik.Tests
         public void CalendarPaneSelectedAtExitShowsTheCalendarAfterLoggingInAgain()
         {
             Controller.Save();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            FormWorkouts fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            FormWorkouts fw = TestSupport.ShowMainWindow(DialogResult.OK);
             ((UIPanel)TestSupport.Field(fw, "uiPanelCalendar")).Activate();
             fw.Close();
             fw.Dispose();
 
             // Started again: a new data set, read from the saved file.
             Controller.WorkoutDataSet = new dsWorkouts();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
             try
             {
                 Assert.Equal("uiPanelCalendar", ((UIPanelGroup)TestSupport.Field(fw, "uiPanelNavigator")).SelectedPanel.Name);
@@ -101,10 +95,7 @@ namespace EvveVik.Tests
         FormWorkouts LogInWithCalendarView(string view)
         {
             Controller.WorkoutDataSet = new dsWorkouts();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            FormWorkouts fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            FormWorkouts fw = TestSupport.ShowMainWindow(DialogResult.OK);
             ((UIPanel)TestSupport.Field(fw, "uiPanelCalendar")).Activate();
             TestSupport.Call(fw, "cmMain_CommandClick", fw, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand(view)));
             Application.DoEvents();
@@ -144,10 +135,7 @@ namespace EvveVik.Tests
             fw.Dispose();
 
             Controller.WorkoutDataSet = new dsWorkouts();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
             try
             {
                 ((UIPanel)TestSupport.Field(fw, "uiPanelWorkouts")).Activate();

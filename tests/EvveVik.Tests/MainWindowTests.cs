@@ -27,10 +27,7 @@ namespace EvveVik.Tests
             templateID = TestSupport.AddWorkout(WorkoutType.Cardio, DateTime.Today, true).EventID;
             Controller.Save();
 
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
         }
 
         public void Dispose()

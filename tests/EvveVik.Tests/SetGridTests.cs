@@ -85,10 +85,7 @@ namespace EvveVik.Tests
             string id = er.EventID;
             TestSupport.AddUser("sg");
             Controller.Save();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
             GridEX list = ((Workouts)TestSupport.Field(fw, "wo")).Grid;
             // Logging in reads the data set back from the file.
             list.Row = list.GetRow(Controller.WorkoutDataSet.Event.FindByEventID(id)).Position;

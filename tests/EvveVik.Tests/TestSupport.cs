@@ -108,6 +108,18 @@ namespace EvveVik.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Opens the main window as the program starts it, answering its login dialog.
+        /// </summary>
+        public static FormWorkouts ShowMainWindow(DialogResult login)
+        {
+            Answer<FormLogin>(f => f.DialogResult = login);
+            FormWorkouts fw = new FormWorkouts();
+            fw.Show();
+            Application.DoEvents();
+            return fw;
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(target, args);

@@ -79,10 +79,7 @@ namespace EvveVik.Tests
         public void OptionsWithNoUserLoadedOpens()
         {
             TestSupport.NewDataFolder(null);
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.Cancel);
-            FormWorkouts fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            FormWorkouts fw = TestSupport.ShowMainWindow(DialogResult.Cancel);
             bool shown = false;
             TestSupport.Answer<UserOptions>(f =>
             {

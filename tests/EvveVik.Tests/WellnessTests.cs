@@ -104,10 +104,7 @@ namespace EvveVik.Tests
             string olderID = AddEntry(DateTime.Today.AddDays(-3), 70).EventID;
             string todayID = AddEntry(DateTime.Today, 90).EventID;
             Controller.Save();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
             TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand("ViewWellness")));
             // Date Range "Today".
             ((Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxWellnessDateRange")).SelectedIndex = 1;
@@ -185,10 +182,7 @@ namespace EvveVik.Tests
             AddEntry(DateTime.Today.AddDays(-3), 70);
             AddEntry(DateTime.Today.AddDays(-1), 90);
             Controller.Save();
-            TestSupport.Answer<FormLogin>(f => f.DialogResult = DialogResult.OK);
-            fw = new FormWorkouts();
-            fw.Show();
-            Application.DoEvents();
+            fw = TestSupport.ShowMainWindow(DialogResult.OK);
 
             TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand("ViewWellness")));
 
