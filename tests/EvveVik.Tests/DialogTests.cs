@@ -8,6 +8,7 @@ using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Xunit;
+using static EvveVik.Tests.TestSupport;
 
 namespace EvveVik.Tests
 {
@@ -29,16 +30,6 @@ namespace EvveVik.Tests
         {
             if (host != null) host.Dispose();
             Directory.Delete(dir, true);
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true)[0];
-        }
-
-        static void ClickBar(Control root, string bar, string text)
-        {
-            Find<ToolStrip>(root, bar).Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
         }
 
         // The workout detail pane, as FormWorkouts.LoadWorkoutControl shows it.

@@ -8,6 +8,7 @@ using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Xunit;
+using static EvveVik.Tests.TestSupport;
 
 namespace EvveVik.Tests
 {
@@ -45,19 +46,7 @@ namespace EvveVik.Tests
         WorkoutGrid ShowGrid(dsWorkouts.EventRow row = null)
         {
             host = new Form();
-            WorkoutGrid grid = new WorkoutGrid();
-            grid.Tag = "Workout";
-            grid.Dock = DockStyle.Fill;
-            host.Controls.Add(grid);
-            host.Show();
-            grid.WorkoutEventRow = row ?? er;
-            grid.LoadLayout(WorkoutType.Weight);
-            return grid;
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true)[0];
+            return ShowWorkoutGrid(host, row ?? er);
         }
 
         [Fact]

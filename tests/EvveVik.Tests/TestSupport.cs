@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveVik;
@@ -118,6 +119,29 @@ namespace EvveVik.Tests
             fw.Show();
             Application.DoEvents();
             return fw;
+        }
+
+        // As AddWorkoutControl loads it: a "Workout" grid on a shown form.
+        public static WorkoutGrid ShowWorkoutGrid(Form host, dsWorkouts.EventRow er)
+        {
+            WorkoutGrid grid = new WorkoutGrid();
+            grid.Tag = "Workout";
+            grid.Dock = DockStyle.Fill;
+            host.Controls.Add(grid);
+            host.Show();
+            grid.WorkoutEventRow = er;
+            grid.LoadLayout((WorkoutType)er.EventTypeID);
+            return grid;
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
+        }
+
+        public static void ClickBar(Control root, string bar, string text)
+        {
+            Find<ToolStrip>(root, bar).Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
         }
 
         public static object Call(object target, string method, params object[] args)

@@ -8,6 +8,7 @@ using EvveVik;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.CommandBars;
 using Xunit;
+using static EvveVik.Tests.TestSupport;
 
 namespace EvveVik.Tests
 {
@@ -35,16 +36,6 @@ namespace EvveVik.Tests
                 fw.Dispose();
             }
             Directory.Delete(dir, true);
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true)[0];
-        }
-
-        static void ClickBar(Control root, string bar, string text)
-        {
-            Find<ToolStrip>(root, bar).Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
         }
 
         // As FormWorkouts.LaunchNewHealthRecord makes it.

@@ -6,6 +6,7 @@ using EvveVik;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX.EditControls;
 using Xunit;
+using static EvveVik.Tests.TestSupport;
 
 namespace EvveVik.Tests
 {
@@ -44,19 +45,10 @@ namespace EvveVik.Tests
             ds.WeightSet.AddWeightSetRow(ws);
         }
 
-        // As AddWorkoutControl loads it: a "Workout" grid on a shown form.
         WorkoutGrid ShowGrid(dsWorkouts.EventRow er)
         {
             host = new Form();
-            WorkoutGrid grid = new WorkoutGrid();
-            grid.Tag = "Workout";
-            grid.Dock = DockStyle.Fill;
-            host.Controls.Add(grid);
-            host.Show();
-            grid.WorkoutEventRow = er;
-            grid.WOType = (WorkoutType)er.EventTypeID;
-            grid.LoadLayout((WorkoutType)er.EventTypeID);
-            return grid;
+            return ShowWorkoutGrid(host, er);
         }
 
         static string[] Exercises(WorkoutGrid grid)
@@ -69,11 +61,6 @@ namespace EvveVik.Tests
         static void Click(WorkoutGrid grid, string text)
         {
             Find<ToolStrip>(grid, "uiCommandBarGrid").Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
-        }
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true)[0];
         }
 
         [Fact]
