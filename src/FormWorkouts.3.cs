@@ -1064,10 +1064,14 @@ namespace EvveVik
                     if (this.FocusedTextBox() != null) this.FocusedTextBox().Paste();
                     break;
                 case "Delete":
-                    // The list's own DeletingRecords asks before the row goes.
+                    // The list's own DeletingRecords, or the calendar's RemovingAppointment, asks before the row goes.
                     if (this.wo != null && this.wo.Grid.RecordCount > 0)
                     {
                         this.wo.Grid.Delete();
+                    }
+                    else if (this.cal != null && this.cal.Parent != null)
+                    {
+                        this.cal.Schedule.Delete();
                     }
                     break;
                 case "ViewWorkouts":

@@ -123,12 +123,17 @@ namespace Janus.Windows.UI.Dock
         /// <summary>A closed panel is hidden; the other panels take its room.</summary>
         public bool Closed { get { return closed; } set { closed = value; UpdateVisible(); } }
 
-        /// <summary>A stacked tile's new height moves the border it shares with the other tile, which takes the rest (left none, it hides).</summary>
+        /// <summary>
+        /// A stacked tile's new height moves the border it shares with the other tile, which takes
+        /// the rest (left none, it hides). The filling panel keeps its new height's share of the
+        /// room it has with the panels docked above and below it (see UIPanelManager.Fit).
+        /// </summary>
         public new int Height
         {
             get { return base.Height; }
             set
             {
+                if (group == null && Manager != null && Manager.Filler() == this) { Manager.Fit(value); return; }
                 if (group == null || !group.Stacked) { base.Height = value; return; }
                 int room = group.TileRoom;
                 foreach (UIPanelBase p in group.Panels) { p.dockSize.Height = p == this ? Math.Min(value, room) : Math.Max(1, room - value); p.UpdateVisible(); }
@@ -368,18 +373,22 @@ namespace Janus.Windows.UI.Dock
 
         internal int TileRoom { get { return DisplayRectangle.Height - (caption.Visible ? caption.Height : 0); } }
 
-        /// <summary>Tiles share the group's room in the proportions the designer gave them.</summary>
+        /// <summary>
+        /// Side by side, tiles share the group's width in the proportions the designer gave them.
+        /// Stacked, the first tile keeps its height and the tiles below share the rest, so a
+        /// height the program gave a tile's border holds as the group is resized.
+        /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             bool side = sideBySide == true;
             List<UIPanelBase> tiles = Panels == null || groupStyle == PanelGroupStyle.OutlookNavigator ? new List<UIPanelBase>() : Panels.Where(p => p.Visible).ToList();
             if (tiles.Count > 1 && tiles.All(p => (side ? p.dockSize.Width : p.dockSize.Height) > 0))
             {
-                int total = tiles.Sum(p => side ? p.dockSize.Width : p.dockSize.Height);
-                int room = side ? DisplayRectangle.Width : TileRoom;
+                int total = tiles.Skip(side ? 0 : 1).Sum(p => side ? p.dockSize.Width : p.dockSize.Height);
+                int room = side ? DisplayRectangle.Width : Math.Max(tiles.Count, TileRoom - tiles[0].dockSize.Height);
                 SuspendLayout();
                 foreach (UIPanelBase p in tiles.Skip(1))
-                    if (side) p.Width = p.dockSize.Width * room / total; else ((Control)p).Height = p.dockSize.Height * room / total;
+                    if (side) p.Width = p.dockSize.Width * room / total; else ((Control)p).Height = Math.Max(1, p.dockSize.Height * room / total);
                 ResumeLayout(false);
             }
             base.OnLayout(e);
@@ -402,7 +411,12 @@ namespace Janus.Windows.UI.Dock
         public UIPanelManager(IContainer container) : this() { if (container != null) container.Add(this); }
 
         public UIPanelCollection Panels { get; private set; }
-        public Control ContainerControl { get; set; }
+        private Control container;
+        public Control ContainerControl
+        {
+            get { return container; }
+            set { container = value; if (value != null) value.Layout += delegate { Fit(0); }; }
+        }
         public PanelSettings DefaultPanelSettings { get; } = new PanelSettings();
         public PanelPadding PanelPadding { get; } = new PanelPadding();
         public TabbedMdiSettings TabbedMdiSettings { get; } = new TabbedMdiSettings();
@@ -439,6 +453,27 @@ namespace Janus.Windows.UI.Dock
                 if (p != null && p.manager == this && p.Visible) return p;
             }
             return null;
+        }
+
+        private double fillShare;
+
+        /// <summary>
+        /// A new height (above 0) for the filling panel sets its share of the room it has with the
+        /// shown panels docked above and below it; the one nearest it takes the rest, now and at
+        /// each layout of the container. A height that leaves them no room sets no share.
+        /// </summary>
+        internal void Fit(int height)
+        {
+            UIPanelBase filler = Filler();
+            if (filler == null) return;
+            Func<Control, bool> across = c => c.Dock == System.Windows.Forms.DockStyle.Top || c.Dock == System.Windows.Forms.DockStyle.Bottom;
+            List<UIPanelBase> others = ContainerControl.Controls.OfType<UIPanelBase>().Where(p => p != filler && p.manager == this && p.Visible && across(p)).ToList();
+            int room = !ContainerControl.Visible ? filler.Height + others.Sum(p => p.Height)
+                : ContainerControl.DisplayRectangle.Height - ContainerControl.Controls.Cast<Control>().Where(c => !(c is UIPanelBase) && c.Visible && across(c)).Sum(c => c.Height);
+            if (height > 0) fillShare = height < room ? (double)height / room : 0;
+            if (fillShare == 0 || others.Count == 0) return;
+            int rest = room - (int)(fillShare * room) - others.Skip(1).Sum(p => p.Height);
+            if (rest > 0 && rest != others[0].Height) others[0].Height = rest;
         }
 
         internal void Redock()

@@ -98,19 +98,25 @@ namespace EvveVik.Tests
         }
 
         [Fact]
-        public void AppointmentDeletedInTheCalendarLeavesNothingOfItInThePanel()
+        public void AppointmentDeletedInTheCalendarByEditDeleteLeavesNothingOfItInThePanel()
         {
             dsWorkouts.EventRow er = TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false);
+            TestSupport.AddWeightSet(er, 1, 50);
             TestSupport.AddWorkout(WorkoutType.Bike, DateTime.Today.AddHours(10), false);
             Point box;
-            Janus.Windows.Schedule.Schedule s = ClickInCalendar(er, out box);
+            ClickInCalendar(er, out box);
             Janus.Windows.UI.Dock.UIPanel panel = (Janus.Windows.UI.Dock.UIPanel)TestSupport.Field(fw, "uiPanelDetail");
             Assert.Contains(TestSupport.Field(fw, "wc"), panel.InnerContainer.Controls.Cast<object>());
 
+            TestSupport.Answer<Form>(f => f.DialogResult = DialogResult.No);
+            Command("Delete");
+            Assert.Equal(2, Controller.WorkoutDataSet.Event.Rows.Count);
+
             TestSupport.Answer<Form>(f => f.DialogResult = DialogResult.Yes);
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, new object[] { new KeyEventArgs(Keys.Delete) });
+            Command("Delete");
 
             Assert.Equal(1, Controller.WorkoutDataSet.Event.Rows.Count);
+            Assert.Equal(0, Controller.WorkoutDataSet.WeightSet.Rows.Count);
             // No appointment is current after the delete, so the panel shows no workout.
             Assert.Empty(panel.InnerContainer.Controls);
             Assert.Equal("1 Items", ((Janus.Windows.UI.StatusBar.UIStatusBar)TestSupport.Field(fw, "uiStatusBarMain")).Panels["Items"].Text);

@@ -157,5 +157,64 @@ namespace EvveVik.Tests
                 fw.Dispose();
             }
         }
+
+        [Fact]
+        public void WorkoutsPaneOfANewUserGivesTheListHalfTheHeightSoDetailShowsTheSetsBelowTheFields()
+        {
+            TestSupport.AddWeightSet(TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false), 1, 50);
+            Controller.Save();
+            FormWorkouts fw = TestSupport.ShowMainWindow(DialogResult.OK);
+            try
+            {
+                // Maximized on the user's screen, after the pane was built.
+                fw.WindowState = FormWindowState.Normal;
+                fw.Size = new System.Drawing.Size(1280, 1024);
+                Application.DoEvents();
+                UIPanel view = (UIPanel)TestSupport.Field(fw, "uiPanelCalendarView");
+                UIPanelGroup navigator = (UIPanelGroup)TestSupport.Field(fw, "uiPanelNavigator");
+                UIPanel detail = (UIPanel)TestSupport.Field(fw, "uiPanelDetail");
+                Assert.InRange(view.Height, navigator.Height / 2 - 10, navigator.Height / 2 + 10);
+
+                AddWorkoutControl wc = (AddWorkoutControl)TestSupport.Field(fw, "wc");
+                wc.ToggleDetail(true);
+                Application.DoEvents();
+                Assert.True(wc.Controls.Find("editBoxDesc", true)[0].Visible);
+                Assert.Equal(1, ((DataGridView)TestSupport.Field(wc.Controls.Find("gridEXSets", true)[0], "view")).DisplayedRowCount(false));
+            }
+            finally
+            {
+                fw.Close();
+                fw.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DetailTurnedOnInMonthViewStillShowsTheFieldsAboveTheSetsInWeekView()
+        {
+            TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false).TimeLess = false;
+            Controller.Save();
+            FormWorkouts fw = LogInWithCalendarView("Month");
+            try
+            {
+                fw.WindowState = FormWindowState.Normal;
+                fw.Size = new System.Drawing.Size(1280, 1024);
+                Application.DoEvents();
+                AddWorkoutControl wc = (AddWorkoutControl)TestSupport.Field(fw, "wc");
+                wc.ToggleDetail(true);
+                Application.DoEvents();
+                TestSupport.Call(fw, "cmMain_CommandClick", fw, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand("Week")));
+                Application.DoEvents();
+
+                UIPanel fields = (UIPanel)TestSupport.Field(wc, "uiPanelEvent");
+                Control endDate = wc.Controls.Find("calendarComboEndDate", true)[0];
+                System.Drawing.Rectangle shown = fields.RectangleToScreen(fields.ClientRectangle);
+                Assert.True(fields.Visible && shown.Contains(endDate.RectangleToScreen(endDate.ClientRectangle)), shown + " holds " + endDate.RectangleToScreen(endDate.ClientRectangle));
+            }
+            finally
+            {
+                fw.Close();
+                fw.Dispose();
+            }
+        }
     }
 }
