@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvveVik;
-using Janus.Windows.UI.CommandBars;
 using Xunit;
 
 namespace EvveVik.Tests
@@ -31,8 +30,7 @@ namespace EvveVik.Tests
 
         void Command(string key)
         {
-            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand(key)));
-            Application.DoEvents();
+            TestSupport.Command(fw, key);
         }
 
         // Types into a field and leaves it, which writes it to its data.

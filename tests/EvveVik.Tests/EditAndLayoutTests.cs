@@ -97,8 +97,7 @@ namespace EvveVik.Tests
             Controller.WorkoutDataSet = new dsWorkouts();
             FormWorkouts fw = TestSupport.ShowMainWindow(DialogResult.OK);
             ((UIPanel)TestSupport.Field(fw, "uiPanelCalendar")).Activate();
-            TestSupport.Call(fw, "cmMain_CommandClick", fw, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand(view)));
-            Application.DoEvents();
+            TestSupport.Command(fw, view);
             return fw;
         }
 
@@ -158,6 +157,14 @@ namespace EvveVik.Tests
             }
         }
 
+        // Maximized on the user's screen, after the window was built.
+        static void Maximize(Form fw)
+        {
+            fw.WindowState = FormWindowState.Normal;
+            fw.Size = new System.Drawing.Size(1280, 1024);
+            Application.DoEvents();
+        }
+
         [Fact]
         public void WorkoutsPaneOfANewUserGivesTheListHalfTheHeightSoDetailShowsTheSetsBelowTheFields()
         {
@@ -166,13 +173,9 @@ namespace EvveVik.Tests
             FormWorkouts fw = TestSupport.ShowMainWindow(DialogResult.OK);
             try
             {
-                // Maximized on the user's screen, after the pane was built.
-                fw.WindowState = FormWindowState.Normal;
-                fw.Size = new System.Drawing.Size(1280, 1024);
-                Application.DoEvents();
+                Maximize(fw);
                 UIPanel view = (UIPanel)TestSupport.Field(fw, "uiPanelCalendarView");
                 UIPanelGroup navigator = (UIPanelGroup)TestSupport.Field(fw, "uiPanelNavigator");
-                UIPanel detail = (UIPanel)TestSupport.Field(fw, "uiPanelDetail");
                 Assert.InRange(view.Height, navigator.Height / 2 - 10, navigator.Height / 2 + 10);
 
                 AddWorkoutControl wc = (AddWorkoutControl)TestSupport.Field(fw, "wc");
@@ -196,14 +199,11 @@ namespace EvveVik.Tests
             FormWorkouts fw = LogInWithCalendarView("Month");
             try
             {
-                fw.WindowState = FormWindowState.Normal;
-                fw.Size = new System.Drawing.Size(1280, 1024);
-                Application.DoEvents();
+                Maximize(fw);
                 AddWorkoutControl wc = (AddWorkoutControl)TestSupport.Field(fw, "wc");
                 wc.ToggleDetail(true);
                 Application.DoEvents();
-                TestSupport.Call(fw, "cmMain_CommandClick", fw, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand("Week")));
-                Application.DoEvents();
+                TestSupport.Command(fw, "Week");
 
                 UIPanel fields = (UIPanel)TestSupport.Field(wc, "uiPanelEvent");
                 Control endDate = wc.Controls.Find("calendarComboEndDate", true)[0];

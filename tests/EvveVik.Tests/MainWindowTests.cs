@@ -43,8 +43,7 @@ namespace EvveVik.Tests
 
         void Command(string key)
         {
-            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand(key)));
-            Application.DoEvents();
+            TestSupport.Command(fw, key);
         }
 
         string ViewText

@@ -149,6 +149,13 @@ namespace EvveVik.Tests
             return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(target, args);
         }
 
+        // Runs a main-window command as its menu item or toolbar button does.
+        public static void Command(FormWorkouts fw, string key)
+        {
+            Call(fw, "cmMain_CommandClick", fw, new Janus.Windows.UI.CommandBars.CommandEventArgs(new Janus.Windows.UI.CommandBars.UICommand(key)));
+            Application.DoEvents();
+        }
+
         public static object Field(object target, string field)
         {
             return target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using EvveVik;
 using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.UI.CommandBars;
 using Xunit;
 using static EvveVik.Tests.TestSupport;
 
@@ -96,7 +95,7 @@ namespace EvveVik.Tests
             string todayID = AddEntry(DateTime.Today, 90).EventID;
             Controller.Save();
             fw = TestSupport.ShowMainWindow(DialogResult.OK);
-            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand("ViewWellness")));
+            Command(fw, "ViewWellness");
             // Date Range "Today".
             ((Janus.Windows.EditControls.UIComboBox)TestSupport.Field(fw, "uiComboBoxWellnessDateRange")).SelectedIndex = 1;
             Assert.Equal(1, ((WellnessGrid)TestSupport.Field(fw, "wellGrid")).Grid.RecordCount);
@@ -175,7 +174,7 @@ namespace EvveVik.Tests
             Controller.Save();
             fw = TestSupport.ShowMainWindow(DialogResult.OK);
 
-            TestSupport.Call(fw, "cmMain_CommandClick", fw, new CommandEventArgs(new UICommand("ViewWellness")));
+            Command(fw, "ViewWellness");
 
             Janus.Windows.GridEX.GridEX grid = ((WellnessGrid)TestSupport.Field(fw, "wellGrid")).Grid;
             grid.Row = 0;
