@@ -464,7 +464,7 @@ namespace Janus.Windows.UI.Dock
         /// </summary>
         internal void Fit(int height)
         {
-            UIPanelBase filler = Filler();
+            UIPanelBase filler = height > 0 || fillShare > 0 ? Filler() : null;
             if (filler == null) return;
             Func<Control, bool> across = c => c.Dock == System.Windows.Forms.DockStyle.Top || c.Dock == System.Windows.Forms.DockStyle.Bottom;
             List<UIPanelBase> others = ContainerControl.Controls.OfType<UIPanelBase>().Where(p => p != filler && p.manager == this && p.Visible && across(p)).ToList();
