@@ -757,7 +757,10 @@ namespace EvveVik
 				{
 					er = Controller.WorkoutDataSet.Event.FindByEventID(eventID);
 					workoutGrid1.WorkoutEventRow = er;
-					eventType = (WorkoutType)er.EventTypeID;
+					if (er != null)
+					{
+						eventType = (WorkoutType)er.EventTypeID;
+					}
 					workoutGrid1.WOType = eventType;
 				}
 

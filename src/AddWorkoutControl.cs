@@ -1672,7 +1672,10 @@ namespace EvveVik
 					workoutGrid1.WorkoutEventRow = er;
 					// EventTypeID is cast straight to WorkoutType, so its values must match the
 					// enum.
-					eventType = (WorkoutType) er.EventTypeID;
+					if (er != null)
+					{
+						eventType = (WorkoutType) er.EventTypeID;
+					}
 					workoutGrid1.WOType = eventType;
 				}
 
@@ -1810,6 +1813,11 @@ namespace EvveVik
 			// The manager must point at this event's row so the data bindings edit that row rather
 			// than the first one.
 			manager = textBoxEventID.BindingContext[Controller.WorkoutDataSet.Event];
+
+			if (er == null)
+			{
+				return;
+			}
 
 			int i = 0;
 			// The position is the row's index in enumeration order, which must match the binding

@@ -32,15 +32,15 @@ namespace EvveVik.Tests
             Directory.Delete(dir, true);
         }
 
-        // The workout detail pane, as FormWorkouts.LoadWorkoutControl shows it.
-        AddWorkoutControl ShowDetail(string eventID)
+        // A detail pane, as FormWorkouts.LoadWorkoutControl and LoadTemplateControl show it.
+        T ShowDetail<T>(T detail) where T : Control
         {
+            if (host != null) host.Dispose();
             host = new Form();
-            AddWorkoutControl wc = new AddWorkoutControl(eventID);
-            wc.Dock = DockStyle.Fill;
-            host.Controls.Add(wc);
+            detail.Dock = DockStyle.Fill;
+            host.Controls.Add(detail);
             host.Show();
-            return wc;
+            return detail;
         }
 
         dsWorkouts.EventRow RunWorkout()
@@ -145,7 +145,7 @@ namespace EvveVik.Tests
         [Fact]
         public void ColumnOptionsShowTheColumnsFunctionAndKeepItWhenOnlyTheCaptionChanges()
         {
-            AddWorkoutControl wc = ShowDetail(RunWorkout().EventID);
+            AddWorkoutControl wc = ShowDetail(new AddWorkoutControl(RunWorkout().EventID));
             GridEX grid = ((WorkoutGrid)TestSupport.Field(wc, "workoutGrid1")).Grid;
             grid.RootTable.Columns["Distance"].AggregateFunction = AggregateFunction.Sum;
             grid.RootTable.TotalRow = InheritableBoolean.True;
@@ -168,12 +168,26 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void DetailOfAWorkoutOrTemplateNotInTheDataSaysItDoesNotExist()
+        {
+            foreach (Control detail in new Control[] { new AddWorkoutControl("gone"), new AddTemplateControl("gone") })
+            {
+                bool told = false;
+                using (TestSupport.Answer<Form>(f => { told = true; f.DialogResult = DialogResult.OK; }))
+                {
+                    ShowDetail(detail);
+                }
+                Assert.True(told, detail.Name);
+            }
+        }
+
+        [Fact]
         public void DetailMovedFromAWeightToARunWorkoutShowsItsRunSets()
         {
             dsWorkouts.EventRow weights = TestSupport.AddWorkout(WorkoutType.Weight, DateTime.Today.AddHours(8), false);
             TestSupport.AddWeightSet(weights, 1, 100);
             dsWorkouts.EventRow run = RunWorkout();
-            AddWorkoutControl wc = ShowDetail(weights.EventID);
+            AddWorkoutControl wc = ShowDetail(new AddWorkoutControl(weights.EventID));
             GridEX grid = ((WorkoutGrid)TestSupport.Field(wc, "workoutGrid1")).Grid;
             Assert.Equal(1, grid.RowCount);
 

@@ -88,9 +88,9 @@ namespace EvveVik.Tests
 
         /// <summary>
         /// Runs answer on the next modal dialog of type T once it is shown, so that the call
-        /// that opens it returns.
+        /// that opens it returns; disposing the timer returned stops waiting for it.
         /// </summary>
-        public static void Answer<T>(Action<T> answer) where T : Form
+        public static Timer Answer<T>(Action<T> answer) where T : Form
         {
             Timer timer = new Timer();
             timer.Interval = 50;
@@ -107,6 +107,7 @@ namespace EvveVik.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
