@@ -1956,13 +1956,17 @@ namespace EvveVik
 				{
 					// Only applied when start and end fall on the same date: the end-time list is
 					// then filtered to times strictly after the start, so an end equal to or
-					// earlier than the start cannot be picked on that day. The filter is never
-					// cleared here, so it stays in place after the dates later differ.
+					// earlier than the start cannot be picked on that day. On different dates the
+					// filter is cleared, so every end time is offered again.
 					dvTime.RowFilter = "TimeValue > " + uiComboBoxStartTime.SelectedValue.ToString();
 					if ((int) uiComboBoxStartTime.SelectedValue >= (int) uiComboBoxEndTime.SelectedValue)
 					{
 						uiComboBoxEndTime.SelectedIndex = 0;
 					}
+				}
+				else
+				{
+					dvTime.RowFilter = "";
 				}
 			}
 			catch {}

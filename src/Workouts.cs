@@ -164,6 +164,7 @@ namespace EvveVik
 				{
 					gridEX1.Refetch();
 				}
+				frm.Dispose();
 			}
 			else
 			{
@@ -173,6 +174,7 @@ namespace EvveVik
 				{
 					gridEX1.Refetch();
 				}
+				frm.Dispose();
 			}
 		}
 
