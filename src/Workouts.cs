@@ -154,6 +154,12 @@ namespace EvveVik
 
 		private void gridEX1_DoubleClick(object sender, System.EventArgs e)
 		{
+			// An empty list has no current row to open.
+			if (gridEX1.GetValue("EventID") == null)
+			{
+				return;
+			}
+
 			string EventID = gridEX1.GetValue("EventID").ToString();
 			bool isTemplate = (bool) gridEX1.GetValue("IsTemplate");
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using EvveVik;
 using Janus.Windows.UI.CommandBars;
@@ -70,6 +71,19 @@ namespace EvveVik.Tests
             typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(List, new object[] { EventArgs.Empty });
 
             Assert.Equal(todayID, opened);
+        }
+
+        [Fact]
+        public void DoubleClickOnAnEmptyListOpensNothing()
+        {
+            WorkoutFilterCheckList types = (WorkoutFilterCheckList)TestSupport.Field(fw, "workoutFilterCheckListW");
+            ((CheckBox)TestSupport.Field(types, "checkBoxWeights")).Checked = false;
+            ((CheckBox)TestSupport.Field(types, "checkBoxRun")).Checked = false;
+            Assert.Equal(0, List.RecordCount);
+
+            TestSupport.Call(List, "OnDoubleClick", EventArgs.Empty);
+
+            Assert.Single(Application.OpenForms.Cast<Form>(), f => f.Visible);
         }
 
         [Fact]
