@@ -234,12 +234,14 @@ namespace EvveVik
                 if (diagresult == System.Windows.Forms.DialogResult.OK)
                 {
                 }
+                oUserHealth.Dispose();
             }
             else
             {
                 AddWorkout oAddWorkout = new AddWorkout(id);
                 oAddWorkout.Text = "Edit Workout";
                 oAddWorkout.ShowDialog();
+                oAddWorkout.Dispose();
             }
 
 
@@ -330,6 +332,7 @@ namespace EvveVik
             }
             catch
             {
+                fStream.Close();
                 if (File.Exists(sLayout))
                 {
                     File.Delete(sLayout);

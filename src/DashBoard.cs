@@ -515,9 +515,8 @@ namespace EvveVik
 
 		private void explorerBarDB_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// The "New" items are never deletable; the check reads SelectedItem, so a Delete with
-			// nothing selected reaches a null item.
-			if ((e.KeyCode.ToString() == "Delete") && !(explorerBarDB.SelectedItem.TagString.Substring(0,3) == "New"))
+			// The "New" items are never deletable, and a Delete with nothing selected does nothing.
+			if ((e.KeyCode.ToString() == "Delete") && (explorerBarDB.SelectedItem != null) && !(explorerBarDB.SelectedItem.TagString.Substring(0,3) == "New"))
 			{
 				string Flavor = "workout";
 				if (Mode == DBMode.Template)

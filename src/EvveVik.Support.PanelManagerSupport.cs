@@ -18,13 +18,15 @@ namespace EvveVik
             // example, "Main" becomes "<data folder>\Main.gxl".
             sPath = Controller.CurrentDataDirectory + "\\" + layoutFile + ".gxl";
 
-            FileStream fs = new FileStream(sPath, FileMode.OpenOrCreate);
+            // FileMode.Create empties any existing layout file before the new one is written.
+            FileStream fs = new FileStream(sPath, FileMode.Create);
             try
             {
                 PM.SaveLayoutFile(fs);
             }
             catch
             {
+                fs.Close();
                 if (File.Exists(sPath))
                 {
                     File.Delete(sPath);

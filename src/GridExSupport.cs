@@ -31,6 +31,7 @@ namespace EvveVik
             }
             catch
             {
+                FStream.Close();
                 if (File.Exists(FName))
                 {
                     File.Delete(FName);
@@ -118,6 +119,7 @@ namespace EvveVik
                     }
                 }
 	        }
+            OptionsForm.Dispose();
         }
 
         private static Janus.Windows.GridEX.AggregateFunction GetAggregateFromString(string fName)
