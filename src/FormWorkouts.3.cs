@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using Janus.Windows.UI;
 using Janus.Windows.UI.Dock;
@@ -26,9 +27,14 @@ namespace EvveVik
         [STAThread]
         static void Main()
         {
-            Application.ThreadException += new ThreadExceptionEventHandler(App_ThreadException);
-            Application.Run(new FormWorkouts());
             Application.EnableVisualStyles();
+            Application.ThreadException += new ThreadExceptionEventHandler(App_ThreadException);
+            // A form whose load failed has closed itself already.
+            FormWorkouts fw = new FormWorkouts();
+            if (!fw.IsDisposed)
+            {
+                Application.Run(fw);
+            }
         }
         /// <summary>
         /// Answering Yes ends the message loop. Answering No leaves the app running on whatever
@@ -146,8 +152,8 @@ namespace EvveVik
             // but not including, midnight of the 15th. The dates are written as MM/dd/yyyy inside
             // #...# because that is the form DataView expressions read as date literals.
             string filter = "(EventTypeID = 5) and ((StartDate >= #" +
-                HealthDate.ToString("MM/dd/yyyy") +
-                "#) and StartDate < #" + HealthDate.AddDays(1).ToString("MM/dd/yyyy") + "#)";
+                HealthDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) +
+                "#) and StartDate < #" + HealthDate.AddDays(1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
             // A view of its own: filtering the table's DefaultView would move the detail panel's
             // bindings, which read that view.
             DataView dv = new DataView(Controller.WorkoutDataSet.Event);
@@ -225,6 +231,10 @@ namespace EvveVik
             // Clearing wo makes the grid-selection handler and the view rebinds skip the workout
             // grid while the calendar is shown.
             wo = null;
+            if (cal != null)
+            {
+                cal.Dispose();
+            }
             cal = new Calendar();
             // The navigator calendar and the main calendar share one Schedule, so date and view
             // changes on one show on the other.
@@ -314,6 +324,10 @@ namespace EvveVik
         {
             // Clearing cal stops DisplayWorkoutsView from rebinding a schedule that is no longer
             // shown.
+            if (this.cal != null)
+            {
+                this.cal.Dispose();
+            }
             this.cal = null;
             this.uiPanelCalendarView.Visible = true;
             this.uiPanelCalendarView.Height = this.uiPanelNavigator.Height / 2;
@@ -418,9 +432,8 @@ namespace EvveVik
                     case "uiPanelCalendar":
                         this.uiPanelView.Visible = false; // hide the collapsed view
                         this.cbNew.Visible = true;
-                        // This reads the first child of the container, so the container must
-                        // already hold a control.
-                        if (this.uiPanelCalendarView.Visible && this.uiPanelCalendarView.InnerContainer.Controls[0].Name != "WellnessChart")
+                        // An empty container is set up as a hidden one is.
+                        if (this.uiPanelCalendarView.Visible && this.uiPanelCalendarView.InnerContainer.Controls.Count > 0 && this.uiPanelCalendarView.InnerContainer.Controls[0].Name != "WellnessChart")
                         {
                             this.ViewCalendar();
                             this.uiPanelCalendarView.Activate();
@@ -431,7 +444,7 @@ namespace EvveVik
                             ViewCalendar();
                             // A wellness grid left in the detail panel is removed when returning
                             // to the calendar.
-                            if (this.uiPanelDetail.InnerContainer.Controls[0].Name == "WellnessGrid")
+                            if (this.uiPanelDetail.InnerContainer.Controls.Count > 0 && this.uiPanelDetail.InnerContainer.Controls[0].Name == "WellnessGrid")
                             {
                                 this.uiPanelDetail.InnerContainer.Controls.Clear();
 
@@ -549,20 +562,20 @@ namespace EvveVik
                 switch ((uiComboBoxDateFilter.SelectedValue).ToString())
                 {
                     case "today":
-                        Filter = Filter + " and (StartDate >= #" + DateTime.Today.ToString("MM/dd/yyyy") + "#)";
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
                         break;
                     case "week":
-                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddDays(-7.0).ToString("MM/dd/yyyy") + "#)";
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddDays(-7.0).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
                         break;
                     case "month":
-                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-1).ToString("MM/dd/yyyy") + "#)";
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
                         break;
                     case "3months":
-                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-3).ToString("MM/dd/yyyy") + "#)";
+                        Filter = Filter + " and (StartDate >= #" + DateTime.Now.Date.AddMonths(-3).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
                         break;
                 }
                 // When a date range is chosen, the window also ends with the last moment of today.
-                Filter = Filter + " and (StartDate < #" + DateTime.Today.AddDays(1).ToString("MM/dd/yyyy") + "#)";
+                Filter = Filter + " and (StartDate < #" + DateTime.Today.AddDays(1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#)";
             }
             if (Filter != "")
             {
@@ -605,7 +618,7 @@ namespace EvveVik
             }
             else
             {
-                Filter = "(IsTemplate = false)";
+                Filter = "(IsTemplate = true)";
             }
             DataView dv = new DataView(Controller.WorkoutDataSet.Event);
             dv.RowFilter = Filter;
@@ -1380,16 +1393,16 @@ namespace EvveVik
             switch (Convert.ToString(this.uiComboBoxWellnessDateRange.SelectedValue))
             {
                 case "today":
-                    dateFilter = DateTime.Today.ToString("MM/dd/yyyy");
+                    dateFilter = DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     break;
                 case "week":
-                    dateFilter = DateTime.Today.AddDays(-7.0).ToString("MM/dd/yyyy");
+                    dateFilter = DateTime.Today.AddDays(-7.0).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     break;
                 case "month":
-                    dateFilter = DateTime.Today.AddMonths(-1).ToString("MM/dd/yyyy");
+                    dateFilter = DateTime.Today.AddMonths(-1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     break;
                 case "3months":
-                    dateFilter = DateTime.Today.AddMonths(-3).ToString("MM/dd/yyyy");
+                    dateFilter = DateTime.Today.AddMonths(-3).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                     break;
             }
             if (dateFilter != "")

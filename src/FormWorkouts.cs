@@ -218,8 +218,8 @@ namespace EvveVik
         private License _license = null;
 
         /// <summary>
-        /// Any exception thrown during login or loading closes the form. FormLoaded then keeps
-        /// whatever value it had before, because the assignment never completes.
+        /// Any exception thrown during login or loading is shown and closes the form. FormLoaded
+        /// then keeps whatever value it had before, because the assignment never completes.
         /// </summary>
         public FormWorkouts() {
             this.InitializeComponent();
@@ -234,6 +234,7 @@ namespace EvveVik
                 uiPanelWorkouts.Activate();
             }
             catch (Exception ex) {
+                MessageBox.Show("The user's data could not be loaded:\r\n\t" + ex.Message, "EvenFit");
                 base.Close();
             }
         }

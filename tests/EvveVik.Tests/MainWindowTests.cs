@@ -107,6 +107,68 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void ClosingOverALongerSavedLayoutLeavesOnlyTheNewOne()
+        {
+            string layout = Path.Combine(Controller.CurrentDataDirectory, "Panels.gxl");
+            File.WriteAllBytes(layout, new byte[4096]);
+            MemoryStream saved = new MemoryStream();
+            ((Janus.Windows.UI.Dock.UIPanelManager)TestSupport.Field(fw, "uiPanelManager1")).SaveLayoutFile(saved);
+            fw.Close();
+
+            Assert.Equal(saved.ToArray(), File.ReadAllBytes(layout));
+        }
+
+        [Fact]
+        public void DataThatCannotBeReadIsReportedAndTheWindowCloses()
+        {
+            fw.Close();
+            File.WriteAllBytes(Controller.CurrentDataFile, XMLSupport.Compress("<dsWorkouts><Event>"));
+            // Each dialog is answered OK: the login, then whatever the failed load shows.
+            System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
+            Timer answer = new Timer();
+            answer.Interval = 50;
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Visible && f.Modal && f.DialogResult == DialogResult.None)
+                    {
+                        shown.Add(f.Text);
+                        f.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                }
+            };
+            answer.Start();
+            fw = new FormWorkouts();
+            answer.Dispose();
+
+            Assert.Contains("EvenFit", shown);
+            Assert.True(fw.IsDisposed);
+        }
+
+        [Fact]
+        public void TemplatesViewWithTheNavigatorClosedListsTheTemplates()
+        {
+            ((Janus.Windows.UI.Dock.UIPanelGroup)TestSupport.Field(fw, "uiPanelNavigator")).Closed = true;
+            Command("ViewTemplates");
+
+            Assert.Equal("Templates", ViewText);
+            Assert.Equal(1, List.RecordCount);
+            Assert.Equal(templateID, List.GetValue("EventID"));
+        }
+
+        [Fact]
+        public void DeleteInTheDashboardWithNothingSelectedDeletesNothing()
+        {
+            DashBoard db = new DashBoard();
+            TestSupport.Call(db, "explorerBarDB_KeyDown", db.explorerBarDB, new KeyEventArgs(Keys.Delete));
+            db.Dispose();
+
+            Assert.Equal(3, Controller.WorkoutDataSet.Event.Rows.Count);
+        }
+
+        [Fact]
         public void ViewCommandsSwitchTheMainView()
         {
             Command("ViewCalendar");
