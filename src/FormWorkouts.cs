@@ -265,52 +265,55 @@ namespace EvveVik
         private void LoadUser(bool IsImport) {
 
             var _splashScreen = new SplashScreen();
-            // The short sleeps give the splash screen time to appear and show each status before
-            // the UI thread gets busy.
-            Thread.Sleep(400);
-            _splashScreen.UpdateSplashStatus("Loading User Preferences...", 30);
-            _splashScreen.UpdateSplashStatus("Loading Database...", 55);
+            try {
+                // The short sleeps give the splash screen time to appear and show each status before
+                // the UI thread gets busy.
+                Thread.Sleep(400);
+                _splashScreen.UpdateSplashStatus("Loading User Preferences...", 30);
+                _splashScreen.UpdateSplashStatus("Loading Database...", 55);
 
-            if (!IsImport) {
+                if (!IsImport) {
 
-                // Taking a lock on the form instance makes LoadDB wait for any other code that
-                // locks on this same form. No other code on the UI thread can run while it holds
-                // the lock.
-                lock (this) {
-                    Controller.LoadDB();
+                    // Taking a lock on the form instance makes LoadDB wait for any other code that
+                    // locks on this same form. No other code on the UI thread can run while it holds
+                    // the lock.
+                    lock (this) {
+                        Controller.LoadDB();
+                    }
                 }
+                Thread.Sleep(200);
+
+                // The view panel is closed before the preferences are applied and the workout pane is
+                // built.
+                this.uiPanelView.Closed = true;
+                // DoEvents lets the splash screen and the form repaint between steps. It also runs any
+                // queued messages, including user input, so handlers can fire while the load is only
+                // partly done.
+                Application.DoEvents();
+
+                _splashScreen.UpdateSplashStatus("Updating Preferences...", 67);
+                SetWorkoutPrefs();
+                Application.DoEvents();
+
+                _splashScreen.UpdateSplashStatus("Loading Workouts...", 75);
+                // The workout pane is built before the date filter is set, so the filter always has a
+                // loaded pane to act on.
+                LoadWorkoutPane(false);
+                Application.DoEvents();
+                // Index 0 picks the first entry of the date filter. The combo box must already have
+                // items at this point, or the assignment throws and the constructor closes the form.
+                this.uiComboBoxDateFilter.SelectedIndex = 0;
+                _splashScreen.UpdateSplashStatus("Setting Filters...", 80);
+                SetStatusUser();
+
+                _splashScreen.UpdateSplashStatus("Activating Main View...", 95);
+                Thread.Sleep(200);
+                Application.DoEvents();
             }
-            Thread.Sleep(200);
-
-            // The view panel is closed before the preferences are applied and the workout pane is
-            // built.
-            this.uiPanelView.Closed = true;
-            // DoEvents lets the splash screen and the form repaint between steps. It also runs any
-            // queued messages, including user input, so handlers can fire while the load is only
-            // partly done.
-            Application.DoEvents();
-
-            _splashScreen.UpdateSplashStatus("Updating Preferences...", 67);
-            SetWorkoutPrefs();
-            Application.DoEvents();
-
-            _splashScreen.UpdateSplashStatus("Loading Workouts...", 75);
-            // The workout pane is built before the date filter is set, so the filter always has a
-            // loaded pane to act on.
-            LoadWorkoutPane(false);
-            Application.DoEvents();
-            // Index 0 picks the first entry of the date filter. The combo box must already have
-            // items at this point, or the assignment throws and the constructor closes the form.
-            this.uiComboBoxDateFilter.SelectedIndex = 0;
-            _splashScreen.UpdateSplashStatus("Setting Filters...", 80);
-            SetStatusUser();
-
-            _splashScreen.UpdateSplashStatus("Activating Main View...", 95);
-            Thread.Sleep(200);
-            Application.DoEvents();
-            // The splash screen is closed only on the normal path. If a step above throws, this
-            // line is skipped.
-            _splashScreen.Close();
+            finally {
+                // The splash screen is closed whether or not a step above throws.
+                _splashScreen.Close();
+            }
         }
 
         /// <summary>
