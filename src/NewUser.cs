@@ -51,7 +51,8 @@ namespace EvveVik
 			userID = UserID;
 			Controller.userID = userID;
 			// Both user rows are added to the shared data sets here, when the dialog is built.
-			// Only the Cancel handler removes them again.
+			// The Cancel handler removes them again, as does NewUser_Closed when the dialog closes
+			// any other way without Finish.
 			efur = Controller.UsersDataSet.EvenFitUsers.AddEvenFitUsersRow(userID, "", "");
 
 			this.ur = Controller.WorkoutDataSet.User.NewUserRow();
@@ -328,6 +329,7 @@ namespace EvveVik
 			this.Name = "NewUser";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "New User";
+			this.Closed += new System.EventHandler(this.NewUser_Closed);
 			((System.ComponentModel.ISupportInitialize)(this.uiPanelManager1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.uiButtons)).EndInit();
 			this.uiButtons.ResumeLayout(false);
@@ -362,9 +364,22 @@ namespace EvveVik
 
 		private void uiButtonCancel_Click(object sender, System.EventArgs e)
 		{
-			// Esc also lands here, because this button is the form's CancelButton.
-			Controller.WorkoutDataSet.User.RemoveUserRow(ur);
-			Controller.UsersDataSet.EvenFitUsers.RemoveEvenFitUsersRow(efur);
+			// Esc also lands here, because this button is the form's CancelButton. So does closing,
+			// through NewUser_Closed, which may come first: the rows are removed only once.
+			if(ur.RowState != System.Data.DataRowState.Detached)
+			{
+				Controller.WorkoutDataSet.User.RemoveUserRow(ur);
+				Controller.UsersDataSet.EvenFitUsers.RemoveEvenFitUsersRow(efur);
+			}
+		}
+
+		private void NewUser_Closed(object sender, System.EventArgs e)
+		{
+			// The title-bar close box closes the dialog without the Cancel button.
+			if(this.DialogResult != DialogResult.OK)
+			{
+				uiButtonCancel_Click(sender, e);
+			}
 		}
 
 		public string UserID

@@ -54,6 +54,8 @@ namespace EvveVik
 			// default OnValidation update mode, it also writes the values back to the bound User row.
 			// Mono's binding handler clears e.Cancel afterwards, so the name's error is read instead.
 			ValidateChildren();
+			// Ends the edit those values opened on the row, so the data set keeps them as its own.
+			textBoxUserID.BindingContext[Controller.WorkoutDataSet.User].EndCurrentEdit();
 			return errorProvider1.GetError(editBoxUser) == "";
 		}
 
@@ -101,7 +103,7 @@ namespace EvveVik
 			string toolTipString = toolTip1.GetToolTip(editBoxUser);
 
 			string msg="";
-			if(this.editBoxUser.Text == "")
+			if(this.editBoxUser.Text.Trim() == "")
 			{
 				msg = "User Name cannot be blank";
 			}

@@ -76,6 +76,39 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void OptionsOkEndsTheEditOfTheUsersRow()
+        {
+            TestSupport.NewDataFolder("opt");
+            TestSupport.AddUser("opt");
+            UserOptions uo = new UserOptions();
+            TestSupport.Answer<UserOptions>(f =>
+            {
+                TestSupport.Find<NumericEditBox>(f, "numericEditBoxWeight").Value = 180;
+                ((UIButton)TestSupport.Field(f, "uiButtonOK")).PerformClick();
+            });
+            Assert.Equal(DialogResult.OK, uo.ShowDialog());
+            uo.Dispose();
+
+            Assert.False(Controller.WorkoutDataSet.User[0].HasVersion(System.Data.DataRowVersion.Proposed));
+            Assert.Equal(180f, Controller.WorkoutDataSet.User[0].Weight);
+        }
+
+        [Fact]
+        public void NewUserClosedByItsCloseBoxMakesNoUser()
+        {
+            TestSupport.NewDataFolder(null);
+            TestSupport.AddUser("alice");
+            NewUser nu = new NewUser(Guid.NewGuid().ToString());
+            // As the title-bar close box closes it: no button is clicked.
+            TestSupport.Answer<NewUser>(f => f.Close());
+
+            Assert.Equal(DialogResult.Cancel, nu.ShowDialog());
+
+            Assert.Equal(1, Controller.UsersDataSet.EvenFitUsers.Rows.Count);
+            Assert.Equal(1, Controller.WorkoutDataSet.User.Rows.Count);
+        }
+
+        [Fact]
         public void OptionsWithNoUserLoadedOpens()
         {
             TestSupport.NewDataFolder(null);
