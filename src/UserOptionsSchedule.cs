@@ -188,13 +188,13 @@ namespace EvveVik
 		#endregion
 		private void LoadComboBoxes()
 		{
-			// Both day combos share one view. After the view is rebuilt, both must be reassigned
-			// so they list the same times.
+			// Both day combos list the same times. The end combo gets a view of its own, so each
+			// keeps its own selection. After the times are rebuilt, both must be reassigned.
 			uiComboBoxStartOfDay.DataSource = EvveVik.Controller.DataViewTimeCombo; 
 			uiComboBoxStartOfDay.DisplayMember = "TimeText";
 			uiComboBoxStartOfDay.ValueMember = "TimeValue";
 
-			uiComboBoxEndOfDay.DataSource = EvveVik.Controller.DataViewTimeCombo; 
+			uiComboBoxEndOfDay.DataSource = new System.Data.DataView(EvveVik.Controller.DataViewTimeCombo.Table); 
 			uiComboBoxEndOfDay.DisplayMember = "TimeText";
 			uiComboBoxEndOfDay.ValueMember = "TimeValue";
 		}
