@@ -205,11 +205,11 @@ namespace EvveVik
             // Indicate that the values should be taken from the X data of the reference series.
             m_Line.UseXValues = true;
 
-            chart.Axis(StandardAxis.PrimaryX).ScaleMode = Nevron.NChart.AxisScaleMode.Logarithmic;
+            chart.Axis(StandardAxis.PrimaryX).ScaleMode = Nevron.NChart.AxisScaleMode.DateTime;
 
             chart.Axis(StandardAxis.PrimaryY).ScaleMode = Nevron.NChart.AxisScaleMode.Numeric;
 
-            chart.Axis(StandardAxis.PrimaryX).ValueFormat.Format = Nevron.Utility.ValueFormat.General;
+            chart.Axis(StandardAxis.PrimaryX).ValueFormat.Format = Nevron.Utility.ValueFormat.Date;
             chart.Axis(StandardAxis.PrimaryX).ValueFormat.CustomFormat = "d";
 
             // Redraws so the new series and header show at once.
@@ -291,7 +291,7 @@ namespace EvveVik
             // Indicate that the values should be taken from the X data of the reference series.
             area.UseXValues = true;
 
-            chart.Axis(StandardAxis.PrimaryX).ScaleMode = Nevron.NChart.AxisScaleMode.Logarithmic;
+            chart.Axis(StandardAxis.PrimaryX).ScaleMode = Nevron.NChart.AxisScaleMode.DateTime;
 
             chart.Axis(StandardAxis.PrimaryY).ScaleMode = Nevron.NChart.AxisScaleMode.Numeric;
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Nevron.NChart
 {
-    public enum AxisScaleMode { Numeric, Logarithmic }
+    public enum AxisScaleMode { Numeric, Logarithmic, DateTime }
     public enum ChartToolbarButtons { globe, globeLabel, view2D, showSceneEditor, printPreview, print, saveAsImage, saveAsXML, loadFromXML, loadFromXMLWithData }
     public enum LineSeriesStyle { Plain }
     public enum SeriesType { Line, Area }
@@ -106,7 +106,7 @@ namespace Nevron.NChart
 
         string XText(float x, NAxis axis)
         {
-            if (!UseXValues || (axis.ValueFormat.Format != Nevron.Utility.ValueFormat.Date && axis.ValueFormat.CustomFormat == null)) return x.ToString("0.##");
+            if (!UseXValues || axis.ValueFormat.Format != Nevron.Utility.ValueFormat.Date) return x.ToString("0.##");
             return DateTime.FromOADate(x).ToString(axis.ValueFormat.CustomFormat ?? "d");
         }
     }

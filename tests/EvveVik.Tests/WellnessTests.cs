@@ -167,6 +167,23 @@ namespace EvveVik.Tests
         }
 
         [Fact]
+        public void WellnessChartsPutTheEntriesOnADateAxis()
+        {
+            AddEntry(DateTime.Today.AddDays(-3), 70);
+            AddEntry(DateTime.Today, 90);
+            WellnessChart chart = new WellnessChart();
+            Nevron.NChart.NAxis x = ((Nevron.NChart.NChartControl)TestSupport.Field(chart, "nChartControlWellness")).Charts[0].Axis(Nevron.NChart.StandardAxis.PrimaryX);
+
+            chart.LoadLineChart("Body Weight", "");
+            string line = x.ScaleMode + " " + x.ValueFormat.Format;
+            chart.LoadAreaChart("Body Weight", "");
+            chart.Dispose();
+
+            Assert.Equal("DateTime Date", line);
+            Assert.Equal("DateTime Date", x.ScaleMode + " " + x.ValueFormat.Format);
+        }
+
+        [Fact]
         public void WellnessGridListsTheNewestEntryFirst()
         {
             AddEntry(DateTime.Today.AddDays(-3), 70);
