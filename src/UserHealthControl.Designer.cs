@@ -1414,14 +1414,13 @@ namespace EvveVik {
             if (!this.DesignMode) {
                 photoID = "";
                 pbPhoto.Image = null;
-                if (eventID != "") {
+                if (!String.IsNullOrEmpty(eventID))
                     er = Controller.WorkoutDataSet.Event.FindByEventID(eventID);
+                if (er != null) {
                     System.Data.DataRow[] rows =
                         Controller.WorkoutDataSet.UserHealth.Select("EventID = '" + er.EventID.Replace("'", "''") + "'");
                     uhr = (dsWorkouts.UserHealthRow)rows[0];
-                }
-                SetManagerPosition();
-                if (er != null) {
+                    SetManagerPosition();
                     BindControls();
                     uiStatusBarJournal.Panels["Date"].Text = dateTimePicker1.Text;
                     if (textBoxPhotoID.Text != "") {
@@ -1466,6 +1465,7 @@ namespace EvveVik {
             manager = this.BindingContext[Controller.WorkoutDataSet.Event];
             System.Windows.Forms.BindingManagerBase manager2 = this.BindingContext[Controller.WorkoutDataSet.UserHealth];
             er = null;
+            photoID = "";
             int uhItem = 0;
             foreach (dsWorkouts.EventRow e in Controller.WorkoutDataSet.Event) {
                 if (e.EventID == EventID) {
@@ -1493,6 +1493,8 @@ namespace EvveVik {
             LoadCalCombo();
         }
         private void save_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e) {
+            if (er == null)
+                return;
             er.Notes = editBoxNotes.Text;
             er.EndDate = er.StartDate.Date.AddDays(1);
             dsWorkouts.UserHealthRow[] uhs = er.GetUserHealthRows();
@@ -1531,7 +1533,6 @@ namespace EvveVik {
                 uhs[0].SetBPSysNull();
             }
             if (photoID != "") {
-                uhs[0].PhotoID = photoID;
                 if (!System.IO.Directory.Exists(Controller.CurrentPhotoDirectory))
                     System.IO.Directory.CreateDirectory(Controller.CurrentPhotoDirectory);
                 string path = Controller.CurrentPhotoDirectory + "\\" + photoID + ".jpg";
@@ -1542,6 +1543,7 @@ namespace EvveVik {
                         if (pbPhoto.Image != null)
                             pbPhoto.Image.Save(F, System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
+                    uhs[0].PhotoID = photoID;
                 }
                 catch {
                 }
@@ -1568,11 +1570,13 @@ namespace EvveVik {
             photoID = "";
         }
         private void LoadPhotoFromFile(string fileName, System.Windows.Forms.PictureBox PB) {
-            if (!System.IO.File.Exists(fileName))
+            if (!System.IO.File.Exists(fileName)) {
+                LoadPhotoFromResource("EvveVik.default.png", PB);
                 return;
+            }
             System.Drawing.Bitmap image = new System.Drawing.Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(fileName)));
 
-            if ((image.Width) > (pbPhoto.Width) || (image.Height) > (pbPhoto.Height))
+            if ((image.Width) > (PB.Width) || (image.Height) > (PB.Height))
                 PB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             else
                 PB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
@@ -1612,7 +1616,7 @@ namespace EvveVik {
                 string EventId = r["EventID"].ToString();
                 dsWorkouts.EventRow e = Controller.WorkoutDataSet.Event.FindByEventID(EventId);
                 dsWorkouts.UserHealthRow[] uh = e.GetUserHealthRows();
-                if (uh[0].PhotoID != "")
+                if (uh.Length > 0 && !uh[0].IsNull("PhotoID") && uh[0].PhotoID != "")
                     cbComp.Items.Add(e.StartDate.ToShortDateString(), uh[0].PhotoID);
             }
         }

@@ -239,8 +239,9 @@ namespace EvveVik
 
         private void uiButtonClear_Click(object sender, EventArgs e)
         {
-            LoadPhotoFromFile(Controller.startupPath + "\\default.png", pbPhoto);
+            LoadPhotoFromResource("EvveVik.default.png", pbPhoto);
             uhr.PhotoID = "";
+            photoID = "";
         }
 
         private void LoadPhotoFromFile(string fileName, PictureBox PB)
@@ -324,11 +325,11 @@ namespace EvveVik
                 dsWorkouts.EventRow evtRow = Controller.WorkoutDataSet.Event.FindByEventID(eventID);
                 dsWorkouts.UserHealthRow[] uHR;
 
-                // Assumes each such event has at least one user health row, and only the first is
-                // used. Item text is the date and the value is the photo ID.
+                // Only the first user health row is used; an event without one, or without a photo,
+                // is skipped. Item text is the date and the value is the photo ID.
                 uHR = evtRow.GetUserHealthRows();
 
-                if (uHR[0].PhotoID != "")
+                if (uHR.Length > 0 && !uHR[0].IsNull("PhotoID") && uHR[0].PhotoID != "")
                 {
                     // The list is Sorted, so items are ordered by the date text, not by date.
                     cbComp.Items.Add(evtRow.StartDate.ToShortDateString(), uHR[0].PhotoID);
@@ -350,9 +351,6 @@ namespace EvveVik
         {
             if (photoID != "")
             {
-                //Save the new photoID to userHealth
-                uhr.PhotoID = photoID;
-
                 //make sure that the photo directory exists
                 if (!Directory.Exists(Controller.CurrentPhotoDirectory))
                 {
@@ -377,6 +375,8 @@ namespace EvveVik
                     {
                         fs.Close();
                     }
+                    //Save the new photoID to userHealth, once its photo is written
+                    uhr.PhotoID = photoID;
                 }
                 catch { }
             }

@@ -69,12 +69,18 @@ namespace EvveVik.Tests
         void LoadPhoto(UserHealthControl uhc)
         {
             Find<Janus.Windows.UI.Tab.UITab>(uhc, "uiTabHealth").SelectedIndex = 2;
+            ChoosePhoto(uhc, () => Find<Button>(uhc, "uiButtonLoad").PerformClick());
+        }
+
+        // Opens c's photo dialog with open, and chooses a 320x240 photo in it.
+        void ChoosePhoto(Control c, Action open)
+        {
             string jpg = Path.Combine(dir, "me.jpg");
             using (Bitmap photo = new Bitmap(320, 240))
             {
                 photo.Save(jpg, ImageFormat.Jpeg);
             }
-            ((OpenFileDialog)TestSupport.Field(uhc, "openFileDialog1")).FileName = jpg;
+            ((OpenFileDialog)TestSupport.Field(c, "openFileDialog1")).FileName = jpg;
             // Mono's file dialogs answer OK only through their own Open button. Its thumbnail
             // thread waits on this one, so it gets time to finish before the dialog closes.
             TestSupport.Answer<Form>(f =>
@@ -85,7 +91,18 @@ namespace EvveVik.Tests
                 }
                 ((Button)f.AcceptButton).PerformClick();
             });
-            Find<Button>(uhc, "uiButtonLoad").PerformClick();
+            open();
+        }
+
+        // A wellness entry read back without its PhotoID, a health event with no wellness row
+        // (as a copied entry dropped on the calendar), and an entry with a photo, whose ID it returns.
+        static string AddEntriesOneWithAPhoto()
+        {
+            AddEntry(DateTime.Today.AddDays(-2), 70)["PhotoID"] = DBNull.Value;
+            TestSupport.AddWorkout(WorkoutType.Health, DateTime.Today.AddDays(-1), false);
+            dsWorkouts.UserHealthRow uh = AddEntry(DateTime.Today, 80);
+            uh.PhotoID = "p";
+            return uh.EventID;
         }
 
         [Fact]
@@ -164,6 +181,60 @@ namespace EvveVik.Tests
 
             Assert.Equal("first", first.PhotoID);
             Assert.Equal("", second.PhotoID);
+        }
+
+        [Fact]
+        public void PhotoLoadedButNotSavedIsNotSavedToTheEntryThePaneMovesTo()
+        {
+            dsWorkouts.UserHealthRow first = AddEntry(DateTime.Today.AddDays(-1), 70);
+            dsWorkouts.UserHealthRow second = AddEntry(DateTime.Today, 90);
+            UserHealthControl uhc = ShowDetail(first.EventID);
+            LoadPhoto(uhc);
+            uhc.SetManagerPosition(second.EventID);
+            ClickBar(uhc, "uiCommandBar1", "Save");
+
+            Assert.Equal("", second.PhotoID);
+            Assert.Empty(Directory.GetFiles(Path.Combine(dir, "Data", "well", "Photos")));
+        }
+
+        [Fact]
+        public void PaneForAnEntryThatIsGoneSaysSo()
+        {
+            bool told = false;
+            TestSupport.Answer<Form>(f => { told = true; f.DialogResult = DialogResult.OK; });
+            UserHealthControl uhc = ShowDetail(Guid.NewGuid().ToString());
+            ClickBar(uhc, "uiCommandBar1", "Save");
+
+            Assert.True(told);
+        }
+
+        [Fact]
+        public void ComparisonListsOnlyEntriesWithAPhoto()
+        {
+            UserHealthControl uhc = ShowDetail(AddEntriesOneWithAPhoto());
+
+            Assert.Equal(1, Find<Janus.Windows.EditControls.UIComboBox>(uhc, "cbComp").Items.Count);
+            using (UserHealthPhoto uhp = new UserHealthPhoto())
+            {
+                Call(uhp, "LoadCalCombo");
+                Assert.Equal(1, ((Janus.Windows.EditControls.UIComboBox)TestSupport.Field(uhp, "cbComp")).Items.Count);
+            }
+        }
+
+        [Fact]
+        public void PhotoControlLoadedThenClearedIsNotSaved()
+        {
+            dsWorkouts.UserHealthRow uh = AddEntry(DateTime.Today, 80);
+            using (UserHealthPhoto uhp = new UserHealthPhoto())
+            {
+                uhp.UHR = uh;
+                ChoosePhoto(uhp, () => Call(uhp, "btnUpload_Click", null, EventArgs.Empty));
+                Call(uhp, "uiButtonClear_Click", null, EventArgs.Empty);
+                uhp.Save();
+            }
+
+            Assert.Equal("", uh.PhotoID);
+            Assert.Empty(Directory.GetFiles(Path.Combine(dir, "Data", "well", "Photos")));
         }
 
         [Fact]
