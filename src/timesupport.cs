@@ -56,7 +56,7 @@ namespace EvveVik
             {
                 // For example, 750 minutes gives 12 hours, which becomes 0 after subtracting 12
                 // and is shown as "12:30 PM".
-                if (minutes >= 720)
+                if (minutes >= 720 && minutes < 1440)
                 {
                     strAMPM = "PM";
                     iHours = iHours - 12;
@@ -65,7 +65,7 @@ namespace EvveVik
                     strAMPM = "AM";
             }
 
-            if (iHours == 0 && !military)
+            if (iHours % 24 == 0 && !military)
                 strHours = "12";
             else
                 strHours = Convert.ToString(iHours);

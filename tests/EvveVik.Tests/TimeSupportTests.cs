@@ -17,6 +17,7 @@ namespace EvveVik.Tests
             Assert.Equal(30, dt.Rows[1]["TimeValue"]);
             Assert.Equal("12:30 PM", dt.Select("TimeValue = 750")[0]["TimeText"]);
             Assert.Equal(1440, dt.Rows[48]["TimeValue"]);
+            Assert.Equal("12:00 AM", dt.Rows[48]["TimeText"]);
         }
 
         [Fact]
