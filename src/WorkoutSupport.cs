@@ -61,7 +61,7 @@ namespace EvveVik
 			{
 				dsWorkouts.EventRow erNew = Controller.WorkoutDataSet.Event.NewEventRow();
 				erNew.EventID = System.Guid.NewGuid().ToString();
-				erNew.Description = er.Description;
+				erNew.Description = er.IsDescriptionNull() ? "" : er.Description;
 				erNew.Location = "";
 				erNew.StartDate = startDate;
 				erNew.EndDate = startDate.AddHours(1);
@@ -80,8 +80,8 @@ namespace EvveVik
 		}
 
 		/// <summary>
-		/// Same copy as AddNewWorkoutFromTemplateID. Here a null Description on the source becomes
-		/// an empty string.
+		/// Same copy as AddNewWorkoutFromTemplateID. As there, a null Description on the source
+		/// becomes an empty string.
 		/// </summary>
 		public static dsWorkouts.EventRow AddNewWorkoutFromWorkoutID(string EventID, DateTime startDate)
 		{
@@ -328,7 +328,7 @@ namespace EvveVik
 			string layoutDir = Controller.CurrentDataFile;
 			
 
-			FileStream fsm = new FileStream(layoutDir, FileMode.OpenOrCreate);
+			FileStream fsm = new FileStream(layoutDir, FileMode.Create);
 			try
 			{
 				// If Compress returns null, the Write below throws and the catch block runs.
@@ -337,6 +337,7 @@ namespace EvveVik
 			}
 			catch
 			{
+				fsm.Close();
 				if (File.Exists(layoutDir))
 				{
 					File.Delete(layoutDir);
@@ -351,11 +352,11 @@ namespace EvveVik
 		}
 		public static void SaveEFUsersData(DataSet ds)
 		{
-			// User data always lives in EFSystem.efs in the current data directory.
-			string layoutDir = Controller.CurrentDataDirectory + "\\EFSystem.efs";
+			// User data always lives in EFSystem.efs in the shared Data folder, whoever is logged in.
+			string layoutDir = Controller.startupPath + "\\Data\\EFSystem.efs";
 			
 
-			FileStream fsm = new FileStream(layoutDir, FileMode.OpenOrCreate);
+			FileStream fsm = new FileStream(layoutDir, FileMode.Create);
 			try
 			{
 				byte[] buffer = Compress(ds.GetXml());
@@ -363,6 +364,7 @@ namespace EvveVik
 			}
 			catch
 			{
+				fsm.Close();
 				if (File.Exists(layoutDir))
 				{
 					File.Delete(layoutDir);

@@ -102,9 +102,12 @@ namespace EvveVik.Tests
             File.WriteAllText(Path.Combine(Controller.startupPath, "Data", "bob", "Photos", "p.jpg"), "");
 
             Controller.DeleteUser(Controller.userID, "bob");
+            XMLSupport.SaveEFUsersData(Controller.UsersDataSet);
 
             Assert.Equal(0, Controller.UsersDataSet.EvenFitUsers.Rows.Count);
             Assert.False(Directory.Exists(Path.Combine(Controller.startupPath, "Data", "bob")));
+            // The users file, now smaller, holds no old bytes.
+            Assert.Equal(XMLSupport.Compress(Controller.UsersDataSet.GetXml()), File.ReadAllBytes(Path.Combine(Controller.startupPath, "Data", "EFSystem.efs")));
         }
     }
 }
