@@ -560,6 +560,12 @@ namespace EvveVik
                 LoadExercises();
                 Save();
             }
+            // A DataSet read from the file or made by ChooseUser has no handler yet. Taking it off
+            // first keeps the one Register attached from running twice.
+            dsWO.Exercise.ExerciseRowChanged -=
+                new dsWorkouts.ExerciseRowChangeEventHandler(Exercise_ExerciseRowChanged);
+            dsWO.Exercise.ExerciseRowChanged +=
+                new dsWorkouts.ExerciseRowChangeEventHandler(Exercise_ExerciseRowChanged);
 
             // From here on, every exercise row change triggers a full save.
             DBLoaded = true;
@@ -584,11 +590,17 @@ namespace EvveVik
                 userName = frmLogin.UserName;
 
                 // For an existing user, the workout data is emptied so that nothing from a
-                // previous user remains before LoadDB reads the file. A new user keeps the DataSet
-                // as it is.
+                // previous user remains before LoadDB reads the file. A new user gets a new
+                // DataSet that holds only the user row NewUser added last.
                 if (!frmLogin.IsNew)
                 {
                     dsWO.Clear();
+                }
+                else
+                {
+                    dsWorkouts ds = new dsWorkouts();
+                    ds.User.ImportRow(dsWO.User.Rows[dsWO.User.Rows.Count - 1]);
+                    dsWO = ds;
                 }
 
                 // Pending window messages are processed before returning.
@@ -714,6 +726,7 @@ namespace EvveVik
             if (iconPath != "")
             {
                 f.Icon = new Icon(iostream);
+                iostream.Close();
             }
         }
 

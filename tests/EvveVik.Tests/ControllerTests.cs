@@ -35,12 +35,22 @@ namespace EvveVik.Tests
             Assert.True(back.GetUserHealthRows()[0].IsCaloriesNull());
             Assert.True(exercises > 10);
             Assert.Equal(exercises, Controller.WorkoutDataSet.Exercise.Rows.Count);
+
+            // An exercise added to the loaded data is saved at once, and the smaller file
+            // left once the workout is deleted holds no old bytes.
+            Controller.WorkoutDataSet.Exercise.AddExerciseRow("x1", "Kettlebell Swing", "", "Legs", "", "", 0);
+            Assert.Contains("Kettlebell Swing", XMLSupport.DeCompress(System.IO.File.ReadAllBytes(Controller.CurrentDataFile)));
+            back.Delete();
+            Controller.Save();
+            Assert.Equal(XMLSupport.Compress(Controller.WorkoutDataSet.GetXml()), System.IO.File.ReadAllBytes(Controller.CurrentDataFile));
         }
 
         [Fact]
         public void NewUserMadeInTheLoginDialogGetsAFolderOfItsOwn()
         {
             TestSupport.NewDataFolder(null);
+            // A workout of the user loaded before.
+            TestSupport.AddWorkout(WorkoutType.Weight, new DateTime(2024, 3, 1, 18, 0, 0), false);
             TestSupport.Answer<NewUser>(f =>
             {
                 UserOptionsGeneral general = (UserOptionsGeneral)TestSupport.Field(f, "userOptionsGeneral1");
@@ -57,6 +67,10 @@ namespace EvveVik.Tests
             Assert.Contains("eve", Controller.CurrentDataDirectory);
             string users = System.IO.Path.Combine(Controller.startupPath, "Data", "EFSystem.efs");
             Assert.Contains("<UserName>eve</UserName>", XMLSupport.DeCompress(System.IO.File.ReadAllBytes(users)));
+            Assert.Equal(0, Controller.WorkoutDataSet.Event.Rows.Count);
+            Assert.Equal(Controller.userID, Controller.WorkoutDataSet.User[0].UserID);
+            Assert.Equal(1, Controller.WorkoutDataSet.User.Rows.Count);
+            Assert.True(Controller.WorkoutDataSet.Exercise.Rows.Count > 10);
         }
 
         [Fact]
@@ -77,6 +91,8 @@ namespace EvveVik.Tests
             Assert.Equal(2, template.GetWeightSetRows().Length);
             Assert.Equal(2, er.GetWeightSetRows().Length);
             Assert.Null(WorkoutSupport.AddNewWorkoutFromTemplateID("missing", DateTime.Now));
+            template.SetDescriptionNull();
+            Assert.Equal("", WorkoutSupport.AddNewWorkoutFromTemplateID(template.EventID, DateTime.Now).Description);
         }
     }
 }
