@@ -397,7 +397,7 @@ namespace EvveVik
 				// Event type 5 is a wellness entry and goes to group 0; other types map to group
 				// type + 1, so group order in the designer must match the type ids (Weights at 1,
 				// Bike at 5).
-				if (er.EventTypeID != 5)
+				if (er.EventTypeID != (int)WorkoutType.Health)
 				{
 					g = er.EventTypeID + 1;
 					if (Mode == DBMode.Workout)
@@ -495,7 +495,7 @@ namespace EvveVik
 			{
 				dsWorkouts.EventRow e1 = Controller.WorkoutDataSet.Event.FindByEventID(e.Item.TagString);
 				// Wellness rows open the health view whatever the mode.
-				if (e1.EventTypeID == 5)
+				if (e1.EventTypeID == (int)WorkoutType.Health)
 				{
 					fm.LoadHealthControl(e.Item.TagString);
 				}

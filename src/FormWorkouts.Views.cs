@@ -167,7 +167,7 @@ namespace EvveVik
             // yet.
             dsWorkouts.EventRow e = Controller.WorkoutDataSet.Event.NewEventRow();
             e.EventID = Guid.NewGuid().ToString();
-            e.EventTypeID = 5;
+            e.EventTypeID = (int)WorkoutType.Health;
             e.StartDate = HealthDate.Date;
             // A wellness entry is timeless and spans exactly one day, from midnight to the next
             // midnight.

@@ -272,234 +272,234 @@ namespace EvveVik
                 return;
             }
 
-            // The last argument groups the entries, and only group 0 rows carry a body area. Names
-            // such as "Warm Up" and "Interval" repeat across groups 2 to 4, so a name alone does
-            // not identify an exercise.
+            // The last argument is the workout type, and only weight rows carry a body area. Names
+            // such as "Warm Up" and "Interval" repeat across the run, swim and bike types, so a
+            // name alone does not identify an exercise.
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Fly", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Incline Dumbell Press", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Press", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Bench Press", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Incline Barbell Bench Press", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Decline Barbell Bench Press", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Squat", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Bent Legged Dead Lift", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dips", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Curl", "",
-                "Biceps", "", "", 0);
+                "Biceps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Curl", "",
-                "Biceps", "", "", 0);
+                "Biceps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Overhead Barbell Press", "",
-                "Shoulders", "", "", 0);
+                "Shoulders", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Overhead Dumbell Press", "",
-                "Shoulders", "", "", 0);
+                "Shoulders", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Leg Press", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hack Squat", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Good Morning", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Shrug", "",
-                "Traps", "", "", 0);
+                "Traps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Shrug", "",
-                "Traps", "", "", 0);
+                "Traps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pull Ups", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Leg Extension", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Leg Curl", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Standing Calf Raise", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Seated Calf Raise", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Lateral Raise", "",
-                "Shoulders", "", "", 0);
+                "Shoulders", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Pullover", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Lat Machine Pulldown", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Triceps Extension", "",
-                "Triceps", "", "", 0);
+                "Triceps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "French Curl", "",
-                "Triceps", "", "", 0);
+                "Triceps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Wrist Curl", "",
-                "Fore arms", "", "", 0);
+                "Fore arms", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Stiff Legged Dead Lift", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Barbell Bent Over Row", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Dumbell Front Raise", "",
-                "Shoulders", "", "", 0);
+                "Shoulders", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Reverse Barbell Curl", "",
-                "Fore arms", "", "", 0);
+                "Fore arms", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Triceps Pushdown", "",
-                "Triceps", "", "", 0);
+                "Triceps", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Back Extension", "",
-                "Core", "", "", 0);
+                "Core", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hanging Leg Raise", "",
-                "Core", "", "", 0);
+                "Core", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Abdominal Crunch", "",
-                "Core", "", "", 0);
+                "Core", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Sit-Up", "",
-                "Core", "", "", 0);
+                "Core", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Side Bend", "",
-                "Core", "", "", 0);
+                "Core", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Seated Row", "",
-                "Back", "", "", 0);
+                "Back", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Upright Row", "",
-                "Shoulders", "", "", 0);
+                "Shoulders", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cable Fly", "",
-                "Chest", "", "", 0);
+                "Chest", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Lunge", "",
-                "Legs", "", "", 0);
+                "Legs", "", "", (int)WorkoutType.Weight);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Treadmill", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Elliptical Trainer", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Stationary Bicycle", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Recumbent Bicycle", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Stair Machine", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Rowing Machine", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hiking", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Walking", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Heavy Bag", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Jump Rope", "",
-                "", "", "", 1);
+                "", "", "", (int)WorkoutType.Cardio);
 
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Sprint", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pace", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Hills", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cross Training", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Long Run", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Fartlek", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Interval", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Tempo", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Warm Up", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cool Down", "",
-                "", "", "", 2);
+                "", "", "", (int)WorkoutType.Run);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pace", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Kick Set", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Interval", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Pull Set", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Warm Up", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cool Down", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Drills", "",
-                "", "", "", 3);
+                "", "", "", (int)WorkoutType.Swim);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Percentage of HR", "",
-                "", "", "", 4);
+                "", "", "", (int)WorkoutType.Bike);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Interval", "",
-                "", "", "", 4);
+                "", "", "", (int)WorkoutType.Bike);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Tempo", "",
-                "", "", "", 4);
+                "", "", "", (int)WorkoutType.Bike);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Warm Up", "",
-                "", "", "", 4);
+                "", "", "", (int)WorkoutType.Bike);
 
             dsWO.Exercise.AddExerciseRow(Guid.NewGuid().ToString(), "Cool Down", "",
-                "", "", "", 4);
+                "", "", "", (int)WorkoutType.Bike);
 
         }
 
