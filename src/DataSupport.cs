@@ -43,25 +43,18 @@ namespace EvveVik
 		{
 			try
 			{
-				string TimeString = Time;
-				
-				string HourString = TimeString.Substring(0,2);
-				int HourNumber = Convert.ToInt32(HourString);
+				int HourNumber = Convert.ToInt32(Time.Substring(0,2));
 
-				string MinuteString = TimeString.Substring(2,2);
-				int MinuteNumber = Convert.ToInt32(MinuteString);
+				int MinuteNumber = Convert.ToInt32(Time.Substring(2,2));
 
-				string SecondString = TimeString.Substring(4,2);
-				int SecondNumber = Convert.ToInt32(SecondString);
+				int SecondNumber = Convert.ToInt32(Time.Substring(4,2));
 
-				TimeSpan AdjustedTime = new TimeSpan(HourNumber, MinuteNumber, SecondNumber);
-				return AdjustedTime;
+				return new TimeSpan(HourNumber, MinuteNumber, SecondNumber);
 			}
 
 			catch
 			{
-				TimeSpan ErrorTime = new TimeSpan(0,0,0);
-				return ErrorTime;
+				return new TimeSpan(0,0,0);
 			}
 		}
 

@@ -61,7 +61,7 @@ namespace EvveVik
 				try
 				{
 					Mins = Convert.ToInt32(Math.Floor(oneMilePace));
-					Secs = Convert.ToInt32(GetSecondsFromMinuteDecimals(oneMilePace));
+					Secs = GetSecondsFromMinuteDecimals(oneMilePace);
 				}
 
 				catch
@@ -129,23 +129,23 @@ namespace EvveVik
 		/// </summary>
 		private static int GetSecondsFromMinuteDecimals(double minutes)
 		{
-			double Numerator;
+			double seconds;
 			if (minutes < 1)
 			{
-				Numerator = minutes * 60;
+				seconds = minutes * 60;
 			}
 			else
 			{
 				try
 				{
-					Numerator = Math.Abs((minutes - Math.Floor(minutes)) * 60);
+					seconds = Math.Abs((minutes - Math.Floor(minutes)) * 60);
 				}
 				catch
 				{
-					Numerator = 0;
+					seconds = 0;
 				}
 			}
-			return Convert.ToInt32(Numerator);		
+			return Convert.ToInt32(seconds);		
 		}
 
 		/// <summary>

@@ -115,7 +115,7 @@ namespace EvveVik
             AddTemplate addTemplate1 = null;
             addTemplate1 = new AddTemplate(ER.EventID);
             Controller.LoadWorkoutIcon(addTemplate1, woType);
-            addTemplate1.Text = "New " + ((Enum)woType).ToString() + " Template";
+            addTemplate1.Text = "New " + woType.ToString() + " Template";
             if (addTemplate1.ShowDialog() == DialogResult.OK)
             {
                 // The grid is refreshed only when the template list is the visible view. Its
@@ -900,7 +900,7 @@ namespace EvveVik
             WorkoutType woType = (WorkoutType)ER.EventTypeID;
             AddWorkout addWorkout1 = new AddWorkout(ER.EventID);
             Controller.LoadWorkoutIcon(addWorkout1, woType);
-            addWorkout1.Text = "New " + ((Enum)woType).ToString() + " " + Caption;
+            addWorkout1.Text = "New " + woType.ToString() + " " + Caption;
             if (addWorkout1.ShowDialog() == DialogResult.OK)
             {
                 if (this.wo != null && this.uiPanelDetail.Text == "Workout Detail")

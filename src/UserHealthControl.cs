@@ -1580,7 +1580,7 @@ namespace EvveVik {
                 PB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             else
                 PB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            PB.Image = (System.Drawing.Image)image;
+            PB.Image = image;
         }
         private void LoadPhotoFromResource(string resource, System.Windows.Forms.PictureBox PB) {
             System.Reflection.Assembly assem = this.GetType().Assembly;

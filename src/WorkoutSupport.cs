@@ -264,17 +264,16 @@ namespace EvveVik
 				Byte[] bytInput = System.Text.Encoding.UTF8.GetBytes(strInput);
 
 				// Create a stream which is the byte data.
-				System.IO.MemoryStream stmIn  = new System.IO.MemoryStream();
+				System.IO.MemoryStream stmCompressed  = new System.IO.MemoryStream();
 
 				// Create a DeflaterOutputStream and copy the stream into it.
-				System.IO.Stream stmOut  = new DeflaterOutputStream(stmIn);
+				System.IO.Stream stmOut  = new DeflaterOutputStream(stmCompressed);
 				stmOut.Write(bytInput, 0, bytInput.Length);
 				
 				// Let it flush the buffer once it has a block.
 				stmOut.Close();
 
-				Byte[] bytOutput = stmIn.ToArray();
-				return bytOutput;
+				return stmCompressed.ToArray();
 			}
 			catch(Exception) 
 			{
@@ -288,24 +287,24 @@ namespace EvveVik
 			string strOutput = "";
 			int totalLength = 0;
 
-			byte[] writeData  = new byte[4096];
+			byte[] readData  = new byte[4096];
 			// A Decoder keeps its state between calls, so a UTF-8 character split across two
 			// 4096-byte reads is decoded whole.
 			System.Text.Decoder decoder = System.Text.Encoding.UTF8.GetDecoder();
 			// Sized so one full 4096-byte read always fits once decoded.
-			char[] readChars = new char[System.Text.Encoding.UTF8.GetMaxCharCount(writeData.Length)];
+			char[] readChars = new char[System.Text.Encoding.UTF8.GetMaxCharCount(readData.Length)];
 
-			System.IO.Stream s2 = new InflaterInputStream(new System.IO.MemoryStream(bytInput));
+			System.IO.Stream stmIn = new InflaterInputStream(new System.IO.MemoryStream(bytInput));
 
 			try
 			{
 				while (true)
 				{
-					int size = s2.Read(writeData, 0, writeData.Length);
+					int size = stmIn.Read(readData, 0, readData.Length);
 					if (size > 0)
 					{
 						totalLength += size;
-						int charCount = decoder.GetChars(writeData, 0, size, readChars, 0);
+						int charCount = decoder.GetChars(readData, 0, size, readChars, 0);
 						strOutput += new string(readChars, 0, charCount);
 					}
 					else
@@ -313,7 +312,7 @@ namespace EvveVik
 						break;
 					}
 				}
-				s2.Close();
+				stmIn.Close();
 				return strOutput;
 			}
 			catch(Exception ex) 
@@ -325,10 +324,10 @@ namespace EvveVik
 
 		public static void SaveEvenFitData(DataSet ds)
 		{
-			string layoutDir = Controller.CurrentDataFile;
+			string dataFile = Controller.CurrentDataFile;
 			
 
-			FileStream fsm = new FileStream(layoutDir, FileMode.Create);
+			FileStream fsm = new FileStream(dataFile, FileMode.Create);
 			try
 			{
 				// If Compress returns null, the Write below throws and the catch block runs.
@@ -338,9 +337,9 @@ namespace EvveVik
 			catch
 			{
 				fsm.Close();
-				if (File.Exists(layoutDir))
+				if (File.Exists(dataFile))
 				{
-					File.Delete(layoutDir);
+					File.Delete(dataFile);
 				}
 			}
 			finally
@@ -353,10 +352,10 @@ namespace EvveVik
 		public static void SaveEFUsersData(DataSet ds)
 		{
 			// User data always lives in EFSystem.efs in the shared Data folder, whoever is logged in.
-			string layoutDir = Controller.startupPath + "\\Data\\EFSystem.efs";
+			string dataFile = Controller.startupPath + "\\Data\\EFSystem.efs";
 			
 
-			FileStream fsm = new FileStream(layoutDir, FileMode.Create);
+			FileStream fsm = new FileStream(dataFile, FileMode.Create);
 			try
 			{
 				byte[] buffer = Compress(ds.GetXml());
@@ -365,9 +364,9 @@ namespace EvveVik
 			catch
 			{
 				fsm.Close();
-				if (File.Exists(layoutDir))
+				if (File.Exists(dataFile))
 				{
-					File.Delete(layoutDir);
+					File.Delete(dataFile);
 				}
 			}
 			finally
@@ -386,11 +385,11 @@ namespace EvveVik
 		public static dsWorkouts GetEvenFitDataSet()
 		{
 			dsWorkouts ds = new dsWorkouts();
-			string layoutDir = Controller.CurrentDataFile; 
+			string dataFile = Controller.CurrentDataFile; 
 
-			if (File.Exists(layoutDir))
+			if (File.Exists(dataFile))
 			{
-				FileStream fm = new FileStream(layoutDir, FileMode.Open);
+				FileStream fm = new FileStream(dataFile, FileMode.Open);
 				try
 				{
 					byte[] buffer = new byte[(int)fm.Length];
@@ -401,9 +400,6 @@ namespace EvveVik
 					// DtdProcessing.Prohibit makes a document that contains a DTD throw, so such a
 					// file loads as null.
 					d.DataSet.ReadXml(XmlReader.Create(new StringReader(sXML), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
-					// d.DataSet is the ds passed to XmlDataDocument, now filled, so the cast
-					// holds.
-					ds = (dsWorkouts) d.DataSet;
 
 					return ds;
 				}
@@ -419,16 +415,16 @@ namespace EvveVik
 		}
 
 		/// <summary>
-		/// Same as GetBridaZaDataSet, but the path comes from the caller. Returns null on a
+		/// Same as GetEvenFitDataSet, but the path comes from the caller. Returns null on a
 		/// missing or unreadable file.
 		/// </summary>
-		public static dsWorkouts GetBridaZaDataSetFromFile(string layoutDir)
+		public static dsWorkouts GetBridaZaDataSetFromFile(string dataFile)
 		{
 			dsWorkouts ds = new dsWorkouts();
 
-			if (File.Exists(layoutDir))
+			if (File.Exists(dataFile))
 			{
-				FileStream fm = new FileStream(layoutDir, FileMode.Open);
+				FileStream fm = new FileStream(dataFile, FileMode.Open);
 				try
 				{
 					byte[] buffer = new byte[(int)fm.Length];
@@ -437,7 +433,6 @@ namespace EvveVik
 
 					XmlDataDocument d = new XmlDataDocument(ds);
 					d.DataSet.ReadXml(XmlReader.Create(new StringReader(sXML), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
-					ds = (dsWorkouts) d.DataSet;
 
 					return ds;
 				}
@@ -459,11 +454,11 @@ namespace EvveVik
 		public static Users GetEFUsersDataSet()
 		{
 			Users ds = new Users();
-			string layoutDir = Controller.CurrentDataDirectory + "\\EFSystem.efs"; 
+			string dataFile = Controller.CurrentDataDirectory + "\\EFSystem.efs"; 
 
-			if (File.Exists(layoutDir))
+			if (File.Exists(dataFile))
 			{
-				FileStream fm = new FileStream(layoutDir, FileMode.Open);
+				FileStream fm = new FileStream(dataFile, FileMode.Open);
 				try
 				{
 					byte[] buffer = new byte[(int)fm.Length];
@@ -472,7 +467,6 @@ namespace EvveVik
 
 					XmlDataDocument d = new XmlDataDocument(ds);
 					d.DataSet.ReadXml(XmlReader.Create(new StringReader(sXML), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }));
-					ds = (Users) d.DataSet;
 
 					return ds;
 				}

@@ -132,7 +132,7 @@ namespace EvveVik
                         // A stored 0 counts as unset, and the 30-minute default is used instead.
                         if (theRow.TimeIncrement != 0)
                         {
-                            return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).TimeIncrement;
+                            return theRow.TimeIncrement;
                         }
                     }
                 }
@@ -154,7 +154,7 @@ namespace EvveVik
                         // 8 × 60, which is 8:00.
                         if (theRow.StartOfDay != 0)
                         {
-                            return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).StartOfDay;
+                            return theRow.StartOfDay;
                         }
                     }
                 }
@@ -176,7 +176,7 @@ namespace EvveVik
                         // which is 17:00.
                         if (theRow.EndOfDay != 0)
                         {
-                            return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).EndOfDay;
+                            return theRow.EndOfDay;
                         }
                     }
                 }
@@ -194,7 +194,7 @@ namespace EvveVik
                     ((dsWorkouts.UserRow)dsWO.User.Rows[0]);
                     if (theRow != null)
                     {
-                        return ((dsWorkouts.UserRow)dsWO.User.Rows[0]).Military;
+                        return theRow.Military;
                     }
                 }
                 return false;

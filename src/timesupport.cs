@@ -20,14 +20,14 @@ namespace EvveVik
             // TimeValue is typed Int32 so GetTimeTextForValue can cast it with (int).
             dtTimes.Columns[1].DataType = typeof(System.Int32);
 
-            DataRow drHeader;
+            DataRow drTime;
             
             if (!military)
             {
-                drHeader = dtTimes.NewRow();
-                drHeader[0] = "12:00 AM";
-                drHeader[1] = 0;
-                dtTimes.Rows.Add(drHeader);
+                drTime = dtTimes.NewRow();
+                drTime[0] = "12:00 AM";
+                drTime[1] = 0;
+                dtTimes.Rows.Add(drTime);
             }
             
             // In 12-hour mode the loop starts one step in, because midnight was already added as
@@ -35,10 +35,10 @@ namespace EvveVik
             // timeIncrement must be positive or the loop never ends.
             for (int i = (military ? 0 : timeIncrement); i <= 1440; i+=timeIncrement)
             {
-                drHeader = dtTimes.NewRow();
-                drHeader[0] = FormatMinutesToTime(i, military);
-                drHeader[1] = i;
-                dtTimes.Rows.Add(drHeader);
+                drTime = dtTimes.NewRow();
+                drTime[0] = FormatMinutesToTime(i, military);
+                drTime[1] = i;
+                dtTimes.Rows.Add(drTime);
             }
             
             return dtTimes;
@@ -51,7 +51,7 @@ namespace EvveVik
             string strMinutes = "";
             int iHours;
 
-            iHours = Convert.ToInt32(minutes / 60);
+            iHours = minutes / 60;
             if (!military)
             {
                 // For example, 750 minutes gives 12 hours, which becomes 0 after subtracting 12
