@@ -219,9 +219,8 @@ namespace EvveVik
         {
 
             string id = e.Appointment.GetValue("EventID").ToString();
-            // EventTypeID is unboxed straight to int, so the column must hold an int value.
-            int eventType = (int)e.Appointment.GetValue("EventTypeID");
-            WorkoutType type = (WorkoutType)eventType;
+            // EventTypeID is unboxed straight to the enum, so the column must hold an int value.
+            WorkoutType type = (WorkoutType)e.Appointment.GetValue("EventTypeID");
 
             // if its a health event fire off a different edit form
             if (type == WorkoutType.Health)
@@ -229,11 +228,7 @@ namespace EvveVik
                 UserHealth oUserHealth = new UserHealth(id);
                 oUserHealth.Text = "Edit Wellness Entry";
 
-                System.Windows.Forms.DialogResult diagresult = oUserHealth.ShowDialog();
-
-                if (diagresult == System.Windows.Forms.DialogResult.OK)
-                {
-                }
+                oUserHealth.ShowDialog();
                 oUserHealth.Dispose();
             }
             else
@@ -310,7 +305,6 @@ namespace EvveVik
 
         private void schedule1_DragOver(object sender, System.Windows.Forms.DragEventArgs e)
         {
-            DragDropEffects effect = e.AllowedEffect;
         }
     }
 
@@ -321,10 +315,10 @@ namespace EvveVik
 	
 	        // The layout name gets the data directory and a .gxl extension, e.g. "week" becomes
 	        // <data dir>\week.gxl.
-	        string sLayout = Controller.CurrentDataDirectory + "\\" + layoutFile + ".gxl";
+	        string sPath = Controller.CurrentDataDirectory + "\\" + layoutFile + ".gxl";
 
             // FileMode.Create empties any existing layout file before the new one is written.
-            FileStream fStream = new FileStream(sLayout,FileMode.Create);
+            FileStream fStream = new FileStream(sPath,FileMode.Create);
 
             try
             {
@@ -333,9 +327,9 @@ namespace EvveVik
             catch
             {
                 fStream.Close();
-                if (File.Exists(sLayout))
+                if (File.Exists(sPath))
                 {
-                    File.Delete(sLayout);
+                    File.Delete(sPath);
                 }
             }
             finally
@@ -347,12 +341,12 @@ namespace EvveVik
         public static void LoadScheduleLayout(Janus.Windows.Schedule.Schedule CAL, string layoutFile)
         {
 	        // Uses the same path rule as SaveScheduleLayout, so the same name round-trips.
-	        string sLayout = Controller.CurrentDataDirectory + "\\" + layoutFile + ".gxl";
+	        string sPath = Controller.CurrentDataDirectory + "\\" + layoutFile + ".gxl";
 	
 	        // if the layout file exists
-	        if(File.Exists(sLayout)) 
+	        if(File.Exists(sPath)) 
 	        {
-                FileStream fStream = new FileStream(sLayout, FileMode.Open);
+                FileStream fStream = new FileStream(sPath, FileMode.Open);
                 // A layout that fails to load is ignored and the calendar keeps its current
                 // layout.
                 try

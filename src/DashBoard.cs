@@ -493,9 +493,9 @@ namespace EvveVik
 			}
 			else
 			{
-				dsWorkouts.EventRow e1 = Controller.WorkoutDataSet.Event.FindByEventID(e.Item.TagString);
+				dsWorkouts.EventRow er = Controller.WorkoutDataSet.Event.FindByEventID(e.Item.TagString);
 				// Wellness rows open the health view whatever the mode.
-				if (e1.EventTypeID == (int)WorkoutType.Health)
+				if (er.EventTypeID == (int)WorkoutType.Health)
 				{
 					fm.LoadHealthControl(e.Item.TagString);
 				}

@@ -57,63 +57,60 @@ namespace EvveVik
         #region new Workout/template/event
         private void LaunchNewWorkout(WorkoutType woType)
         {
-            dsWorkouts.EventRow event2 = Controller.WorkoutDataSet.Event.NewEventRow();
-            event2.EventID = Guid.NewGuid().ToString();
-            event2.EventTypeID = (int)woType;
+            dsWorkouts.EventRow er = Controller.WorkoutDataSet.Event.NewEventRow();
+            er.EventID = Guid.NewGuid().ToString();
+            er.EventTypeID = (int)woType;
             // The new workout starts on today's date plus the user's start-of-day offset, and
             // lasts one hour. For example, an offset of 420 minutes gives 07:00 to 08:00.
-            event2.StartDate = DateTime.Now.Date.AddMinutes(Controller.StartOfDayMinutes);
-            event2.EndDate = event2.StartDate.AddMinutes(60.0);
-            event2.TimeLess = false;
-            event2.Notes = "";
-            event2.Location = "";
-            Controller.WorkoutDataSet.Event.AddEventRow(event2);
+            er.StartDate = DateTime.Now.Date.AddMinutes(Controller.StartOfDayMinutes);
+            er.EndDate = er.StartDate.AddMinutes(60.0);
+            er.TimeLess = false;
+            er.Notes = "";
+            er.Location = "";
+            Controller.WorkoutDataSet.Event.AddEventRow(er);
             // The row is accepted straight away so the dialog works on a committed row. The cancel
             // path can then drop it with Rows.Remove without leaving a pending delete.
             Controller.WorkoutDataSet.AcceptChanges();
-            this.LaunchAddWorkoutDialog(event2, "Workout");
+            this.LaunchAddWorkoutDialog(er, "Workout");
         }
         public void LaunchNewWorkout(WorkoutType woType, DateTime StartDate)
         {
-            dsWorkouts.EventRow event2 = Controller.WorkoutDataSet.Event.NewEventRow();
-            event2.EventID = Guid.NewGuid().ToString();
-            event2.EventTypeID = (int)woType;
+            dsWorkouts.EventRow er = Controller.WorkoutDataSet.Event.NewEventRow();
+            er.EventID = Guid.NewGuid().ToString();
+            er.EventTypeID = (int)woType;
             // Only the date part of StartDate is kept; its time of day is replaced by the
             // start-of-day offset.
-            event2.StartDate = StartDate.Date.AddMinutes(Controller.StartOfDayMinutes);
-            event2.EndDate = event2.StartDate.AddMinutes(60.0);
-            event2.TimeLess = false;
-            event2.Notes = "";
-            event2.Location = "";
-            Controller.WorkoutDataSet.Event.AddEventRow(event2);
+            er.StartDate = StartDate.Date.AddMinutes(Controller.StartOfDayMinutes);
+            er.EndDate = er.StartDate.AddMinutes(60.0);
+            er.TimeLess = false;
+            er.Notes = "";
+            er.Location = "";
+            Controller.WorkoutDataSet.Event.AddEventRow(er);
             Controller.WorkoutDataSet.AcceptChanges();
-            this.LaunchAddWorkoutDialog(event2, "Workout");
+            this.LaunchAddWorkoutDialog(er, "Workout");
         }
         public void LaunchNewTemplate(WorkoutType woType)
         {
             Controller.KillAWS();
-            dsWorkouts.EventRow event2 = null;
-            event2 = Controller.WorkoutDataSet.Event.NewEventRow();
-            event2.EventID = Guid.NewGuid().ToString();
-            event2.EventTypeID = (int)woType;
-            event2.Notes = "";
-            event2.IsTemplate = true;
-            event2.Description = "";
-            event2.Location = "";
-            event2.UserID = Controller.userID;
+            dsWorkouts.EventRow er = Controller.WorkoutDataSet.Event.NewEventRow();
+            er.EventID = Guid.NewGuid().ToString();
+            er.EventTypeID = (int)woType;
+            er.Notes = "";
+            er.IsTemplate = true;
+            er.Description = "";
+            er.Location = "";
+            er.UserID = Controller.userID;
             // Templates carry no real schedule, so start and end are both just the creation time.
-            event2.StartDate = DateTime.Now;
-            event2.EndDate = DateTime.Now;
-            Controller.WorkoutDataSet.Event.AddEventRow(event2);
+            er.StartDate = DateTime.Now;
+            er.EndDate = DateTime.Now;
+            Controller.WorkoutDataSet.Event.AddEventRow(er);
             Controller.WorkoutDataSet.AcceptChanges();
-            this.LaunchNewTemplate(event2);
+            this.LaunchNewTemplate(er);
         }
         private void LaunchNewTemplate(dsWorkouts.EventRow ER)
         {
-            WorkoutType woType = WorkoutType.Weight;
-            woType = (WorkoutType)ER.EventTypeID;
-            AddTemplate addTemplate1 = null;
-            addTemplate1 = new AddTemplate(ER.EventID);
+            WorkoutType woType = (WorkoutType)ER.EventTypeID;
+            AddTemplate addTemplate1 = new AddTemplate(ER.EventID);
             Controller.LoadWorkoutIcon(addTemplate1, woType);
             addTemplate1.Text = "New " + woType.ToString() + " Template";
             if (addTemplate1.ShowDialog() == DialogResult.OK)
@@ -165,24 +162,24 @@ namespace EvveVik
             }
             // Only one wellness entry per day is allowed; the check above guarantees none exists
             // yet.
-            dsWorkouts.EventRow e = Controller.WorkoutDataSet.Event.NewEventRow();
-            e.EventID = Guid.NewGuid().ToString();
-            e.EventTypeID = (int)WorkoutType.Health;
-            e.StartDate = HealthDate.Date;
+            dsWorkouts.EventRow er = Controller.WorkoutDataSet.Event.NewEventRow();
+            er.EventID = Guid.NewGuid().ToString();
+            er.EventTypeID = (int)WorkoutType.Health;
+            er.StartDate = HealthDate.Date;
             // A wellness entry is timeless and spans exactly one day, from midnight to the next
             // midnight.
-            e.EndDate = e.StartDate.AddDays(1.0);
-            e.TimeLess = true;
-            e.Description = "Wellness Entry";
-            e.Notes = "";
-            e.Location = "";
-            Controller.WorkoutDataSet.Event.AddEventRow(e);
+            er.EndDate = er.StartDate.AddDays(1.0);
+            er.TimeLess = true;
+            er.Description = "Wellness Entry";
+            er.Notes = "";
+            er.Location = "";
+            Controller.WorkoutDataSet.Event.AddEventRow(er);
 
             dsWorkouts.UserHealthRow uhr = Controller.WorkoutDataSet.UserHealth.NewUserHealthRow();
             uhr.UserHealthID = Guid.NewGuid().ToString();
             // This links the health row to its event through the dataset relation, rather than by
             // copying the ID.
-            uhr.EventRow = e;
+            uhr.EventRow = er;
             // The default weight comes from the first User row, so at least one user row must
             // exist before this runs.
             uhr.Weight = Controller.WorkoutDataSet.User[0].Weight;
@@ -195,17 +192,17 @@ namespace EvveVik
             // AcceptChanges runs before the dialog, so the new rows count as existing when the
             // dialog opens them by EventID.
             Controller.WorkoutDataSet.AcceptChanges();
-            UserHealth uh = new UserHealth(e.EventID);
+            UserHealth uh = new UserHealth(er.EventID);
             if (uh.ShowDialog() == DialogResult.OK)
             {
                 Controller.WorkoutDataSet.AcceptChanges();
-                this.LoadHealthControl(e.EventID);
+                this.LoadHealthControl(er.EventID);
             }
             else
             {
                 // On cancel the event row is removed outright. Because it was already accepted, no
                 // Deleted row stays pending.
-                Controller.WorkoutDataSet.Event.Rows.Remove(e);
+                Controller.WorkoutDataSet.Event.Rows.Remove(er);
                 Controller.WorkoutDataSet.AcceptChanges();
             }
             if (cal != null)
@@ -764,7 +761,7 @@ namespace EvveVik
             // An empty grid clears the detail panel instead of loading a record.
             if (this.wo.Grid.RowCount == 0)
             {
-                this.ClearGrid();
+                this.ClearDetailPanel();
             }
             else
             {
@@ -777,7 +774,7 @@ namespace EvveVik
                 }
             }
         }
-        private void ClearGrid()
+        private void ClearDetailPanel()
         {
             this.uiPanelDetail.InnerContainer.Controls.Clear();
         }
@@ -1289,7 +1286,7 @@ namespace EvveVik
             Controller.Save();
             // As after the list's own delete: the count, and the current appointment or no workout.
             this.UpdateStatusItems(this.cal.Schedule.Appointments.Count);
-            this.ClearGrid();
+            this.ClearDetailPanel();
             this.Schedule_Click(sender, e);
         }
         #endregion
