@@ -429,7 +429,7 @@ namespace EvveVik
 			this.Save.Shortcut = System.Windows.Forms.Shortcut.CtrlS;
 			this.Save.Text = "Save && Close";
 			this.Save.ToolTipText = "Save";
-			this.Save.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.Save1_Click);
+			this.Save.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.Save_Click);
 			// 
 			// Print
 			// 
@@ -440,7 +440,7 @@ namespace EvveVik
 			this.Print.Shortcut = System.Windows.Forms.Shortcut.CtrlP;
 			this.Print.Text = "Print";
 			this.Print.ToolTipText = "Print";
-			this.Print.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.Print1_Click);
+			this.Print.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.Print_Click);
 			// 
 			// PrintPreview
 			// 
@@ -450,7 +450,7 @@ namespace EvveVik
 			this.PrintPreview.Name = "PrintPreview";
 			this.PrintPreview.Text = "Print Pre&view";
 			this.PrintPreview.ToolTipText = "Print Preview";
-			this.PrintPreview.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.PrintPreview1_Click);
+			this.PrintPreview.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.PrintPreview_Click);
 			// 
 			// TopRebar6
 			// 
@@ -843,9 +843,9 @@ namespace EvveVik
 			}
 
 			int i = 0;
-			foreach (dsWorkouts.EventRow drVendor in Controller.WorkoutDataSet.Event)
+			foreach (dsWorkouts.EventRow workoutEventRow in Controller.WorkoutDataSet.Event)
 			{
-				if (drVendor.EventID == er.EventID)
+				if (workoutEventRow.EventID == er.EventID)
 				{
 					// Position is the row's index in the order the Event table lists its rows. For
 					// example, if the matching row is listed third, Position becomes 2.
@@ -869,16 +869,16 @@ namespace EvveVik
 		{
 			manager = textBoxEventID.BindingContext[Controller.WorkoutDataSet.Event];
 			int i = 0;
-			foreach (dsWorkouts.EventRow drVendor in Controller.WorkoutDataSet.Event)
+			foreach (dsWorkouts.EventRow workoutEventRow in Controller.WorkoutDataSet.Event)
 			{
-				if (drVendor.EventID == EventID)
+				if (workoutEventRow.EventID == EventID)
 				{
 					// Mono's CurrencyManager does not push a row's changed values to the bindings,
 					// nor does an unchanged Position, so they are read again.
 					manager.Position = i;
 					((CurrencyManager)manager).Refresh();
-					er = drVendor;
-					workoutGrid1.WorkoutEventRow = drVendor;
+					er = workoutEventRow;
+					workoutGrid1.WorkoutEventRow = workoutEventRow;
 					eventType = (WorkoutType)er.EventTypeID;
 					workoutGrid1.WOType = eventType;
 					GridExSupport.LoadGridLayout(workoutGrid1.Grid);
@@ -893,7 +893,7 @@ namespace EvveVik
 			}
 		}
 
-		private void Save1_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+		private void Save_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
 		{
 			// Validate runs first so an edit still pending in the focused box reaches the data row
 			// before the data is saved.
@@ -908,12 +908,12 @@ namespace EvveVik
 			}
 		}
 
-		private void Print1_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+		private void Print_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
 		{
 			gridEXWorksetPrint.Print();
 		}
 
-		private void PrintPreview1_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
+		private void PrintPreview_Click(object sender, Janus.Windows.UI.CommandBars.CommandEventArgs e)
 		{
 			printPreviewWorkout.ShowDialog();
 		}

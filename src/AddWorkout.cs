@@ -60,7 +60,7 @@ namespace EvveVik
 		private Janus.Windows.UI.CommandBars.UICommand Separator4;
 		private Janus.Windows.UI.CommandBars.UICommand Configure1;
 		private BindingManagerBase manager;
-		private System.Data.DataView dvTime;
+		private System.Data.DataView dvEndTime;
 		private Janus.Windows.UI.CommandBars.UICommand Add1;
 
 		private AddWorkoutControl addWorkoutControl1;

@@ -81,7 +81,7 @@ namespace EvveVik
 		private Janus.Windows.CalendarCombo.CalendarCombo calendarComboEndDate;
 		private Janus.Windows.EditControls.UIComboBox uiComboBoxEndTime;
 		private Janus.Windows.EditControls.UIComboBox uiComboBoxStartTime;
-		private System.Data.DataView dvTime;
+		private System.Data.DataView dvEndTime;
 		private Janus.Windows.CalendarCombo.CalendarCombo calendarComboStartActual;
 		private Janus.Windows.CalendarCombo.CalendarCombo calendarComboEndActual;
 		private System.Windows.Forms.ImageList imageList1;
@@ -1742,14 +1742,14 @@ namespace EvveVik
 			calendarComboEndDate.ValueChanged += new System.EventHandler(this.calendarComboEndDate_ValueChanged);
 
 			// Build a time combobox for end and start times.
-			if (dvTime == null)
+			if (dvEndTime == null)
 			{
 				// Add the available times to the end Time combobox.
-				dvTime = TimeSupport.BuildTimeComboBox(
+				dvEndTime = TimeSupport.BuildTimeComboBox(
 					Controller.TimeIncrement,
 					Controller.IsMilitaryTime).DefaultView;
 
-				uiComboBoxEndTime.DataSource = dvTime;
+				uiComboBoxEndTime.DataSource = dvEndTime;
 				uiComboBoxEndTime.DisplayMember = "TimeText";
 				uiComboBoxEndTime.ValueMember = "TimeValue";
 			}
@@ -1948,7 +1948,7 @@ namespace EvveVik
 
 		private void ResetEndTimeComboBox()
 		{
-			// Before ConfigureDateTimeCombos has run, dvTime or the selected values can be null;
+			// Before ConfigureDateTimeCombos has run, dvEndTime or the selected values can be null;
 			// the empty catch swallows that so the date check below still runs.
 			try
 			{
@@ -1958,7 +1958,7 @@ namespace EvveVik
 					// then filtered to times strictly after the start, so an end equal to or
 					// earlier than the start cannot be picked on that day. On different dates the
 					// filter is cleared, so every end time is offered again.
-					dvTime.RowFilter = "TimeValue > " + uiComboBoxStartTime.SelectedValue.ToString();
+					dvEndTime.RowFilter = "TimeValue > " + uiComboBoxStartTime.SelectedValue.ToString();
 					if ((int) uiComboBoxStartTime.SelectedValue >= (int) uiComboBoxEndTime.SelectedValue)
 					{
 						uiComboBoxEndTime.SelectedIndex = 0;
@@ -1966,7 +1966,7 @@ namespace EvveVik
 				}
 				else
 				{
-					dvTime.RowFilter = "";
+					dvEndTime.RowFilter = "";
 				}
 			}
 			catch {}

@@ -66,13 +66,13 @@ namespace EvveVik
 
         }
 
-        private static GridOptions.GridOpsDataTable GetCurrentLayoutColumnDataTable(GridEX GridWorkout)
+        private static GridOptions.GridOpsDataTable GetCurrentLayoutColumnDataTable(GridEX Grid)
         {
-            GridEXLayout RootGridLayout = GridWorkout.CurrentLayout;
+            GridEXLayout RootGridLayout = Grid.CurrentLayout;
             GridOptions.GridOpsDataTable dtOps = new GridOptions.GridOpsDataTable();
 
             dtOps.Clear();
-            foreach (GridEXColumn col in GridWorkout.RootTable.Columns) {
+            foreach (GridEXColumn col in Grid.RootTable.Columns) {
                 // Key and bookkeeping columns are left out of the dialog, so the user cannot hide
                 // or rename them.
                 if (
@@ -92,19 +92,19 @@ namespace EvveVik
             return dtOps;
 
         }
-        public static void ConfigureWorkoutGrid(GridEX WorkoutGrid)
+        public static void ConfigureWorkoutGrid(GridEX Grid)
         {
             GridOptionsForm OptionsForm = new GridOptionsForm();
-            GridOptions.GridOpsDataTable dtOps =  GridExSupport.GetCurrentLayoutColumnDataTable(WorkoutGrid);
+            GridOptions.GridOpsDataTable dtOps =  GridExSupport.GetCurrentLayoutColumnDataTable(Grid);
             OptionsForm.OptionsGrid.SetDataBinding(dtOps, "");
-            OptionsForm.ShowTotalsRow = WorkoutGrid.RootTable.TotalRow;
+            OptionsForm.ShowTotalsRow = Grid.RootTable.TotalRow;
             // The layout Tag must hold an integer that maps to a WorkoutType, otherwise Convert
             // throws before the dialog opens.
-            WorkoutType wType = (WorkoutType)Convert.ToInt32(WorkoutGrid.CurrentLayout.Tag);
+            WorkoutType wType = (WorkoutType)Convert.ToInt32(Grid.CurrentLayout.Tag);
             OptionsForm.Text = "Configure " + wType.ToString() + " Workout Columns";
             if (OptionsForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 	        {
-                WorkoutGrid.RootTable.TotalRow = OptionsForm.ShowTotalsRow;
+                Grid.RootTable.TotalRow = OptionsForm.ShowTotalsRow;
 		        foreach(GridOptions.GridOpsRow r in dtOps.Rows)
                 {
                     // Only edited rows are applied, so untouched columns keep their current
@@ -112,7 +112,7 @@ namespace EvveVik
                     if(r.RowState == DataRowState.Modified)
                     {
                         // ColName must match a column key in RootTable.
-                        GridEXColumn col = WorkoutGrid.RootTable.Columns[r.ColName];
+                        GridEXColumn col = Grid.RootTable.Columns[r.ColName];
                         col.Caption = r.Caption;
                         col.Visible = r.IsVisible;
                         col.AggregateFunction = GetAggregateFromString(r.Aggregate);
@@ -122,10 +122,10 @@ namespace EvveVik
             OptionsForm.Dispose();
         }
 
-        private static Janus.Windows.GridEX.AggregateFunction GetAggregateFromString(string fName)
+        private static Janus.Windows.GridEX.AggregateFunction GetAggregateFromString(string aggregate)
         {
             // Any unrecognised name, including null, falls back to None.
-            switch (fName)
+            switch (aggregate)
             {
                 case "NONE":
                     return Janus.Windows.GridEX.AggregateFunction.None;
