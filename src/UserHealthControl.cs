@@ -1387,7 +1387,7 @@ namespace EvveVik {
             this.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("$this.RightToLeft")));
             this.Size = ((System.Drawing.Size)(resources.GetObject("$this.Size")));
             this.toolTip1.SetToolTip(this, resources.GetString("$this.ToolTip"));
-            this.Load += new System.EventHandler(this.UserHealth_Load);
+            this.Load += new System.EventHandler(this.UserHealthControl_Load);
             ((System.ComponentModel.ISupportInitialize)(this.uiCommandManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.BottomRebar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiCommandBar1)).EndInit();
@@ -1410,7 +1410,7 @@ namespace EvveVik {
 
 		}
 
-        private void UserHealth_Load(object sender, System.EventArgs e) {
+        private void UserHealthControl_Load(object sender, System.EventArgs e) {
             if (!this.DesignMode) {
                 photoID = "";
                 pbPhoto.Image = null;
@@ -1441,54 +1441,54 @@ namespace EvveVik {
 
         private void SetManagerPosition() {
             manager = this.textBoxEventID.BindingContext[Controller.WorkoutDataSet.Event];
-            System.Windows.Forms.BindingManagerBase manager2 =
+            System.Windows.Forms.BindingManagerBase healthManager =
                 this.textBoxUHID.BindingContext[Controller.WorkoutDataSet.UserHealth];
-            int uhItem = 0;
-            foreach (dsWorkouts.EventRow e in Controller.WorkoutDataSet.Event) {
-                if (e.EventID == er.EventID) {
-                    manager.Position = uhItem;
-                    int Item = 0;
+            int eventPosition = 0;
+            foreach (dsWorkouts.EventRow eventRow in Controller.WorkoutDataSet.Event) {
+                if (eventRow.EventID == er.EventID) {
+                    manager.Position = eventPosition;
+                    int healthPosition = 0;
                     foreach (dsWorkouts.UserHealthRow uh in Controller.WorkoutDataSet.UserHealth) {
                         if (uh.EventID == er.EventID) {
-                            manager2.Position = Item;
+                            healthManager.Position = healthPosition;
                             break;
                         }
-                        Item += 1;
+                        healthPosition += 1;
                     }
                     break;
                 }
-                uhItem += 1;
+                eventPosition += 1;
             }
             LoadCalCombo();
         }
         public void SetManagerPosition(string EventID) {
             manager = this.BindingContext[Controller.WorkoutDataSet.Event];
-            System.Windows.Forms.BindingManagerBase manager2 = this.BindingContext[Controller.WorkoutDataSet.UserHealth];
+            System.Windows.Forms.BindingManagerBase healthManager = this.BindingContext[Controller.WorkoutDataSet.UserHealth];
             er = null;
             photoID = "";
-            int uhItem = 0;
-            foreach (dsWorkouts.EventRow e in Controller.WorkoutDataSet.Event) {
-                if (e.EventID == EventID) {
+            int eventPosition = 0;
+            foreach (dsWorkouts.EventRow eventRow in Controller.WorkoutDataSet.Event) {
+                if (eventRow.EventID == EventID) {
                     // Mono's CurrencyManager does not push a row's changed values to the bindings,
                     // nor does an unchanged Position, so both managers read them again.
-                    manager.Position = uhItem;
+                    manager.Position = eventPosition;
                     ((System.Windows.Forms.CurrencyManager)manager).Refresh();
-                    er = e;
-                    int Item = 0;
+                    er = eventRow;
+                    int healthPosition = 0;
                     foreach (dsWorkouts.UserHealthRow uh in Controller.WorkoutDataSet.UserHealth) {
                         if (uh.EventID == er.EventID) {
-                            manager2.Position = Item;
-                            ((System.Windows.Forms.CurrencyManager)manager2).Refresh();
+                            healthManager.Position = healthPosition;
+                            ((System.Windows.Forms.CurrencyManager)healthManager).Refresh();
                             uiStatusBarJournal.Panels["Date"].Text = dateTimePicker1.Text;
                             uhr = uh;
                             LoadPhoto(uh, pbPhoto);
                             break;
                         }
-                        Item += 1;
+                        healthPosition += 1;
                     }
                     break;
                 }
-                uhItem += 1;
+                eventPosition += 1;
             }
             LoadCalCombo();
         }
@@ -1558,8 +1558,7 @@ namespace EvveVik {
 
         private void btnUpload_Click(object sender, System.EventArgs e) {
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                string path = openFileDialog1.FileName;
-                LoadPhotoFromFile(path, pbPhoto);
+                LoadPhotoFromFile(openFileDialog1.FileName, pbPhoto);
                 photoID = System.Guid.NewGuid().ToString();
             }
         }
@@ -1583,8 +1582,7 @@ namespace EvveVik {
             PB.Image = image;
         }
         private void LoadPhotoFromResource(string resource, System.Windows.Forms.PictureBox PB) {
-            System.Reflection.Assembly assem = this.GetType().Assembly;
-            System.IO.Stream s = assem.GetManifestResourceStream(resource);
+            System.IO.Stream s = this.GetType().Assembly.GetManifestResourceStream(resource);
             if (resource != "") {
                 PB.Image = new System.Drawing.Bitmap(s);
             }
@@ -1613,11 +1611,10 @@ namespace EvveVik {
             cbComp.Items.Clear();
             System.Data.DataRow[] rows = Controller.WorkoutDataSet.Event.Select("EventTypeID = 5");
             foreach (System.Data.DataRow r in rows) {
-                string EventId = r["EventID"].ToString();
-                dsWorkouts.EventRow e = Controller.WorkoutDataSet.Event.FindByEventID(EventId);
-                dsWorkouts.UserHealthRow[] uh = e.GetUserHealthRows();
+                dsWorkouts.EventRow eventRow = Controller.WorkoutDataSet.Event.FindByEventID(r["EventID"].ToString());
+                dsWorkouts.UserHealthRow[] uh = eventRow.GetUserHealthRows();
                 if (uh.Length > 0 && !uh[0].IsNull("PhotoID") && uh[0].PhotoID != "")
-                    cbComp.Items.Add(e.StartDate.ToShortDateString(), uh[0].PhotoID);
+                    cbComp.Items.Add(eventRow.StartDate.ToShortDateString(), uh[0].PhotoID);
             }
         }
 

@@ -230,8 +230,7 @@ namespace EvveVik
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                string FileName = openFileDialog1.FileName;
-                LoadPhotoFromFile(FileName, pbPhoto);
+                LoadPhotoFromFile(openFileDialog1.FileName, pbPhoto);
                 // A fresh GUID on each load, so every save writes under a new file name.
                 photoID = Guid.NewGuid().ToString();
             }
@@ -268,10 +267,8 @@ namespace EvveVik
 
         private void LoadPhotoFromResource(string resource, PictureBox PB)
         {
-            System.Reflection.Assembly thisExe;
-            thisExe = this.GetType().Assembly;
             System.IO.Stream resourceStream;
-            resourceStream = thisExe.GetManifestResourceStream(resource);
+            resourceStream = this.GetType().Assembly.GetManifestResourceStream(resource);
 
             if (resource != "")
             {
@@ -317,22 +314,20 @@ namespace EvveVik
         private void LoadCalCombo()
         {
             cbComp.Items.Clear();
-            DataRow[] weights = Controller.WorkoutDataSet.Event.Select("EventTypeID = 5");
-            foreach (DataRow dr in weights)
+            DataRow[] healthEvents = Controller.WorkoutDataSet.Event.Select("EventTypeID = 5");
+            foreach (DataRow dr in healthEvents)
             {
-                string eventID;
-                eventID = dr["EventID"].ToString();
-                dsWorkouts.EventRow evtRow = Controller.WorkoutDataSet.Event.FindByEventID(eventID);
-                dsWorkouts.UserHealthRow[] uHR;
+                dsWorkouts.EventRow evtRow = Controller.WorkoutDataSet.Event.FindByEventID(dr["EventID"].ToString());
+                dsWorkouts.UserHealthRow[] healthRows;
 
                 // Only the first user health row is used; an event without one, or without a photo,
                 // is skipped. Item text is the date and the value is the photo ID.
-                uHR = evtRow.GetUserHealthRows();
+                healthRows = evtRow.GetUserHealthRows();
 
-                if (uHR.Length > 0 && !uHR[0].IsNull("PhotoID") && uHR[0].PhotoID != "")
+                if (healthRows.Length > 0 && !healthRows[0].IsNull("PhotoID") && healthRows[0].PhotoID != "")
                 {
                     // The list is Sorted, so items are ordered by the date text, not by date.
-                    cbComp.Items.Add(evtRow.StartDate.ToShortDateString(), uHR[0].PhotoID);
+                    cbComp.Items.Add(evtRow.StartDate.ToShortDateString(), healthRows[0].PhotoID);
                 }
             }
         }

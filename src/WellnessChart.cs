@@ -115,10 +115,10 @@ namespace EvveVik
         #endregion
 
         /// <summary>
-        /// Plots the measure chosen by Name as a line over event dates. DateFilter must be a
+        /// Plots the measure chosen by chartName as a line over event dates. DateFilter must be a
         /// DataTable.Select expression over Event columns.
         /// </summary>
-        public void LoadLineChart(string Name, string DateFilter)
+        public void LoadLineChart(string chartName, string DateFilter)
         {
             // Only events with this type ID are read.
             string rowFilter = "(EventTypeID = 5)";
@@ -128,7 +128,7 @@ namespace EvveVik
             // Charts[0], which comes from the designer resources.
             chart.Series.Clear();
 
-            AddHeaderToChart(Name);
+            AddHeaderToChart(chartName);
            
             // Here we add a line series
             m_Line = (Nevron.NChart.NLineSeries)chart.Series.Add(Nevron.NChart.SeriesType.Line);
@@ -160,9 +160,9 @@ namespace EvveVik
                 // point.
                 if (uRows.Length > 0 && uRows[0] != null)
                 {
-                    // Name picks the column and is also the header text. A name not listed here
+                    // chartName picks the column and is also the header text. A name not listed here
                     // gives an empty chart that still shows that header.
-                    switch (Name)
+                    switch (chartName)
                     {
                         case "Body Weight":
                             // A null measurement adds no point rather than a zero.
@@ -220,14 +220,14 @@ namespace EvveVik
         /// Same selection rules as LoadLineChart: type ID 5, optional DateFilter, first health row
         /// only, and null values skipped. Only the series type, fill and X axis format differ.
         /// </summary>
-        public void LoadAreaChart(string Name, string DateFilter)
+        public void LoadAreaChart(string chartName, string DateFilter)
         {
             string rowFilter = "(EventTypeID = 5)";
             // Here we get a reference to the chart that we will setup
             Nevron.NChart.NChart chart = this.nChartControlWellness.Charts[0];
             chart.Series.Clear();
     
-            AddHeaderToChart(Name);
+            AddHeaderToChart(chartName);
 
             // Here we add an area chart
             Nevron.NChart.NAreaSeries area = (Nevron.NChart.NAreaSeries)chart.Series.Add(Nevron.NChart.SeriesType.Area);
@@ -250,7 +250,7 @@ namespace EvveVik
                 // As in the line chart, any health rows after the first are ignored.
                 if (uRows.Length > 0 && uRows[0] != null)
                 {
-                    switch (Name)
+                    switch (chartName)
                     {
                         case "Body Weight":
                             if (!uRows[0].IsWeightNull())
@@ -304,13 +304,13 @@ namespace EvveVik
         /// Clears every label, including any loaded from resources, so exactly one header is shown
         /// after each load.
         /// </summary>
-        private void AddHeaderToChart(string Name)
+        private void AddHeaderToChart(string chartName)
         {
             // Clear the labels
             this.nChartControlWellness.Labels.Clear();
 
             // Here we create a label for the header
-            Nevron.Standard.NLabel lblCaption = this.nChartControlWellness.Labels.AddHeader(Name);
+            Nevron.Standard.NLabel lblCaption = this.nChartControlWellness.Labels.AddHeader(chartName);
 
             lblCaption.TextProps.Backplane.Visible = false;
             lblCaption.TextProps.FillEffect.Color = System.Drawing.Color.Navy;
