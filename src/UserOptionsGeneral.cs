@@ -63,14 +63,14 @@ namespace EvveVik
         {
 			// All controls here share this BindingContext. Moving this manager's position chooses
 			// the User row that every bound control shows.
-			BindingManagerBase manager1 = textBoxUserID.BindingContext[Controller.WorkoutDataSet.User];
+			BindingManagerBase bmUser = textBoxUserID.BindingContext[Controller.WorkoutDataSet.User];
 
 			int i=0;
 			foreach(dsWorkouts.UserRow row in Controller.WorkoutDataSet.User)
 			{
 				if(row.UserID == Controller.userID)
 				{
-					manager1.Position = i;
+					bmUser.Position = i;
 					ur = row;
 					break;
 				}

@@ -57,7 +57,7 @@ namespace EvveVik
                 XMLSupport.SaveEFUsersData(dsUsers);
             }
             // Handlers are attached only after dsUsers has been loaded or created. Attaching them
-            // earlier would leave them on the DataSet that line 40 replaces.
+            // earlier would leave them on the DataSet that the users file's load above replaces.
             Register();
         }
 
@@ -632,7 +632,7 @@ namespace EvveVik
                     UsersDataSet.EvenFitUsers.AcceptChanges();
                     
                     //delete the user's folder from the directory if it exists
-                    string currentDirectory = startupPath + @"\Data\" + UserName;
+                    string userDirectory = startupPath + @"\Data\" + UserName;
                     string userFilePath = startupPath + @"\Data\" + UserName + "\\" +
                         dataFile;
 
@@ -645,7 +645,7 @@ namespace EvveVik
                         // subfolder, then the top-level files, and finally the user folder.
                         // Subfolders nested deeper than one level are not emptied.
                         string[] dirs =
-                            System.IO.Directory.GetDirectories(currentDirectory);
+                            System.IO.Directory.GetDirectories(userDirectory);
                         string[] files;
                         foreach (string dir in dirs)
                         {
@@ -656,13 +656,13 @@ namespace EvveVik
                             }
                             Directory.Delete(dir);
                         }
-                        files = System.IO.Directory.GetFiles(currentDirectory);
+                        files = System.IO.Directory.GetFiles(userDirectory);
                         foreach (string file in files)
                         {
                             File.Delete(file);
                         }
 
-                        Directory.Delete(currentDirectory);
+                        Directory.Delete(userDirectory);
                     }
                 }
             }
