@@ -444,6 +444,9 @@ namespace Janus.Windows.GridEX
             CancelEventArgs a = new CancelEventArgs();
             if (DeletingRecords != null) DeletingRecords(this, a);
             if (a.Cancel) return;
+            // A cell edit still open belongs to the row going away: Mono would write it, mid-delete,
+            // into the row that becomes current.
+            view.CancelEdit();
             // The current row moves while the row is still being removed: the selection is
             // reported once the delete is done.
             deleting = true;
@@ -887,6 +890,14 @@ namespace Janus.Windows.GridEX
         // A drop-down cell that stores the chosen item's Value, whatever the runtime's combo cell does.
         sealed class ValueListCell : DataGridViewComboBoxCell
         {
+            // Mono leaves the bound editor on the list's first item: it opens on the cell's own.
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox editor = (ComboBox)DataGridView.EditingControl;
+                editor.SelectedIndex = editor.FindStringExact(Convert.ToString(initialFormattedValue));
+            }
+
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 GridEXColumn c = (GridEXColumn)OwningColumn.Tag;

@@ -198,5 +198,51 @@ namespace EvveVik.Tests
             grid.Row = 1;
             Assert.Equal(5.0, grid.GetValue("Distance"));
         }
+
+        [Fact]
+        public void ManageExercisesChangesOnlyTheExerciseTheUserDeletes()
+        {
+            string first = null, deleted = null, next = null;
+            int type = -1;
+            bool kept = false;
+            // An edit of the first row's drop-down, begun as the dialog opens, ends as it closes.
+            TestSupport.Answer<ManageExercises>(f =>
+            {
+                GridEX grid = Find<GridEX>(f, "gridEXExercises");
+                first = (string)grid.GetValue("Name");
+                type = (int)grid.GetValue("wotype");
+                ((DataGridView)TestSupport.Field(grid, "view")).BeginEdit(true);
+                f.Close();
+            });
+            new ManageExercises().ShowDialog();
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+            Assert.Equal(type, Controller.WorkoutDataSet.Exercise.Select("Name = '" + first + "'").Cast<dsWorkouts.ExerciseRow>().Single().wotype);
+
+            int count = Controller.WorkoutDataSet.Exercise.Rows.Count;
+            TestSupport.Answer<ManageExercises>(f =>
+            {
+                GridEX grid = Find<GridEX>(f, "gridEXExercises");
+                grid.Row = 4;
+                next = (string)grid.GetValue("Name");
+                grid.Row = 3;
+                deleted = (string)grid.GetValue("Name");
+                grid.Col = 1;
+                ((DataGridView)TestSupport.Field(grid, "view")).BeginEdit(true);
+                TestSupport.Answer<Form>(m => m.DialogResult = DialogResult.Yes);
+                ClickBar(f, "uiCommandBar1", "Delete Record");
+                Application.DoEvents();
+                kept = File.Exists(Controller.CurrentDataFile);
+                ClickBar(f, "uiCommandBar1", "&Save && Close");
+            });
+            new ManageExercises().ShowDialog();
+            Assert.True(kept);
+            Controller.WorkoutDataSet = new dsWorkouts();
+            Controller.LoadDB();
+            DataTable exercises = Controller.WorkoutDataSet.Exercise;
+            Assert.Equal(count - 1, exercises.Rows.Count);
+            Assert.Empty(exercises.Select("Name = '" + deleted + "'"));
+            Assert.Single(exercises.Select("Name = '" + next + "'"));
+        }
     }
 }

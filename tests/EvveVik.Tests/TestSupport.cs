@@ -87,8 +87,9 @@ namespace EvveVik.Tests
         }
 
         /// <summary>
-        /// Runs answer on the next modal dialog of type T once it is shown, so that the call
-        /// that opens it returns; disposing the timer returned stops waiting for it.
+        /// Runs answer on the next modal dialog of type T once it is shown (the newest, over a
+        /// dialog that opened it), so that the call that opens it returns; disposing the timer
+        /// returned stops waiting for it.
         /// </summary>
         public static Timer Answer<T>(Action<T> answer) where T : Form
         {
@@ -96,7 +97,7 @@ namespace EvveVik.Tests
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse())
                 {
                     if (f is T && f.Visible && f.Modal)
                     {
